@@ -1,0 +1,14 @@
+using System;
+using UnitsNet;
+
+namespace Talneto.BaselineZ.Platform.Core.UnitSystems
+{
+    public interface IUnitSystem
+    {
+        string Name { get; }
+        /// <summary>
+        /// The unit comes back as a plain Enum, so callers cast it to the quantity's unit type.
+        /// </summary>
+        Enum GetUnit(QuantityInfo quantity);
+    }
+}

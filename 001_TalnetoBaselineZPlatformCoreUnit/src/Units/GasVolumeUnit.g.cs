@@ -1,0 +1,16 @@
+// Units of GasVolume, numbered as PetroleumEngineeringQuantitiesUnitAbbreviations registers them.
+
+namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Units
+{
+    public enum GasVolumeUnit
+    {
+        Undefined = 0,
+        BillionCubicFeet = 1,
+        CubicFoot = 2,
+        CubicMeter = 3,
+        MillionCubicMeter = 4,
+        MillionStandardCubicFeet = 5,
+        ThousandStandardCubicFeet = 6,
+        TrillionCubicFoot = 7,
+    }
+}

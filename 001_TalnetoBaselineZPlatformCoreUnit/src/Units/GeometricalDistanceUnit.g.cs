@@ -1,0 +1,13 @@
+// Units of GeometricalDistance, numbered as PetroleumEngineeringQuantitiesUnitAbbreviations registers them.
+
+namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Units
+{
+    public enum GeometricalDistanceUnit
+    {
+        Undefined = 0,
+        Centimeter = 1,
+        Foot = 2,
+        Inch = 3,
+        Meter = 4,
+    }
+}

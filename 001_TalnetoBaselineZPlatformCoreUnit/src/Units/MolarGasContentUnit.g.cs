@@ -1,0 +1,13 @@
+// Units of MolarGasContent, numbered as PetroleumEngineeringQuantitiesUnitAbbreviations registers them.
+
+namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Units
+{
+    public enum MolarGasContentUnit
+    {
+        Undefined = 0,
+        KilomolePerKilogram = 1,
+        MolePerKilogram = 2,
+        MolePerPound = 3,
+        PoundMolePerPound = 4,
+    }
+}

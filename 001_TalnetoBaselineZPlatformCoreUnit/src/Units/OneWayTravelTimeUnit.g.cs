@@ -1,0 +1,13 @@
+// Units of OneWayTravelTime, numbered as PetroleumEngineeringQuantitiesUnitAbbreviations registers them.
+
+namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Units
+{
+    public enum OneWayTravelTimeUnit
+    {
+        Undefined = 0,
+        Microsecond = 1,
+        Millisecond = 2,
+        Minute = 3,
+        Second = 4,
+    }
+}

@@ -1,0 +1,14 @@
+// Units of WaterFormationVolumeFactor, numbered as PetroleumEngineeringQuantitiesUnitAbbreviations registers them.
+
+namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Units
+{
+    public enum WaterFormationVolumeFactorUnit
+    {
+        Undefined = 0,
+        CubicCentimeterPerCubicCentimeter = 1,
+        CubicFootPerCubicFoot = 2,
+        CubicMeterPerCubicMeter = 3,
+        One = 4,
+        ReservoirBarrelPerStockTankBarrel = 5,
+    }
+}

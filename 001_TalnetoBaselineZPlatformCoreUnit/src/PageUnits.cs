@@ -41,12 +41,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<PageUnitsUnit>("PageUnits",
                 new UnitInfo<PageUnitsUnit>[]
                 {
-                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Centimeter, BaseUnits.Undefined),
-                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Inch, BaseUnits.Undefined),
-                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Millimeter, BaseUnits.Undefined),
-                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Pixels, BaseUnits.Undefined),
-                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Points, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Centimeter, "Centimeters", BaseUnits.Undefined),
+                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Inch, "Inches", BaseUnits.Undefined),
+                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Millimeter, "Millimeters", BaseUnits.Undefined),
+                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Pixels, "Pixels", BaseUnits.Undefined),
+                    new UnitInfo<PageUnitsUnit>(PageUnitsUnit.Points, "Points", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
             // Both bounds are in pixels. Converting them to a larger unit divides by a factor of
             // at least 1.33, so it stays finite.
             MaxValue = new PageUnits(double.MaxValue, BaseUnit);
@@ -103,6 +103,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit representation this quantity was constructed with or
@@ -645,6 +647,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is PageUnits otherQuantity && tolerance is PageUnits toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -45,10 +45,10 @@ using UnitsNet.InternalHelpers;
 			BaseDimensions = BaseDimensions.Dimensionless;
 			Info = new QuantityInfo<PercentageUnit>("Percentage",
                 new UnitInfo<PercentageUnit>[] {
-                    new UnitInfo<PercentageUnit>(PercentageUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<PercentageUnit>(PercentageUnit.Percent, BaseUnits.Undefined),
+                    new UnitInfo<PercentageUnit>(PercentageUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<PercentageUnit>(PercentageUnit.Percent, "Percents", BaseUnits.Undefined),
                 },
-			    BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+			    BaseUnit, Zero, BaseDimensions);
 		}
 		
 		
@@ -134,6 +134,8 @@ using UnitsNet.InternalHelpers;
 
 		/// <inheritdoc />
 		public double Value => _value;
+
+		QuantityValue IQuantity.Value => _value;
 
 		/// <inheritdoc />
 		Enum IQuantity.Unit => Unit;
@@ -476,6 +478,8 @@ using UnitsNet.InternalHelpers;
 
 			return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);	
 		}
+
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Percentage otherQuantity && tolerance is Percentage toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
 
 		/// <inheritdoc />

@@ -75,9 +75,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // they take the first match.
             Info = new QuantityInfo<PhotoelectricFactorUnit>("PhotoelectricFactor",
                 new UnitInfo<PhotoelectricFactorUnit>[] {
-                    new UnitInfo<PhotoelectricFactorUnit>(PhotoelectricFactorUnit.BarnsPerElectron, BaseUnits.Undefined),
-                    new UnitInfo<PhotoelectricFactorUnit>(PhotoelectricFactorUnit.One, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<PhotoelectricFactorUnit>(PhotoelectricFactorUnit.BarnsPerElectron, "BarnsPerElectron", BaseUnits.Undefined),
+                    new UnitInfo<PhotoelectricFactorUnit>(PhotoelectricFactorUnit.One, "Ones", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
             // These are finite extremes, but arithmetic on them can still overflow. MaxValue +
             // MaxValue gives infinity, which the constructor rejects with an exception.
             MaxValue = new PhotoelectricFactor(double.MaxValue, BaseUnit);
@@ -133,6 +133,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Exposes Unit as a boxed Enum for callers that only hold the non-generic IQuantity.
@@ -496,6 +498,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // tolerance is therefore scaled by this value, not by the other one.
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is PhotoelectricFactor otherQuantity && tolerance is PhotoelectricFactor toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         /// Returns the hash code for this instance.

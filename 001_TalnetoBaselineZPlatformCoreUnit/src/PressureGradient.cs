@@ -45,30 +45,30 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // order FirstOrDefault searches in the UnitSystem members.
             Info = new QuantityInfo<PressureGradientUnit>("PressureGradient", new UnitInfo<PressureGradientUnit>[]
                 {
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.BarPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.DynePerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.GramPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.GramPerCubicCentimeterEq, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramForcePerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramPerCubicMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramPerSquareCentimeterPerFootEq, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramPerSquareCentimeterPerMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilopascalPerCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilopascalPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilopascalPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.MegapascalPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PascalPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PascalPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerBarrel, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerCubicInch, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerGallon, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerSquareInchPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerSquareInchPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundPerCubicFootEq, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundPerCubicInchEq, BaseUnits.Undefined),
-                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.TonPerCubicMeterEq, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.BarPerMeter, "BarsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.DynePerCubicCentimeter, "DynesPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.GramPerCubicCentimeterEq, "GramsPerCubicCentimeterEq", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramForcePerCubicMeter, "KilogramForcesPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramPerCubicMeterEq, "KilogramsPerCubicMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramPerSquareCentimeterPerFootEq, "KilogramsPerSquareCentimeterPerFootEq", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilogramPerSquareCentimeterPerMeterEq, "KilogramsPerSquareCentimeterPerMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilopascalPerCentimeter, "KilopascalsPerCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilopascalPerFoot, "KilopascalsPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.KilopascalPerMeter, "KilopascalsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.MegapascalPerMeter, "MegapascalsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PascalPerFoot, "PascalsPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PascalPerMeter, "PascalsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerBarrel, "PoundForcesPerBarrel", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerCubicFoot, "PoundForcesPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerCubicInch, "PoundForcesPerCubicInch", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerGallon, "PoundForcesPerGallon", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundForcePerSquareInchPerMeter, "PoundForcesPerSquareInchPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundPerCubicFootEq, "PoundsPerCubicFootEq", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.PoundPerCubicInchEq, "PoundsPerCubicInchEq", BaseUnits.Undefined),
+                    new UnitInfo<PressureGradientUnit>(PressureGradientUnit.TonPerCubicMeterEq, "TonsPerCubicMeterEq", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -164,6 +164,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     Gets the numeric value of this quantity in its <see cref="Unit" />.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Boxes the enum so callers through IQuantity see the same fallback unit as Unit.
@@ -891,6 +893,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // itself.
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is PressureGradient otherQuantity && tolerance is PressureGradient toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         public override int GetHashCode()
         {

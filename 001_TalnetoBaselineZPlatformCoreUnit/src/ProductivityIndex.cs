@@ -52,13 +52,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             Info = new QuantityInfo<ProductivityIndexUnit>("ProductivityIndex",
                 new[]
                 {
-                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.BarrelPerDayPerPoundForcePerSquareInch, BaseUnits.Undefined) ,
-                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicCentimeterPerHourPerAtmosphere, BaseUnits.Undefined) ,
-                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicMeterPerDayPerBar, BaseUnits.Undefined) ,
-                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicMeterPerDayPerKilopascal, BaseUnits.Undefined) ,
-                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicMeterPerSecondPerPascal, BaseUnits.Undefined) ,
-                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.StandardCubicFootPerDayPerPoundForcePerSquareInch, BaseUnits.Undefined) ,
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined)
+                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.BarrelPerDayPerPoundForcePerSquareInch, "BarrelsPerDayPerPoundForcePerPoundForce", BaseUnits.Undefined) ,
+                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicCentimeterPerHourPerAtmosphere, "CubicCentimetersPerHourPerAtmosphere", BaseUnits.Undefined) ,
+                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicMeterPerDayPerBar, "CubicMetersPerDayPerBar", BaseUnits.Undefined) ,
+                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicMeterPerDayPerKilopascal, "CubicMetersPerDayPerKilopascal", BaseUnits.Undefined) ,
+                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.CubicMeterPerSecondPerPascal, "CubicMetersPerSecondPerPascal", BaseUnits.Undefined) ,
+                    new UnitInfo<ProductivityIndexUnit>(ProductivityIndexUnit.StandardCubicFootPerDayPerPoundForcePerSquareInch, "StandardCubicFeetPerDayPerPoundForcePerPoundForce", BaseUnits.Undefined) ,
+                }, BaseUnit, Zero, BaseDimensions)
             {
             };
         }
@@ -158,6 +158,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -630,6 +632,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             var otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is ProductivityIndex otherQuantity && tolerance is ProductivityIndex toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         /// Returns the hash code for this instance.

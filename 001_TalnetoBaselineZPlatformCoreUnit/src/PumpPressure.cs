@@ -29,12 +29,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // that it is assigned before they read it.
             Info = new QuantityInfo<PumpPressureUnit>("PumpPressure",
                 new UnitInfo<PumpPressureUnit>[] {
-                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Bar, BaseUnits.Undefined),
-                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Kilopascal, BaseUnits.Undefined),
-                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Megapascal, BaseUnits.Undefined),
-                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.PoundForcePerSquareInch, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Bar, "Bars", BaseUnits.Undefined),
+                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Kilopascal, "Kilopascals", BaseUnits.Undefined),
+                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Megapascal, "Megapascals", BaseUnits.Undefined),
+                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<PumpPressureUnit>(PumpPressureUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         public PumpPressure(double value, PumpPressureUnit unit)
@@ -92,6 +92,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         public double Value => _value;
 
+        QuantityValue IQuantity.Value => _value;
+
         Enum IQuantity.Unit => Unit;
 
         /// <summary>
@@ -103,7 +105,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         QuantityInfo IQuantity.QuantityInfo => Info;
 
-        public QuantityType Type => Info.QuantityType;
+        public QuantityType Type => QuantityType.Undefined;
 
         public BaseDimensions Dimensions => Info.BaseDimensions;
 
@@ -353,6 +355,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is PumpPressure otherQuantity && tolerance is PumpPressure toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         public override int GetHashCode()
         {

@@ -43,18 +43,18 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<RockModulusUnit>("RockModulus",
                 new UnitInfo<RockModulusUnit>[]
                 {
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Gigapascal, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.KilogramForcePerSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.KilogramForcePerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Kilopascal, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Megapascal, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.MegapoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.PoundForcePerSquareFeet, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.PoundForcePerSquareFoot, BaseUnits.Undefined),
-                    new UnitInfo<RockModulusUnit>(RockModulusUnit.PoundForcePerSquareInch, BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Gigapascal, "Gigapascals", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.KilogramForcePerSquareCentimeter, "KilogramForcesPerSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.KilogramForcePerSquareMeter, "KilogramForcesPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Kilopascal, "Kilopascals", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Megapascal, "Megapascals", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.MegapoundForcePerSquareInch, "MegapoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.PoundForcePerSquareFeet, "PoundForcesPerSquareFeet", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.PoundForcePerSquareFoot, "PoundForcesPerSquareFoot", BaseUnits.Undefined),
+                    new UnitInfo<RockModulusUnit>(RockModulusUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -149,6 +149,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
         /// <summary>
         /// The non-generic interface receives the same unit, boxed as System.Enum.
         /// </summary>
@@ -615,6 +617,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueConverted = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is RockModulus otherQuantity && tolerance is RockModulus toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -60,12 +60,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             Info = new QuantityInfo<SalinityUnit>(
                 "Salinity",
                 new UnitInfo<SalinityUnit>[] {
-                    new UnitInfo<SalinityUnit>( SalinityUnit.PartsPerMillion, BaseUnits.Undefined )
+                    new UnitInfo<SalinityUnit>( SalinityUnit.PartsPerMillion, "PartsPerMillion", BaseUnits.Undefined )
                 },
                 BaseUnit,
                 Zero,
-                BaseDimensions,
-                QuantityType.Undefined
+                BaseDimensions
             );
         }
 
@@ -165,6 +164,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Salinity otherQuantity && tolerance is Salinity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         /// The boxed enum comes from Unit, so a default instance reports PartsPerMillion here too,

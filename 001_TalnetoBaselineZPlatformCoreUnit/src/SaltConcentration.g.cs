@@ -22,10 +22,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             BaseDimensions = new UnitsNet.BaseDimensions(-3, 1, 0, 0, 0, 0, 0);
             Info = new UnitsNet.QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>("SaltConcentration",
                 new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>[] {
-                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit.GramPerCubicCentimeter, global::UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit.KilogramPerCubicMeter, global::UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit.PoundPerBarrel, global::UnitsNet.BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", global::UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit.KilogramPerCubicMeter, "KilogramsPerCubicMeter", global::UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.SaltConcentrationUnit.PoundPerBarrel, "PoundsPerBarrel", global::UnitsNet.BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -114,6 +114,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         /// </summary>
         // ReSharper disable once InconsistentNaming
         public double Value => _value;
+
+        UnitsNet.QuantityValue UnitsNet.IQuantity.Value => _value;
+
+        bool UnitsNet.IQuantity.Equals(UnitsNet.IQuantity other, UnitsNet.IQuantity tolerance) => other is SaltConcentration otherQuantity && tolerance is SaltConcentration toleranceQuantity && System.Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
         
         // ReSharper disable once InconsistentNaming
         System.Enum UnitsNet.IQuantity.Unit => Unit;

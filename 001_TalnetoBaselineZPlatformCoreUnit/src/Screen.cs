@@ -52,13 +52,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<ScreenUnit>("Screen",
                 new UnitInfo<ScreenUnit>[]
                 {
-                    new UnitInfo<ScreenUnit>(ScreenUnit.Centimeter, BaseUnits.Undefined),
-                    new UnitInfo<ScreenUnit>(ScreenUnit.Inch, BaseUnits.Undefined),
-                    new UnitInfo<ScreenUnit>(ScreenUnit.Millimeter, BaseUnits.Undefined),
-                    new UnitInfo<ScreenUnit>(ScreenUnit.Pixels, BaseUnits.Undefined),
-                    new UnitInfo<ScreenUnit>(ScreenUnit.Points, BaseUnits.Undefined),
+                    new UnitInfo<ScreenUnit>(ScreenUnit.Centimeter, "Centimeters", BaseUnits.Undefined),
+                    new UnitInfo<ScreenUnit>(ScreenUnit.Inch, "Inches", BaseUnits.Undefined),
+                    new UnitInfo<ScreenUnit>(ScreenUnit.Millimeter, "Millimeters", BaseUnits.Undefined),
+                    new UnitInfo<ScreenUnit>(ScreenUnit.Pixels, "Pixels", BaseUnits.Undefined),
+                    new UnitInfo<ScreenUnit>(ScreenUnit.Points, "Points", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -166,6 +166,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -598,6 +600,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // within a tolerance of 0.02.
             return UnitsNet.Comparison.Equals(Value, other.As(Unit), tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Screen otherQuantity && tolerance is Screen toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         public override bool Equals(object obj)

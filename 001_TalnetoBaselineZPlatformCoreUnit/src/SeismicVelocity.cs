@@ -114,16 +114,18 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public static QuantityInfo<SeismicVelocityUnit> Info { get; } = new QuantityInfo<SeismicVelocityUnit>("SeismicVelocity",
                 new UnitInfo<SeismicVelocityUnit>[]
                 {
-                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.FootPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.FootPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.MeterPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.MeterPerSecond, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.FootPerMillisecond, "FeetPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.FootPerSecond, "FeetPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.MeterPerMillisecond, "MetersPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<SeismicVelocityUnit>(SeismicVelocityUnit.MeterPerSecond, "MetersPerSecond", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
 
         /// <summary>
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The non-generic interface sees the unit as Enum, so it is boxed here.
@@ -681,6 +683,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is SeismicVelocity otherQuantity && tolerance is SeismicVelocity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

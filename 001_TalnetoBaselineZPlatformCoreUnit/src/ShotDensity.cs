@@ -41,10 +41,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>("ShotDensity",
                 new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>[]
                 {
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit.ReciprocalMeter, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit.ShotsPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit.ShotsPerMeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit.ReciprocalMeter, "ReciprocalMeters", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit.ShotsPerFoot, "ShotsPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.ShotDensityUnit.ShotsPerMeter, "ShotsPerMeter", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
 
             // MaxValue and MinValue are held in ReciprocalMeter. Converting them to ShotsPerFoot
             // multiplies by 0.3048 and stays finite.
@@ -139,6 +139,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -625,6 +627,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             var rightInBaseUnits = other.As(this.Unit);
             return Comparison.Equals(leftInBaseUnits.Value, rightInBaseUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is ShotDensity otherQuantity && tolerance is ShotDensity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -50,15 +50,15 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<SimulationTimeUnit>("SimulationTime",
                                                     new UnitInfo<SimulationTimeUnit>[]
                                                     {
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Day, BaseUnits.Undefined),
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Hour, BaseUnits.Undefined),
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Minute, BaseUnits.Undefined),
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Month, BaseUnits.Undefined),
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Second, BaseUnits.Undefined),
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Week, BaseUnits.Undefined),
-                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Year, BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Day, "Days", BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Hour, "Hours", BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Minute, "Minutes", BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Month, "Months", BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Second, "Seconds", BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Week, "Weeks", BaseUnits.Undefined),
+                                                        new UnitInfo<SimulationTimeUnit>(SimulationTimeUnit.Year, "Years", BaseUnits.Undefined),
                                                     },
-                                                    BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                                                    BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -150,6 +150,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc/>
         Enum IQuantity.Unit => Unit;
@@ -647,6 +649,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInSameUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is SimulationTime otherQuantity && tolerance is SimulationTime toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         public override int GetHashCode()

@@ -52,10 +52,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<SlotDensityUnit>("SlotDensity",
                 new UnitInfo<SlotDensityUnit>[]
                 {
-                    new UnitInfo<SlotDensityUnit>(SlotDensityUnit.ReciprocalMeter, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<SlotDensityUnit>(SlotDensityUnit.SlotsPerFoot, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<SlotDensityUnit>(SlotDensityUnit.SlotsPerMeter, UnitsNet.BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<SlotDensityUnit>(SlotDensityUnit.ReciprocalMeter, "ReciprocalMeters", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<SlotDensityUnit>(SlotDensityUnit.SlotsPerFoot, "SlotsPerFoot", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<SlotDensityUnit>(SlotDensityUnit.SlotsPerMeter, "SlotsPerMeter", UnitsNet.BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -145,6 +145,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
         /// <summary>
         /// Exposes the unit as a plain Enum to callers that only know the non-generic IQuantity.
         /// </summary>
@@ -550,6 +552,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInBaseUnits = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueInBaseUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is SlotDensity otherQuantity && tolerance is SlotDensity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>Returns the hash code for this instance.</summary>
         /// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>

@@ -96,22 +96,22 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         new UnitInfo<SpacialFrequencyUnit>[]
         {
           new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.HolesPerFoot
-            , BaseUnits.Undefined)
+            , "HolesPerFoot", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.HolesPerMeter
-            , BaseUnits.Undefined)
+            , "HolesPerMeter", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.ReciprocalFoot
-            , BaseUnits.Undefined)
+            , "ReciprocalFeet", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.ReciprocalMeter
-            , BaseUnits.Undefined)
+            , "ReciprocalMeters", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.ShotsPerFoot
-            , BaseUnits.Undefined)
+            , "ShotsPerFoot", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.ShotsPerMeter
-            , BaseUnits.Undefined)
+            , "ShotsPerMeter", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.SlotsPerFoot
-            , BaseUnits.Undefined)
+            , "SlotsPerFoot", BaseUnits.Undefined)
           , new UnitInfo<SpacialFrequencyUnit>(SpacialFrequencyUnit.SlotsPerMeter
-            , BaseUnits.Undefined)
-        }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+            , "SlotsPerMeter", BaseUnits.Undefined)
+        }, BaseUnit, Zero, BaseDimensions);
     }
 
     /// <summary>
@@ -123,6 +123,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
     ///     The numeric value this quantity was constructed with.
     /// </summary>
     public double Value => _value;
+
+    QuantityValue IQuantity.Value => _value;
 
     /// <summary>
     ///     Information about the quantity type, such as unit values and names.
@@ -608,6 +610,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
       var secondValue = other.As(Unit);
       return Comparison.Equals(firstValue, secondValue, tolerance, comparisonType);
     }
+
+    bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is SpacialFrequency otherQuantity && tolerance is SpacialFrequency toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
     /// <inheritdoc />
     public override int GetHashCode()

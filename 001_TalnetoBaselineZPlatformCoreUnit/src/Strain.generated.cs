@@ -57,17 +57,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             // also one of the inputs to GetHashCode.
             Info = new QuantityInfo<StrainUnit>("Strain",
                 new UnitInfo<StrainUnit>[] {
-                    new UnitInfo<StrainUnit>(StrainUnit.MeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.Micro, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.MicrometerPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.Milli, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.MillimeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.Nano, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.NanometerPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<StrainUnit>(StrainUnit.Percent, BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.MeterPerMeter, "MetersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.Micro, "Micros", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.MicrometerPerMeter, "MicrometersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.Milli, "Millis", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.MillimeterPerMeter, "MillimetersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.Nano, "Nanos", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.NanometerPerMeter, "NanometersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<StrainUnit>(StrainUnit.Percent, "Percents", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType
+                BaseUnit, Zero, BaseDimensions
             );
         }
 
@@ -163,6 +163,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The non-generic interface exposes the unit boxed as Enum, with the same BaseUnit
@@ -619,6 +621,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             double otherValueConverted = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Strain otherQuantity && tolerance is Strain toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc cref="Object.GetHashCode()" />
         public override int GetHashCode()

@@ -49,17 +49,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<StressUnit>("Stress",
                 new UnitInfo<StressUnit>[]
                 {
-                    new UnitInfo<StressUnit>(StressUnit.Bar, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.KilogramForcePerSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.KilogramForcePerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.Kilopascal, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.Megapascal, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.PoundForcePerSquareFeet, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.PoundForcePerSquareFoot, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.PoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<StressUnit>(StressUnit.ThousandPoundForcePerSquareInch, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<StressUnit>(StressUnit.Bar, "Bars", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.KilogramForcePerSquareCentimeter, "KilogramForcesPerSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.KilogramForcePerSquareMeter, "KilogramForcesPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.Kilopascal, "Kilopascals", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.Megapascal, "Megapascals", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.PoundForcePerSquareFeet, "PoundForcesPerSquareFeet", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.PoundForcePerSquareFoot, "PoundForcesPerSquareFoot", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<StressUnit>(StressUnit.ThousandPoundForcePerSquareInch, "ThousandPoundForcesPerSquareInch", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -96,6 +96,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit representation this quantity is equal to if undefined the base unit is used in the calculation operations.
@@ -576,6 +578,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             var otherValue = other.As(Unit);
             return UnitsNet.Comparison.Equals(this.Value, otherValue, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Stress otherQuantity && tolerance is Stress toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>Check equality of two <see cref="Stress" />.</summary>
         public bool Equals(Stress other)

@@ -53,16 +53,16 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(-2, 1, -2, 0, 0, 0, 0);
             Info = new QuantityInfo<StressGradientUnit>("StressGradient",
                 new[] {
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.BarPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.GramPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.KilogramForcePerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.KilopascalPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PascalPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerBarrel, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerCubicInch, BaseUnits.Undefined),
-                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerSquareInchPerFoot, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.BarPerMeter, "BarsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.KilogramForcePerCubicMeter, "KilogramForcesPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.KilopascalPerMeter, "KilopascalsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PascalPerMeter, "PascalsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerBarrel, "PoundForcesPerBarrel", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerCubicFoot, "PoundForcesPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerCubicInch, "PoundForcesPerCubicInch", BaseUnits.Undefined),
+                    new UnitInfo<StressGradientUnit>(StressGradientUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -140,6 +140,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -661,6 +663,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is StressGradient otherQuantity && tolerance is StressGradient toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         /// Returns the hash code for this instance.

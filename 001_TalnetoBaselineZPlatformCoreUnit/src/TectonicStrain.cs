@@ -37,16 +37,16 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Units should be registered here as well.
             Info = new QuantityInfo<TectonicStrainUnit>("TectonicStrain",
                 new UnitInfo<TectonicStrainUnit>[] {
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.MeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Micro, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.MicrometerPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Milli, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.MillimeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Nano, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.NanometerPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Percent, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType);
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.MeterPerMeter, "MetersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Micro, "Micros", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.MicrometerPerMeter, "MicrometersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Milli, "Millis", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.MillimeterPerMeter, "MillimetersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Nano, "Nanos", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.NanometerPerMeter, "NanometersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<TectonicStrainUnit>(TectonicStrainUnit.Percent, "Percents", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -92,6 +92,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Exposes the unit as a boxed Enum for non-generic callers. The Unit getter supplies it,
@@ -625,6 +627,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is TectonicStrain otherQuantity && tolerance is TectonicStrain toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -45,17 +45,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<TemperatureGradientUnit>("TemperatureGradient",
                 new UnitInfo<TemperatureGradientUnit>[]
                 {
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerHundredMeter, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerKilometer, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeFahrenheitPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeFahrenheitPerHundredFoot, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeFahrenheitPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeRankinPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.KelvinPerMeter, BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerFoot, "DegreeCelciusPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerHundredMeter, "DegreeCelciusPerHundredMeter", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerKilometer, "DegreeCelciusPerKilometer", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeCelciusPerMeter, "DegreeCelciusPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeFahrenheitPerFoot, "DegreeFahrenheitsPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeFahrenheitPerHundredFoot, "DegreeFahrenheitsPerHundredFoot", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeFahrenheitPerMeter, "DegreeFahrenheitsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.DegreeRankinPerFoot, "DegreeRankinsPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<TemperatureGradientUnit>(TemperatureGradientUnit.KelvinPerMeter, "KelvinsPerMeter", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -148,6 +148,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///   The numeric value this quantity represents.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This returns the boxed Unit, so a default instance reports KelvinPerMeter through the
@@ -629,6 +631,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueConverted = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is TemperatureGradient otherQuantity && tolerance is TemperatureGradient toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         public override int GetHashCode()

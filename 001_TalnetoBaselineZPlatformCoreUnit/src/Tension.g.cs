@@ -53,13 +53,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(-2, 1, -2, 0, 0, 0, 0);
             Info = new QuantityInfo<TensionUnit>("Tension",
                 new UnitInfo<TensionUnit>[] {
-                    new UnitInfo<TensionUnit>(TensionUnit.DynePerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<TensionUnit>(TensionUnit.KilopascalPerCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<TensionUnit>(TensionUnit.PascalPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<TensionUnit>(TensionUnit.PascalPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<TensionUnit>(TensionUnit.PoundForcePerSquareInchPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<TensionUnit>(TensionUnit.PoundForcePerSquareInchPerMeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType);
+                    new UnitInfo<TensionUnit>(TensionUnit.DynePerCubicCentimeter, "DynesPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<TensionUnit>(TensionUnit.KilopascalPerCentimeter, "KilopascalsPerCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<TensionUnit>(TensionUnit.PascalPerFoot, "PascalsPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<TensionUnit>(TensionUnit.PascalPerMeter, "PascalsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<TensionUnit>(TensionUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<TensionUnit>(TensionUnit.PoundForcePerSquareInchPerMeter, "PoundForcesPerSquareInchPerMeter", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -145,6 +145,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc/>
         Enum IQuantity.Unit => Unit;
@@ -567,6 +569,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Tension otherQuantity && tolerance is Tension toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -53,15 +53,15 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             // GetValueInBaseUnit. Each is registered with undefined base units.
             Info = new QuantityInfo<ThermalExpansionCoefficientUnit>("ThermalExpansionCoefficient",
                 new UnitInfo<ThermalExpansionCoefficientUnit>[] {
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerDegreeCelsius, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerDegreeFahrenheit, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerDegreeRankine, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerKelvin, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerDegreeCelsius, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerDegreeFahrenheit, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerDegreeRankine, BaseUnits.Undefined),
-                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerKelvin, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerDegreeCelsius, "OneMillionthsPerDegreeCelsius", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerDegreeFahrenheit, "OneMillionthsPerDegreeFahrenheit", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerDegreeRankine, "OneMillionthsPerDegreeRankine", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.OneMillionthPerKelvin, "OneMillionthsPerKelvin", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerDegreeCelsius, "PerDegreeCelsius", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerDegreeFahrenheit, "PerDegreeFahrenheits", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerDegreeRankine, "PerDegreeRankines", BaseUnits.Undefined),
+                    new UnitInfo<ThermalExpansionCoefficientUnit>(ThermalExpansionCoefficientUnit.PerKelvin, "PerKelvins", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -169,6 +169,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The explicit interface member boxes the enum, so generic callers see it only as
@@ -590,6 +592,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             double secondValue = other.As(this.Unit);
             return Comparison.Equals(firstValue, secondValue, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is ThermalExpansionCoefficient otherQuantity && tolerance is ThermalExpansionCoefficient toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         public override int GetHashCode() {

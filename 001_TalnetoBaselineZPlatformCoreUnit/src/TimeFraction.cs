@@ -45,13 +45,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<TimeFractionUnit>("TimeFraction",
                 new UnitInfo<TimeFractionUnit>[]
                 {
-                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.DayPerDay, BaseUnits.Undefined),
-                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.HourPerHour, BaseUnits.Undefined),
-                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.Percent, BaseUnits.Undefined),
-                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.SecondPerSecond, BaseUnits.Undefined),
+                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.DayPerDay, "DaysPerDay", BaseUnits.Undefined),
+                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.HourPerHour, "HoursPerHour", BaseUnits.Undefined),
+                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.Percent, "Percents", BaseUnits.Undefined),
+                    new UnitInfo<TimeFractionUnit>(TimeFractionUnit.SecondPerSecond, "SecondsPerSecond", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -160,6 +160,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This is the non-generic view for IQuantity. The enum is boxed from the typed Unit.
@@ -613,6 +615,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is TimeFraction otherQuantity && tolerance is TimeFraction toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         /// <remarks>

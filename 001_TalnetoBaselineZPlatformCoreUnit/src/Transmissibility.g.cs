@@ -103,22 +103,24 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public static QuantityInfo<TransmissibilityUnit> Info { get; } = new QuantityInfo<TransmissibilityUnit>("Transmissibility",
             new UnitInfo<TransmissibilityUnit>[]
             {
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.BarrelPerDayCentipoisePerPsi, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicCentimeterPerHourCentipoisePerAtmosphere, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicMeter, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicMeterPerDayCentipoisePerAtmosphere, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicMeterPerDayCentipoisePerBar, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.MillidarcyCentimeter, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.MillidarcyFoot, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.MillidarcyMeter, BaseUnits.Undefined),
-                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.SquareMicrometerMeter, BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.BarrelPerDayCentipoisePerPsi, "BarrelsPerDayCentipoisePerPsi", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicCentimeterPerHourCentipoisePerAtmosphere, "CubicCentimetersPerHourCentipoisePerAtmosphere", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicMeter, "CubicMeters", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicMeterPerDayCentipoisePerAtmosphere, "CubicMetersPerDayCentipoisePerAtmosphere", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.CubicMeterPerDayCentipoisePerBar, "CubicMetersPerDayCentipoisePerBar", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.MillidarcyCentimeter, "MillidarcyCentimeters", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.MillidarcyFoot, "MillidarcyFeet", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.MillidarcyMeter, "MillidarcyMeters", BaseUnits.Undefined),
+                new UnitInfo<TransmissibilityUnit>(TransmissibilityUnit.SquareMicrometerMeter, "SquareMicrometerMeters", BaseUnits.Undefined),
             },
-            BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+            BaseUnit, Zero, BaseDimensions);
 
         /// <summary>
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     Equivalent to <see cref="System.Enum"/> value representation of this quantity's unit.
@@ -579,6 +581,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is Transmissibility otherQuantity && tolerance is Transmissibility toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -94,11 +94,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new UnitsNet.QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>("TwoWayTravelTime",
                 new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>[]
                 {
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Microsecond, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Millisecond, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Minute, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Second, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions,QuantityType.Undefined);
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Microsecond, "Microseconds", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Millisecond, "Milliseconds", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Minute, "Minutes", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TwoWayTravelTimeUnit.Second, "Seconds", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         #endregion
@@ -161,6 +161,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         // Explicit impl, not needed in public API because we have a type-safe Unit property on this type
         Enum IQuantity.Unit => Unit;
@@ -600,6 +602,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is TwoWayTravelTime otherQuantity && tolerance is TwoWayTravelTime toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         public override int GetHashCode()

@@ -34,14 +34,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<ViscosityPressureDependenceUnit>("ViscosityPressureDependence",
                 new UnitInfo<ViscosityPressureDependenceUnit>[]
                 {
-                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerBar, BaseUnits.Undefined),
-                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerKilogramForcePerSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerKilopascal, BaseUnits.Undefined),
-                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerPoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.MillipascalSecondPerKilopascal, BaseUnits.Undefined),
-                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.PascalSecondPerPascal, BaseUnits.Undefined),
+                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerBar, "CentipoisesPerBar", BaseUnits.Undefined),
+                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerKilogramForcePerSquareCentimeter, "CentipoisesPerKilogramForcePerSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerKilopascal, "CentipoisesPerKilopascal", BaseUnits.Undefined),
+                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.CentipoisePerPoundForcePerSquareInch, "CentipoisesPerPoundForcePerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.MillipascalSecondPerKilopascal, "MillipascalSecondsPerKilopascal", BaseUnits.Undefined),
+                    new UnitInfo<ViscosityPressureDependenceUnit>(ViscosityPressureDependenceUnit.PascalSecondPerPascal, "PascalSecondsPerPascal", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -119,6 +119,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -520,6 +522,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is ViscosityPressureDependence otherQuantity && tolerance is ViscosityPressureDependence toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
         
         /// <summary>
         /// Returns true if both have the same value and unit, otherwise false.

@@ -47,14 +47,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<VolumeExpansionFactorUnit>("VolumeExpansionFactor",
                 new UnitInfo<VolumeExpansionFactorUnit>[]
                 {
-                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.MillionStandardCubicFeetPerReservoirBarrel, BaseUnits.Undefined),
-                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.StandardCubicFootPerReservoirCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.StockTankBarrelPerReservoirBarrel, BaseUnits.Undefined),
+                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.MillionStandardCubicFeetPerReservoirBarrel, "MillionStandardCubicFeetsPerReservoirBarrel", BaseUnits.Undefined),
+                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.StandardCubicFootPerReservoirCubicFoot, "StandardCubicFeetPerReservoirCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<VolumeExpansionFactorUnit>(VolumeExpansionFactorUnit.StockTankBarrelPerReservoirBarrel, "StockTankBarrelsPerReservoirBarrel", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <param name="value">Value to construct the quantity from.</param>
@@ -145,6 +145,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This goes through Unit, so a default-constructed instance, whose unit field is null,
@@ -596,6 +598,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumeExpansionFactor otherQuantity && tolerance is VolumeExpansionFactor toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns true if <paramref name="obj" /> is of type VolumeExpansionFactor and has the same value. 

@@ -36,27 +36,27 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>("VolumeFluidCumulative",
                 new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>[]
                 {
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.Barrel,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.Barrel, "Barrels",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.BillionCubicFeet,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.BillionCubicFeet, "BillionCubicFeets",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.CubicFoot,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.CubicFoot, "CubicFeet",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.CubicMeter,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.CubicMeter, "CubicMeters",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.MillionBarrels,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.MillionBarrels, "MillionBarrels",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.MillionCubicMeter,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.MillionCubicMeter, "MillionCubicMeters",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.MillionStandardCubicFeet,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.MillionStandardCubicFeet, "MillionStandardCubicFeets",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.ThousandBarrels,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.ThousandBarrels, "ThousandBarrels",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.ThousandStandardCubicFeet,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.ThousandStandardCubicFeet, "ThousandStandardCubicFeets",
                         BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.TrillionCubicFoot,
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.VolumeFluidCumulativeUnit.TrillionCubicFoot, "TrillionCubicFeet",
                         BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                }, BaseUnit, Zero, BaseDimensions);
         }
         
         /// <summary>
@@ -135,6 +135,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumeFluidCumulative otherQuantity && tolerance is VolumeFluidCumulative toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
         
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;

@@ -103,11 +103,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc cref="IQuantity.QuantityInfo"/>
         public static QuantityInfo<VolumeFractionUnit> Info { get; } = new QuantityInfo<VolumeFractionUnit>("VolumeFraction", new UnitInfo<VolumeFractionUnit>[] {
-                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.BarrelPerBarrel, BaseUnits.Undefined ),
-                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.CubicFootPerCubicFoot, BaseUnits.Undefined ),
-                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined ),
-                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.One, BaseUnits.Undefined ),
-                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.Percent, BaseUnits.Undefined ),
+                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.BarrelPerBarrel, "BarrelsPerBarrel", BaseUnits.Undefined ),
+                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined ),
+                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined ),
+                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.One, "Ones", BaseUnits.Undefined ),
+                    new UnitInfo<VolumeFractionUnit>( VolumeFractionUnit.Percent, "Percents", BaseUnits.Undefined ),
                  }, BaseUnit, Zero, BaseDimensions);
 
         #region Properties
@@ -116,6 +116,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -606,6 +608,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumeFraction otherQuantity && tolerance is VolumeFraction toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <inheritdoc />
         public override bool Equals(object obj)

@@ -41,14 +41,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(3, 0, 0, 0, 0, 0, 0);
             Info = new QuantityInfo<VolumeGasCumulativeUnit>("VolumeGasCumulative",
                 new UnitInfo<VolumeGasCumulativeUnit>[] {
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.BillionCubicFeet, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.CubicFoot, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.CubicMeter, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.MillionCubicMeter, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.MillionStandardCubicFeet, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.ThousandStandardCubicFeet, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.TrillionCubicFoot, UnitsNet.BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.BillionCubicFeet, "BillionCubicFeets", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.CubicFoot, "CubicFeet", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.CubicMeter, "CubicMeters", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.MillionCubicMeter, "MillionCubicMeters", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.MillionStandardCubicFeet, "MillionStandardCubicFeets", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.ThousandStandardCubicFeet, "ThousandStandardCubicFeets", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<VolumeGasCumulativeUnit>(VolumeGasCumulativeUnit.TrillionCubicFoot, "TrillionCubicFeet", UnitsNet.BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -133,6 +133,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -592,6 +594,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumeGasCumulative otherQuantity && tolerance is VolumeGasCumulative toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -34,17 +34,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Every unit is registered with BaseUnits.Undefined. The UnitSystem overloads choose a
             // unit by matching these entries against the system's base units.
             Info = new QuantityInfo<VolumeLiquidCumulativeUnit>("VolumeLiquidCumulative", new UnitInfo<VolumeLiquidCumulativeUnit>[] {
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.Barrel, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.BillionCubicFeet, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.CubicFoot, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.CubicMeter, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.MillionBarrels, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.MillionCubicMeter, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.MillionStandardCubicFeet, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.ThousandBarrels, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.ThousandStandardCubicFeet, BaseUnits.Undefined),
-                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.TrillionCubicFoot, BaseUnits.Undefined),
-            }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.Barrel, "Barrels", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.BillionCubicFeet, "BillionCubicFeets", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.CubicFoot, "CubicFeet", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.CubicMeter, "CubicMeters", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.MillionBarrels, "MillionBarrels", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.MillionCubicMeter, "MillionCubicMeters", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.MillionStandardCubicFeet, "MillionStandardCubicFeets", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.ThousandBarrels, "ThousandBarrels", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.ThousandStandardCubicFeet, "ThousandStandardCubicFeets", BaseUnits.Undefined),
+                new UnitInfo<VolumeLiquidCumulativeUnit>(VolumeLiquidCumulativeUnit.TrillionCubicFoot, "TrillionCubicFeet", BaseUnits.Undefined),
+            }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -145,6 +145,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -611,6 +613,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
     
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumeLiquidCumulative otherQuantity && tolerance is VolumeLiquidCumulative toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns true if objects are equal.

@@ -51,26 +51,26 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // entries decides which unit they pick. Every entry uses BaseUnits.Undefined.
             Info = new QuantityInfo<VolumePerAreaUnit>("VolumePerArea",
                 new UnitInfo<VolumePerAreaUnit>[] {
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.BillionCubicFeetPerAcre, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.BillionCubicFeetPerHundredAcres, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.BillionCubicFeetPerSection, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Centimeter, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.CubicFootPerSquareFoot, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.CubicMeterPerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Foot, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Inch, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Meter, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionBarrelsPerAcre, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionBarrelsPerSection, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionBarrelsPerSquareKilometer, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionCubicFeetPerAcre, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionCubicFeetPerSection, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionCubicFeetPerSquareKilometer, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandBarrelsPerAcre, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandBarrelsPerSquareKilometer, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandCubicFeetPerAcre, BaseUnits.Undefined),
-                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandCubicFeetPerSquareKilometer, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.BillionCubicFeetPerAcre, "BillionCubicFeetsPerAcre", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.BillionCubicFeetPerHundredAcres, "BillionCubicFeetsPerHundredAcres", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.BillionCubicFeetPerSection, "BillionCubicFeetsPerSection", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Centimeter, "Centimeters", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.CubicFootPerSquareFoot, "CubicFeetPerSquareFoot", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.CubicMeterPerSquareMeter, "CubicMetersPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Foot, "Feet", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Inch, "Inches", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.Meter, "Meters", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionBarrelsPerAcre, "MillionBarrelsPerAcre", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionBarrelsPerSection, "MillionBarrelsPerSection", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionBarrelsPerSquareKilometer, "MillionBarrelsPerSquareKilometer", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionCubicFeetPerAcre, "MillionCubicFeetsPerAcre", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionCubicFeetPerSection, "MillionCubicFeetsPerSection", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.MillionCubicFeetPerSquareKilometer, "MillionCubicFeetsPerSquareKilometer", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandBarrelsPerAcre, "ThousandBarrelsPerAcre", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandBarrelsPerSquareKilometer, "ThousandBarrelsPerSquareKilometer", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandCubicFeetPerAcre, "ThousandCubicFeetsPerAcre", BaseUnits.Undefined),
+                    new UnitInfo<VolumePerAreaUnit>(VolumePerAreaUnit.ThousandCubicFeetPerSquareKilometer, "ThousandCubicFeetsPerSquareKilometer", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -176,6 +176,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -839,6 +841,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumePerArea otherQuantity && tolerance is VolumePerArea toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
         /// <inheritdoc />
         public override int GetHashCode()
         {

@@ -40,11 +40,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<VolumetricFlowRateInToolsUnit>("VolumetricFlowRateInTools",
                 new UnitInfo<VolumetricFlowRateInToolsUnit>[]
                 {
-                    new UnitInfo<VolumetricFlowRateInToolsUnit>(VolumetricFlowRateInToolsUnit.CubicCentimeterPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<VolumetricFlowRateInToolsUnit>(VolumetricFlowRateInToolsUnit.CubicInchPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<VolumetricFlowRateInToolsUnit>(VolumetricFlowRateInToolsUnit.CubicMeterPerSecond, BaseUnits.Undefined),
+                    new UnitInfo<VolumetricFlowRateInToolsUnit>(VolumetricFlowRateInToolsUnit.CubicCentimeterPerSecond, "CubicCentimetersPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<VolumetricFlowRateInToolsUnit>(VolumetricFlowRateInToolsUnit.CubicInchPerSecond, "CubicInchesPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<VolumetricFlowRateInToolsUnit>(VolumetricFlowRateInToolsUnit.CubicMeterPerSecond, "CubicMetersPerSecond", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -127,6 +127,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => this.Unit;
@@ -496,6 +498,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is VolumetricFlowRateInTools otherQuantity && tolerance is VolumetricFlowRateInTools toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

@@ -56,17 +56,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // conversion switches. Otherwise conversions throw NotImplementedException.
             Info = new QuantityInfo<WaterDensityUnit>("WaterDensity",
                 new UnitInfo<WaterDensityUnit>[] {
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.BarPerMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.GramPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.KilogramPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.KilopascalPerMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundForcePerSquareInchPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundPerCubicInch, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundPerGallon, BaseUnits.Undefined),
-                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.SpecificGravityApiDef, BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.BarPerMeterEq, "BarsPerMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.KilogramPerCubicMeter, "KilogramsPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.KilopascalPerMeterEq, "KilopascalsPerMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundPerCubicFoot, "PoundsPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundPerCubicInch, "PoundsPerCubicInch", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.PoundPerGallon, "PoundsPerGallon", BaseUnits.Undefined),
+                    new UnitInfo<WaterDensityUnit>(WaterDensityUnit.SpecificGravityApiDef, "SpecificGravityApiDefs", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -175,6 +175,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Exposes the resolved unit, so default(WaterDensity) reports BaseUnit here, not null.
@@ -626,6 +628,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is WaterDensity otherQuantity && tolerance is WaterDensity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
         
         /// <inheritdoc />
         public int CompareTo(object obj)

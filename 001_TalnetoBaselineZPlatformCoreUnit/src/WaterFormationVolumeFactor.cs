@@ -43,12 +43,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // ArgumentException when nothing matches.
             Info = new QuantityInfo<WaterFormationVolumeFactorUnit>("WaterFormationVolumeFactor",
                 new UnitInfo<WaterFormationVolumeFactorUnit>[] {
-                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<WaterFormationVolumeFactorUnit>(WaterFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel, "ReservoirBarrelsPerStockTankBarrel", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -141,6 +141,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The explicit implementation returns the unit boxed as Enum for non-generic IQuantity
@@ -563,6 +565,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is WaterFormationVolumeFactor otherQuantity && tolerance is WaterFormationVolumeFactor toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
         
         /// <summary>
         ///     Returns the hash code for this instance.

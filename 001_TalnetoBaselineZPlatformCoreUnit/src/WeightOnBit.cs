@@ -95,13 +95,15 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // is mapped to BaseUnits.Undefined, so none carries a base-unit description for that
             // lookup to match.
             Info = new QuantityInfo<WeightOnBitUnit>("WeightOnBit",
-                new UnitInfo<WeightOnBitUnit>[] { new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.Dyne, BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.KilogramForce, BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.KilopoundForce, BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.Newton, BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.PoundForce, BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.TonneForce, BaseUnits.Undefined), }, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                new UnitInfo<WeightOnBitUnit>[] { new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.Dyne, "Dynes", BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.KilogramForce, "KilogramForces", BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.KilopoundForce, "KilopoundForces", BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.Newton, "Newtons", BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.PoundForce, "PoundForces", BaseUnits.Undefined), new UnitInfo<WeightOnBitUnit>(WeightOnBitUnit.TonneForce, "TonneForces", BaseUnits.Undefined), }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Boxes the unit for the non-generic interface; default instances report Newton here too.
@@ -596,6 +598,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // tolerance of 0.5 on a value held in kilopound-force allows 0.5 kipf, about 2224 N.
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is WeightOnBit otherQuantity && tolerance is WeightOnBit toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns the hash code for this instance.

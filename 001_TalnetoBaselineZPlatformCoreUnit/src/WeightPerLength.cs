@@ -77,10 +77,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
       Info = new QuantityInfo<WeightPerLengthUnit>("WeightPerLength",
           new UnitInfo<WeightPerLengthUnit>[]
           {
-              new UnitInfo<WeightPerLengthUnit>(WeightPerLengthUnit.KilogramForcePerMeter, BaseUnits.Undefined),
-              new UnitInfo<WeightPerLengthUnit>(WeightPerLengthUnit.NewtonPerMeter, BaseUnits.Undefined),
-              new UnitInfo<WeightPerLengthUnit>(WeightPerLengthUnit.PoundForcePerFoot, BaseUnits.Undefined),
-          }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+              new UnitInfo<WeightPerLengthUnit>(WeightPerLengthUnit.KilogramForcePerMeter, "KilogramForcesPerMeter", BaseUnits.Undefined),
+              new UnitInfo<WeightPerLengthUnit>(WeightPerLengthUnit.NewtonPerMeter, "NewtonsPerMeter", BaseUnits.Undefined),
+              new UnitInfo<WeightPerLengthUnit>(WeightPerLengthUnit.PoundForcePerFoot, "PoundForcesPerFoot", BaseUnits.Undefined),
+          }, BaseUnit, Zero, BaseDimensions);
     }
 
     /// <summary>
@@ -112,6 +112,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
     ///   The numeric value this quantity was constructed with.
     /// </summary>
     public double Value => _value;
+
+    QuantityValue IQuantity.Value => _value;
 
     Enum IQuantity.Unit => Unit;
 
@@ -499,6 +501,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
       double otherConvertedValue = other.As(this.Unit);
       return Comparison.Equals(thisValue, otherConvertedValue, tolerance, comparisonType);
     }
+
+    bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is WeightPerLength otherQuantity && tolerance is WeightPerLength toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
     #endregion
 
     #region Equality / IEquatable

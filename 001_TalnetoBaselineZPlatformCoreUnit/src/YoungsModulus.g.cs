@@ -50,17 +50,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<YoungsModulusUnit>("YoungsModulus",
                 new UnitInfo<YoungsModulusUnit>[]
                 {
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Gigapascal, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.KilogramForcePerSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.KilogramForcePerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Kilopascal, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Megapascal, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.MegapoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.PoundForcePerSquareFeet, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.PoundForcePerSquareFoot, BaseUnits.Undefined),
-                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.PoundForcePerSquareInch, BaseUnits.Undefined)
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Gigapascal, "Gigapascals", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.KilogramForcePerSquareCentimeter, "KilogramForcesPerSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.KilogramForcePerSquareMeter, "KilogramForcesPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Kilopascal, "Kilopascals", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Megapascal, "Megapascals", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.MegapoundForcePerSquareInch, "MegapoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.PoundForcePerSquareFeet, "PoundForcesPerSquareFeet", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.PoundForcePerSquareFoot, "PoundForcesPerSquareFoot", BaseUnits.Undefined),
+                    new UnitInfo<YoungsModulusUnit>(YoungsModulusUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined)
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -140,6 +140,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+
+        QuantityValue IQuantity.Value => _value;
         
         Enum IQuantity.Unit => Unit;
 
@@ -618,6 +620,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             var otherValueInThisUnits = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is YoungsModulus otherQuantity && tolerance is YoungsModulus toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);
 
         /// <summary>
         ///     Returns true if <see cref="_value"/> is equal to <see cref="YoungsModulus"/> with units converted to <this/>.

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
 using UnitsNet;
+using Molality = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Molality;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {

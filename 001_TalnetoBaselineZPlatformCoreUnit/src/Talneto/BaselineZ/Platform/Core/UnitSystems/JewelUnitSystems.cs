@@ -4,6 +4,8 @@ using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Units;
 using UnitsNet;
 using UnitsNet.Units;
+using Molality = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Molality;
+using MolalityUnit = Talneto.BaselineZ.Platform.Core.UnitSystems.Units.MolalityUnit;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {

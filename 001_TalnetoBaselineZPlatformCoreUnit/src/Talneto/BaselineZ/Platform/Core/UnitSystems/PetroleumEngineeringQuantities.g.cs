@@ -1,13 +1,14 @@
 using System.Collections.Generic;
 using UnitsNet;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
+using Molality = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Molality;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {
     /// <summary>
     ///     A list of Reservoir Characterization quantities.
     /// </summary>
-    public static class PetroleumEngineeringQuantities
+    public static partial class PetroleumEngineeringQuantities
     {
         /// <summary>
         ///     All Reservoir Characterization quantities.

@@ -124,6 +124,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             }
         }
 
+        public override string ToString() => ToString("g", System.Globalization.CultureInfo.CurrentCulture);
+
         string IQuantity.ToString(IFormatProvider provider) => ToString("g", provider);
 
         public string ToString(string format, IFormatProvider provider) => QuantityFormatter.Format(this, format, provider);

@@ -39,9 +39,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 "GammaRay",
                 new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.GammaRayUnit>[]
                 {
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.GammaRayUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.GammaRayUnit.GApi, BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.GammaRayUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.GammaRayUnit.GApi, "GApis", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -119,6 +119,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc/>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc/>
         Enum IQuantity.Unit => Unit;
@@ -133,7 +134,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         QuantityInfo IQuantity.QuantityInfo => Info;
 
         /// <inheritdoc/> 
-        public QuantityType Type => Info.QuantityType;
+        public QuantityType Type => QuantityType.Undefined;
 
         /// <inheritdoc/>
         public BaseDimensions Dimensions => BaseDimensions;
@@ -411,6 +412,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GammaRay otherGammaRay && tolerance is GammaRay toleranceGammaRay && Math.Abs(Value - otherGammaRay.As(Unit)) <= toleranceGammaRay.As(Unit);
         }
 
         /// <inheritdoc/>

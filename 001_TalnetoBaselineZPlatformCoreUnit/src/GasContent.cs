@@ -55,12 +55,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<GasContentUnit>("GasContent",
                 new UnitInfo<GasContentUnit>[]
                 {
-                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicCentimeterPerGram, BaseUnits.Undefined),
-                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicFootPerPound, BaseUnits.Undefined),
-                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicMeterPerKilogram, BaseUnits.Undefined),
-                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicMeterPerTonne, BaseUnits.Undefined),
-                    new UnitInfo<GasContentUnit>(GasContentUnit.StandardCubicFootPerLongTonne, BaseUnits.Undefined),
-                    new UnitInfo<GasContentUnit>(GasContentUnit.StandardCubicFootPerTonne, BaseUnits.Undefined),
+                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicCentimeterPerGram, "CubicCentimetersPerGram", BaseUnits.Undefined),
+                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicFootPerPound, "CubicFeetPerPound", BaseUnits.Undefined),
+                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicMeterPerKilogram, "CubicMetersPerKilogram", BaseUnits.Undefined),
+                    new UnitInfo<GasContentUnit>(GasContentUnit.CubicMeterPerTonne, "CubicMetersPerTonne", BaseUnits.Undefined),
+                    new UnitInfo<GasContentUnit>(GasContentUnit.StandardCubicFootPerLongTonne, "StandardCubicFeetPerLongTonne", BaseUnits.Undefined),
+                    new UnitInfo<GasContentUnit>(GasContentUnit.StandardCubicFootPerTonne, "StandardCubicFeetPerTonne", BaseUnits.Undefined),
                 },
                 BaseUnit, Zero, BaseDimensions);
         }
@@ -162,6 +162,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This returns Unit, not _unit, so callers through IQuantity also see BaseUnit for a
@@ -598,6 +599,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasContent otherGasContent && tolerance is GasContent toleranceGasContent && Math.Abs(Value - otherGasContent.As(Unit)) <= toleranceGasContent.As(Unit);
         }
 
         public override bool Equals(object obj)

@@ -45,16 +45,16 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         Info = new QuantityInfo<GasDensityUnit>("GasDensity",
             new UnitInfo<GasDensityUnit>[]
             {
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.BarPerMeterEq, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.GramPerCubicCentimeter, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.KilogramPerCubicMeter, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.KilopascalPerMeterEq, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.PoundForcePerSquareInchPerFoot, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.PoundPerCubicFoot, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.PoundPerCubicInch, BaseUnits.Undefined),
-                new UnitInfo<GasDensityUnit>(GasDensityUnit.SpecificGravityToAir, BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.BarPerMeterEq, "BarsPerMeterEq", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.KilogramPerCubicMeter, "KilogramsPerCubicMeter", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.KilopascalPerMeterEq, "KilopascalsPerMeterEq", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.PoundPerCubicFoot, "PoundsPerCubicFoot", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.PoundPerCubicInch, "PoundsPerCubicInch", BaseUnits.Undefined),
+                new UnitInfo<GasDensityUnit>(GasDensityUnit.SpecificGravityToAir, "SpecificGravityToAirs", BaseUnits.Undefined),
             },
-            BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+            BaseUnit, Zero, BaseDimensions);
     }
 
     
@@ -138,6 +138,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -534,6 +535,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasDensity otherGasDensity && tolerance is GasDensity toleranceGasDensity && Math.Abs(Value - otherGasDensity.As(Unit)) <= toleranceGasDensity.As(Unit);
         }
 
         #endregion

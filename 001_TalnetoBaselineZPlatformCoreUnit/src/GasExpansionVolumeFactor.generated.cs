@@ -43,11 +43,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // which unit the UnitSystem overloads pick when several match.
             Info = new QuantityInfo<GasExpansionVolumeFactorUnit>("GasExpansionVolumeFactor", new UnitInfo<GasExpansionVolumeFactorUnit>[]
                 {
-                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.MillionStandardCubicFeetPerReservoirBarrel, BaseUnits.Undefined),
-                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.StandardCubicFootPerReservoirBarrel, BaseUnits.Undefined),
+                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.MillionStandardCubicFeetPerReservoirBarrel, "MillionStandardCubicFeetsPerReservoirBarrel", BaseUnits.Undefined),
+                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<GasExpansionVolumeFactorUnit>(GasExpansionVolumeFactorUnit.StandardCubicFootPerReservoirBarrel, "StandardCubicFeetPerReservoirBarrel", BaseUnits.Undefined),
                 },
                 BaseUnit, Zero, BaseDimensions);
         }
@@ -142,6 +142,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -516,6 +517,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // means 0.1 of this.Unit.
             double otherValueInBaseUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInBaseUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasExpansionVolumeFactor otherGasExpansionVolumeFactor && tolerance is GasExpansionVolumeFactor toleranceGasExpansionVolumeFactor && Math.Abs(Value - otherGasExpansionVolumeFactor.As(Unit)) <= toleranceGasExpansionVolumeFactor.As(Unit);
         }
 
         /// <summary>

@@ -45,13 +45,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<GasLiquidRatioUnit>("GasLiquidRatio",
                 new UnitInfo<GasLiquidRatioUnit>[]
                 {
-                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.StandardCubicFootPerStockTankBarrel, BaseUnits.Undefined),
-                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.ThousandStandardCubicFeetPerStockTankBarrel, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.StandardCubicFootPerStockTankBarrel, "StandardCubicFeetPerStockTankBarrel", BaseUnits.Undefined),
+                    new UnitInfo<GasLiquidRatioUnit>(GasLiquidRatioUnit.ThousandStandardCubicFeetPerStockTankBarrel, "ThousandStandardCubicFeetsPerStockTankBarrel", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -144,6 +144,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -424,6 +425,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasLiquidRatio otherGasLiquidRatio && tolerance is GasLiquidRatio toleranceGasLiquidRatio && Math.Abs(Value - otherGasLiquidRatio.As(Unit)) <= toleranceGasLiquidRatio.As(Unit);
         }
 
         /// <summary>

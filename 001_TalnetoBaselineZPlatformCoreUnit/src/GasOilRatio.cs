@@ -50,13 +50,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<GasOilRatioUnit>("GasOilRatio",
                 new UnitInfo<GasOilRatioUnit>[]
                 {
-                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.StandardCubicFootPerStockTankBarrel, BaseUnits.Undefined),
-                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.ThousandStandardCubicFeetPerStockTankBarrel, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.StandardCubicFootPerStockTankBarrel, "StandardCubicFeetPerStockTankBarrel", BaseUnits.Undefined),
+                    new UnitInfo<GasOilRatioUnit>(GasOilRatioUnit.ThousandStandardCubicFeetPerStockTankBarrel, "ThousandStandardCubicFeetsPerStockTankBarrel", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -138,6 +138,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -561,6 +562,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double thisValue = (double)this.Value;
             double otherValueConverted = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasOilRatio otherGasOilRatio && tolerance is GasOilRatio toleranceGasOilRatio && Math.Abs(Value - otherGasOilRatio.As(Unit)) <= toleranceGasOilRatio.As(Unit);
         }
 
         /// <summary>

@@ -49,13 +49,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		   	Info = new QuantityInfo<GasProductivityIndexUnit>("GasProductivityIndex",
 				new UnitInfo<GasProductivityIndexUnit>[]
 				{
-					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.BarrelPerDayPerPoundForcePerSquareInch, BaseUnits.Undefined),
-					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicCentimeterPerHourPerAtmosphere, BaseUnits.Undefined),
-					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicMeterPerDayPerBar, BaseUnits.Undefined),
-					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicMeterPerDayPerKilopascal, BaseUnits.Undefined),
-					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicMeterPerSecondPerPascal, BaseUnits.Undefined),
-					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.StandardCubicFootPerDayPerPoundForcePerSquareInch, BaseUnits.Undefined),
-				}, BaseUnit, Zero, BaseDimensions, QuantityType);
+					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.BarrelPerDayPerPoundForcePerSquareInch, "BarrelsPerDayPerPoundForcePerPoundForce", BaseUnits.Undefined),
+					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicCentimeterPerHourPerAtmosphere, "CubicCentimetersPerHourPerAtmosphere", BaseUnits.Undefined),
+					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicMeterPerDayPerBar, "CubicMetersPerDayPerBar", BaseUnits.Undefined),
+					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicMeterPerDayPerKilopascal, "CubicMetersPerDayPerKilopascal", BaseUnits.Undefined),
+					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.CubicMeterPerSecondPerPascal, "CubicMetersPerSecondPerPascal", BaseUnits.Undefined),
+					new UnitInfo<GasProductivityIndexUnit>(GasProductivityIndexUnit.StandardCubicFootPerDayPerPoundForcePerSquareInch, "StandardCubicFeetPerDayPerPoundForcePerPoundForce", BaseUnits.Undefined),
+				}, BaseUnit, Zero, BaseDimensions);
 		}
 
         /// <summary>
@@ -155,6 +155,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value of this quantity in the given <see cref="Unit" /> representation.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Returns the same fallback as Unit, so a default struct reports BaseUnit through
@@ -578,6 +579,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasProductivityIndex otherGasProductivityIndex && tolerance is GasProductivityIndex toleranceGasProductivityIndex && Math.Abs(Value - otherGasProductivityIndex.As(Unit)) <= toleranceGasProductivityIndex.As(Unit);
         }
 
         #endregion

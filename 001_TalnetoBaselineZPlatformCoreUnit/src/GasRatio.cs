@@ -58,14 +58,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new UnitsNet.QuantityInfo<GasRatioUnit>("GasRatio",
                 new UnitsNet.UnitInfo<GasRatioUnit>[]
                 {
-                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.Euc, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.GasUnitBhi, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.GasUnitSperry, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.One, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.PartsPerMillion, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.Percent, UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.Euc, "Eucs", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.GasUnitBhi, "GasUnitBhis", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.GasUnitSperry, "GasUnitSperrys", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.One, "Ones", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.PartsPerMillion, "PartsPerMillion", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<GasRatioUnit>(GasRatioUnit.Percent, "Percents", UnitsNet.BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -153,6 +153,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc/>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///    The corresponding <see cref="GasRatioUnit" /> unit enum.
@@ -580,6 +581,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // this instance's unit. Example: a tolerance of 0.1 with this in Percent means 0.1
             // Percent, which is 1000 PartsPerMillion.
             return UnitsNet.Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasRatio otherGasRatio && tolerance is GasRatio toleranceGasRatio && Math.Abs(Value - otherGasRatio.As(Unit)) <= toleranceGasRatio.As(Unit);
         }
 
         /// <inheritdoc/>

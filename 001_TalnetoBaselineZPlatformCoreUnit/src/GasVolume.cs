@@ -54,14 +54,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<GasVolumeUnit>("GasVolume",
                 new UnitInfo<GasVolumeUnit>[]
                 {
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.BillionCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.CubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.CubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.MillionCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.MillionStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.ThousandStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.TrillionCubicFoot, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.BillionCubicFeet, "BillionCubicFeets", BaseUnits.Undefined),
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.CubicFoot, "CubicFeet", BaseUnits.Undefined),
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.CubicMeter, "CubicMeters", BaseUnits.Undefined),
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.MillionCubicMeter, "MillionCubicMeters", BaseUnits.Undefined),
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.MillionStandardCubicFeet, "MillionStandardCubicFeets", BaseUnits.Undefined),
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.ThousandStandardCubicFeet, "ThousandStandardCubicFeets", BaseUnits.Undefined),
+                    new UnitInfo<GasVolumeUnit>(GasVolumeUnit.TrillionCubicFoot, "TrillionCubicFeet", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -166,6 +166,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
     
@@ -609,6 +610,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // means 1 m³.
             double otherValueConverted = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasVolume otherGasVolume && tolerance is GasVolume toleranceGasVolume && Math.Abs(Value - otherGasVolume.As(Unit)) <= toleranceGasVolume.As(Unit);
         }
 
         /// <summary>Returns the hash code for this instance.</summary>

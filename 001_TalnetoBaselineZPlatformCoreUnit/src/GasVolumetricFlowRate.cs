@@ -114,26 +114,36 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 new[]
                 {
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.CubicCentimeterPerMinute,
+                        "CubicCentimetersPerMinute",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.CubicFootPerDay,
+                        "CubicFeetPerDay",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.CubicFootPerSecond,
+                        "CubicFeetPerSecond",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.CubicMeterPerDay,
+                        "CubicMetersPerDay",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.CubicMeterPerSecond,
+                        "CubicMetersPerSecond",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.MillionCubicFootPerDay,
+                        "MillionCubicFeetPerDay",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.MillionCubicMeterPerDay,
+                        "MillionCubicMetersPerDay",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.MillionStandardCubicFeetPerDay,
+                        "MillionStandardCubicFeetsPerDay",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.ThousandCubicFootPerDay,
+                        "ThousandCubicFeetPerDay",
                         BaseUnits.Undefined),
                     new UnitInfo<GasVolumetricFlowRateUnit>(GasVolumetricFlowRateUnit.ThousandStandardCubicFeetPerDay,
+                        "ThousandStandardCubicFeetsPerDay",
                         BaseUnits.Undefined)
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                }, BaseUnit, Zero, BaseDimensions);
 
         #region Private Fields
 
@@ -153,6 +163,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -OR- <see cref="BaseUnit" /> if default ctor was used.
@@ -642,6 +653,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is GasVolumetricFlowRate otherGasVolumetricFlowRate && tolerance is GasVolumetricFlowRate toleranceGasVolumetricFlowRate && Math.Abs(Value - otherGasVolumetricFlowRate.As(Unit)) <= toleranceGasVolumetricFlowRate.As(Unit);
         }
 
         /// <inheritdoc />

@@ -54,6 +54,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
 		/// The numeric value this quantity was constructed with.
 		/// </summary>
 		public double Value => _value;
+		QuantityValue IQuantity.Value => _value;
 
 		/// <summary>
 		/// The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -82,10 +83,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
 		public static QuantityInfo<HeatCapacityUnit> Info { get; } = new QuantityInfo<HeatCapacityUnit>("HeatCapacity",
 			new UnitInfo<HeatCapacityUnit>[]
 			{
-				new UnitInfo<HeatCapacityUnit>(HeatCapacityUnit.BritishThermalUnitPerDegreeRankin, BaseUnits.Undefined),
-				new UnitInfo<HeatCapacityUnit>(HeatCapacityUnit.JoulePerKelvin, BaseUnits.Undefined),
+				new UnitInfo<HeatCapacityUnit>(HeatCapacityUnit.BritishThermalUnitPerDegreeRankin, "BritishThermalUnitsPerDegreeRankin", BaseUnits.Undefined),
+				new UnitInfo<HeatCapacityUnit>(HeatCapacityUnit.JoulePerKelvin, "JoulesPerKelvin", BaseUnits.Undefined),
 			},
-			BaseUnit, Zero, BaseDimensions, QuantityType.Undefined
+			BaseUnit, Zero, BaseDimensions
 		);
 
 		#region Constructors
@@ -441,6 +442,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
 			double otherValueInThisUnits = other.As(this.Unit);
 
 			return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+		}
+
+		/// <inheritdoc />
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is HeatCapacity otherHeatCapacity && tolerance is HeatCapacity toleranceHeatCapacity && Math.Abs(Value - otherHeatCapacity.As(Unit)) <= toleranceHeatCapacity.As(Unit);
 		}
 
 		/// <summary>Returns the hash code for this instance.</summary>

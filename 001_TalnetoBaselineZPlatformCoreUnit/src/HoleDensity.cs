@@ -88,10 +88,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // The UnitSystem overloads take the first matching UnitInfo. If more than one matches,
             // the order of this array decides which unit is picked.
             Info = new UnitsNet.QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>("HoleDensity", new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>[] {
-                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit.HolesPerFoot, BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit.HolesPerMeter, BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit.ReciprocalMeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit.HolesPerFoot, "HolesPerFoot", BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit.HolesPerMeter, "HolesPerMeter", BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.HoleDensityUnit.ReciprocalMeter, "ReciprocalMeters", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -144,6 +144,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     Gets the value of this quantity.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This explicit implementation gives the non-generic IQuantity the unit as System.Enum. It
@@ -592,6 +593,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // The other value is converted into this instance's unit, so an absolute tolerance is
             // read in that unit. With HolesPerFoot, 0.1 means 0.1 holes per foot.
             return UnitsNet.Comparison.Equals(Value, other.As(Unit), tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is HoleDensity otherHoleDensity && tolerance is HoleDensity toleranceHoleDensity && Math.Abs(Value - otherHoleDensity.As(Unit)) <= toleranceHoleDensity.As(Unit);
         }
 
         /// <summary>

@@ -125,13 +125,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             "Inclination",
             new[]
             {
-                new UnitInfo<InclinationUnit>(InclinationUnit.Degrees, BaseUnits.Undefined),
-                new UnitInfo<InclinationUnit>(InclinationUnit.Radian, BaseUnits.Undefined)
+                new UnitInfo<InclinationUnit>(InclinationUnit.Degrees, "Degrees", BaseUnits.Undefined),
+                new UnitInfo<InclinationUnit>(InclinationUnit.Radian, "Radians", BaseUnits.Undefined)
             },
             BaseUnit,
             Zero,
-            BaseDimensions,
-            QuantityType.Undefined);
+            BaseDimensions);
 
         /// <summary>
         ///     Get <see cref="Inclination" /> in <see cref="InclinationUnit.Degrees" />.
@@ -551,6 +550,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Inclination otherInclination && tolerance is Inclination toleranceInclination && Math.Abs(Value - otherInclination.As(Unit)) <= toleranceInclination.As(Unit);
+        }
+
         /// <summary>
         ///     Returns the hash code for this instance.
         /// </summary>
@@ -919,6 +924,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         #endregion
 
+QuantityValue IQuantity.Value => _value;
         #region Implementation of IQuantity
 
         /// <summary>

@@ -59,12 +59,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // base units. When nothing is found they throw ArgumentException.
             Info = new QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.InductanceUnit>("Inductance",
                 new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.InductanceUnit>[] {
-            new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.InductanceUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.InductanceUnit.Henry, BaseUnits.Undefined),
+            new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.InductanceUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.InductanceUnit.Henry, "Henries", BaseUnits.Undefined),
                 },
                 BaseUnit,
                 Zero,
-                BaseDimensions,
-                UnitsNet.QuantityType.Undefined);
+                BaseDimensions);
 
         }
 
@@ -159,6 +158,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -522,6 +522,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // and 100.5 H are equal because 0.5 ≤ 100 × 0.01 = 1.
             double otherInHenries = other.As(Unit);
             return UnitsNet.Comparison.Equals(value, otherInHenries, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Inductance otherInductance && tolerance is Inductance toleranceInductance && Math.Abs(Value - otherInductance.As(Unit)) <= toleranceInductance.As(Unit);
         }
 
         /// <inheritdoc />

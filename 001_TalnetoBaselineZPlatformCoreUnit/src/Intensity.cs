@@ -113,15 +113,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public static QuantityInfo<IntensityUnit> Info { get; } =
             new QuantityInfo<IntensityUnit>("Intensity",
                 new UnitInfo<IntensityUnit>[] {
-                    new UnitInfo<IntensityUnit>(IntensityUnit.KilowattPerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<IntensityUnit>(IntensityUnit.MechanicalHorsepowerPerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<IntensityUnit>(IntensityUnit.WattPerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<IntensityUnit>(IntensityUnit.WattPerSquareMillimeter, BaseUnits.Undefined),
+                    new UnitInfo<IntensityUnit>(IntensityUnit.KilowattPerSquareMeter, "KilowattsPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<IntensityUnit>(IntensityUnit.MechanicalHorsepowerPerSquareInch, "MechanicalHorsepowersPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<IntensityUnit>(IntensityUnit.WattPerSquareMeter, "WattsPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<IntensityUnit>(IntensityUnit.WattPerSquareMillimeter, "WattsPerSquareMillimeter", BaseUnits.Undefined),
                 },
                 BaseUnit,
                 Zero,
-                BaseDimensions,
-                QuantityType.Undefined);
+                BaseDimensions);
 
 		#endregion
 
@@ -131,6 +130,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		///     The numeric value this quantity was constructed with.
 		/// </summary>
 		public double Value => _value;
+		QuantityValue IQuantity.Value => _value;
 
 		/// <summary>
 		/// Explicit member returning the unit as a boxed Enum, for callers that hold only
@@ -602,6 +602,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
+
+		/// <inheritdoc />
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is Intensity otherIntensity && tolerance is Intensity toleranceIntensity && Math.Abs(Value - otherIntensity.As(Unit)) <= toleranceIntensity.As(Unit);
+		}
 
         public bool Equals(Intensity other)
         {

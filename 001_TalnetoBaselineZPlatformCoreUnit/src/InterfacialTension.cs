@@ -31,12 +31,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<InterfacialTensionUnit>("InterfacialTension",
 				new UnitInfo<InterfacialTensionUnit>[]
 				{
-					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.DynePerCm, BaseUnits.Undefined),
-					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PascalFoot, BaseUnits.Undefined),
-					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PascalMeter, BaseUnits.Undefined),
-					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PoundForcePerSquareInchFoot, BaseUnits.Undefined),
-					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PoundForcePerSquareInchMeter, BaseUnits.Undefined),
-				}, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.DynePerCm, "DynesPerCm", BaseUnits.Undefined),
+					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PascalFoot, "PascalFeet", BaseUnits.Undefined),
+					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PascalMeter, "PascalMeters", BaseUnits.Undefined),
+					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PoundForcePerSquareInchFoot, "PoundForcesPerSquareInchFoot", BaseUnits.Undefined),
+					new UnitInfo<InterfacialTensionUnit>(InterfacialTensionUnit.PoundForcePerSquareInchMeter, "PoundForcesPerSquareInchMeter", BaseUnits.Undefined),
+				}, BaseUnit, Zero, BaseDimensions);
 		}
 
 		/// <summary>
@@ -138,6 +138,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		///     The numeric value this quantity was constructed with.
 		/// </summary>
 		public double Value => _value;
+		QuantityValue IQuantity.Value => _value;
 
 		/// <summary>
 		/// Non-generic callers get the same unit as Unit, including the PascalMeter fallback for a
@@ -601,6 +602,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			double otherValueInThisUnits = other.As(this.Unit);
 
 			return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+		}
+
+		/// <inheritdoc />
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is InterfacialTension otherInterfacialTension && tolerance is InterfacialTension toleranceInterfacialTension && Math.Abs(Value - otherInterfacialTension.As(Unit)) <= toleranceInterfacialTension.As(Unit);
 		}
 
 		/// <summary>

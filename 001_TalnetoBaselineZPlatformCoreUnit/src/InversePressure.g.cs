@@ -56,23 +56,23 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(1, -1, 2, 0, 0, 0, 0);
             Info = new QuantityInfo<InversePressureUnit>("InversePressure", new UnitInfo<InversePressureUnit>[]
                 {
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.OneBillionthPerPascal, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerAtmosphere, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerBar, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerCentimeterWater4C, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerKilogramForcePerSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerKilogramForcePerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerKilopascal, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMegapascal, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMegapoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMillibar, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMillimeterMercury0C, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerPascal, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerPoundForcePerSquareFoot, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerPoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerTorr0C, BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.OneBillionthPerPascal, "OneBillionthsPerPascal", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerAtmosphere, "PerAtmospheres", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerBar, "PerBars", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerCentimeterWater4C, "PerCentimeterWater4Cs", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerKilogramForcePerSquareCentimeter, "PerKilogramForcesPerSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerKilogramForcePerSquareMeter, "PerKilogramForcesPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerKilopascal, "PerKilopascals", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMegapascal, "PerMegapascals", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMegapoundForcePerSquareInch, "PerMegapoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMillibar, "PerMillibars", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerMillimeterMercury0C, "PerMillimeterMercury0Cs", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerPascal, "PerPascals", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerPoundForcePerSquareFoot, "PerPoundForcesPerSquareFoot", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerPoundForcePerSquareInch, "PerPoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<InversePressureUnit>(InversePressureUnit.PerTorr0C, "PerTorr0Cs", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
             MaxValue = new InversePressure(double.MaxValue, BaseUnit);
             MinValue = new InversePressure(double.MinValue, BaseUnit);
         }
@@ -117,6 +117,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc cref="IQuantity.Value" />
         public double Value => (double) _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc cref="IQuantity.Unit"/>
         Enum IQuantity.Unit => Unit;
@@ -630,6 +631,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is InversePressure otherInversePressure && tolerance is InversePressure toleranceInversePressure && Math.Abs(Value - otherInversePressure.As(Unit)) <= toleranceInversePressure.As(Unit);
         }
 
         /// <summary>

@@ -92,33 +92,33 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<InverseVelocityUnit>("InverseVelocity",
 				new UnitInfo<InverseVelocityUnit>[]
 				{
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerMicrosecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerMillisecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.DayPerFoot, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.DayPerKilometer, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.DayPerMeter, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerMicrosecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerMillisecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.KilometerPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.KilometerPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerMicrosecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerMillisecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MicrosecondPerCentimeter, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MicrosecondPerFoot, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MicrosecondPerMeter, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MilePerHourEq, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MillisecondPerCentimeter, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MillisecondPerFoot, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MillisecondPerMeter, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.SecondPerCentimeter, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.SecondPerFoot, BaseUnits.Undefined),
-					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.SecondPerMeter, BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerHourEq, "CentimetersPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerMicrosecondEq, "CentimetersPerMicrosecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerMillisecondEq, "CentimetersPerMillisecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.CentimeterPerSecondEq, "CentimetersPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.DayPerFoot, "DaysPerFoot", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.DayPerKilometer, "DaysPerKilometer", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.DayPerMeter, "DaysPerMeter", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerHourEq, "FeetPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerMicrosecondEq, "FeetPerMicrosecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerMillisecondEq, "FeetPerMillisecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.FootPerSecondEq, "FeetPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.KilometerPerHourEq, "KilometersPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.KilometerPerSecondEq, "KilometersPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerHourEq, "MetersPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerMicrosecondEq, "MetersPerMicrosecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerMillisecondEq, "MetersPerMillisecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MeterPerSecondEq, "MetersPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MicrosecondPerCentimeter, "MicrosecondsPerCentimeter", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MicrosecondPerFoot, "MicrosecondsPerFoot", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MicrosecondPerMeter, "MicrosecondsPerMeter", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MilePerHourEq, "MilesPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MillisecondPerCentimeter, "MillisecondsPerCentimeter", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MillisecondPerFoot, "MillisecondsPerFoot", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.MillisecondPerMeter, "MillisecondsPerMeter", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.SecondPerCentimeter, "SecondsPerCentimeter", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.SecondPerFoot, "SecondsPerFoot", BaseUnits.Undefined),
+					new UnitInfo<InverseVelocityUnit>(InverseVelocityUnit.SecondPerMeter, "SecondsPerMeter", BaseUnits.Undefined),
 				}, BaseUnit, Zero, BaseDimensions);
 		}
 
@@ -170,6 +170,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		/// Gets the value of this quantity.
 		/// </summary>
 		public double Value => _value;
+		QuantityValue IQuantity.Value => _value;
 		
 		/// <summary>
 		/// The explicit interface form returns the unit boxed as System.Enum, with the same
@@ -1039,6 +1040,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			// against 200 s/m accepts 198 to 202 s/m.
 			return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }
+
+		/// <inheritdoc />
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is InverseVelocity otherInverseVelocity && tolerance is InverseVelocity toleranceInverseVelocity && Math.Abs(Value - otherInverseVelocity.As(Unit)) <= toleranceInverseVelocity.As(Unit);
+		}
 
 		/// <summary>
 		/// Returns the hash code for this instance.

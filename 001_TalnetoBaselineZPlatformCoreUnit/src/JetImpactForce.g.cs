@@ -30,11 +30,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             BaseDimensions = new BaseDimensions(-1, 1, -2, 0, 0, 0, 0);
             Info = new QuantityInfo<JetImpactForceUnit>("JetImpactForce",
                 new UnitInfo<JetImpactForceUnit>[] {
-                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.KilonewtonPerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.NewtonPerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.PoundForcePerSquareInch, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.KilonewtonPerSquareMeter, "KilonewtonsPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.NewtonPerSquareMeter, "NewtonsPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<JetImpactForceUnit>(JetImpactForceUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
 
         }
 
@@ -120,6 +120,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         #endregion
 
@@ -503,6 +504,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
             return UnitsNet.Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is JetImpactForce otherJetImpactForce && tolerance is JetImpactForce toleranceJetImpactForce && Math.Abs(Value - otherJetImpactForce.As(Unit)) <= toleranceJetImpactForce.As(Unit);
         }
 
         /// <summary>

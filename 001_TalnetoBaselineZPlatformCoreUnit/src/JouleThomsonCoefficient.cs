@@ -58,12 +58,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // NotImplementedException.
             Info = new QuantityInfo<JouleThomsonCoefficientUnit>("JouleThomsonCoefficient",
                 new UnitInfo<JouleThomsonCoefficientUnit>[] {
-                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.DegreeRankinPerPoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.DegreeRankinPerThousandPoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.KelvinPerBar, BaseUnits.Undefined),
-                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.KelvinPerMegapascal, BaseUnits.Undefined),
-                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.KelvinPerPascal, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.DegreeRankinPerPoundForcePerSquareInch, "DegreeRankinsPerPoundForcePerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.DegreeRankinPerThousandPoundForcePerSquareInch, "DegreeRankinsPerThousandPoundForcePerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.KelvinPerBar, "KelvinsPerBar", BaseUnits.Undefined),
+                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.KelvinPerMegapascal, "KelvinsPerMegapascal", BaseUnits.Undefined),
+                    new UnitInfo<JouleThomsonCoefficientUnit>(JouleThomsonCoefficientUnit.KelvinPerPascal, "KelvinsPerPascal", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -138,6 +138,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -575,6 +576,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueConverted = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is JouleThomsonCoefficient otherJouleThomsonCoefficient && tolerance is JouleThomsonCoefficient toleranceJouleThomsonCoefficient && Math.Abs(Value - otherJouleThomsonCoefficient.As(Unit)) <= toleranceJouleThomsonCoefficient.As(Unit);
         }
 
         /// <inheritdoc cref="object.GetHashCode()"/>

@@ -113,17 +113,18 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         /// </summary>
         public static QuantityInfo<KFactorUnit> Info { get; } = new QuantityInfo<KFactorUnit>("KFactor",
             new UnitInfo<KFactorUnit>[] {
-                new UnitInfo<KFactorUnit>(KFactorUnit.Hertz, BaseUnits.Undefined),
-                new UnitInfo<KFactorUnit>(KFactorUnit.PerMicrosecond, BaseUnits.Undefined),
-                new UnitInfo<KFactorUnit>(KFactorUnit.PerMillisecond, BaseUnits.Undefined),
-                new UnitInfo<KFactorUnit>(KFactorUnit.PerSecond, BaseUnits.Undefined),
+                new UnitInfo<KFactorUnit>(KFactorUnit.Hertz, "Hertzs", BaseUnits.Undefined),
+                new UnitInfo<KFactorUnit>(KFactorUnit.PerMicrosecond, "PerMicroseconds", BaseUnits.Undefined),
+                new UnitInfo<KFactorUnit>(KFactorUnit.PerMillisecond, "PerMilliseconds", BaseUnits.Undefined),
+                new UnitInfo<KFactorUnit>(KFactorUnit.PerSecond, "PerSeconds", BaseUnits.Undefined),
             },
-            BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+            BaseUnit, Zero, BaseDimensions);
 
         /// <summary>
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     Get K factor in Hertzs.
@@ -234,6 +235,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance) {
+            return other is KFactor otherKFactor && tolerance is KFactor toleranceKFactor && Math.Abs(Value - otherKFactor.As(Unit)) <= toleranceKFactor.As(Unit);
         }
 
         /// <summary>

@@ -33,21 +33,21 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(1, 0, -2, 0, 0, 0, 0);
             Info = new QuantityInfo<KFactorTimeUnit>("KFactorTime",
                 new UnitInfo<KFactorTimeUnit>[] {
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerMillisecondPerMicrosecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerMillisecondPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerMillisecondPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerSecondPerMicrosecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerSecondPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerSecondPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerMillisecondPerMicrosecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerMillisecondPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerMillisecondPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondPerMicrosecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondSquared, BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerMillisecondPerMicrosecond, "FeetPerMillisecondPerMicrosecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerMillisecondPerMillisecond, "FeetPerMillisecondPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerMillisecondPerSecond, "FeetPerMillisecondPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerSecondPerMicrosecond, "FeetPerSecondPerMicrosecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerSecondPerMillisecond, "FeetPerSecondPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.FootPerSecondPerSecond, "FeetPerSecondPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerMillisecondPerMicrosecond, "MetersPerMillisecondPerMicrosecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerMillisecondPerMillisecond, "MetersPerMillisecondPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerMillisecondPerSecond, "MetersPerMillisecondPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondPerMicrosecond, "MetersPerSecondPerMicrosecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondPerMillisecond, "MetersPerSecondPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondPerSecond, "MetersPerSecondPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<KFactorTimeUnit>(KFactorTimeUnit.MeterPerSecondSquared, "MetersPerSecondSquared", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -134,6 +134,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -653,6 +654,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is KFactorTime otherKFactorTime && tolerance is KFactorTime toleranceKFactorTime && Math.Abs(Value - otherKFactorTime.As(Unit)) <= toleranceKFactorTime.As(Unit);
         }
 
         /// <summary>

@@ -57,23 +57,23 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<LateralVelocityUnit>("LateralVelocity",
                 new UnitInfo<LateralVelocityUnit>[]
                 {
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerDay, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerHour, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerYear, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerDay, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerHour, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerYear, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerDay, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerHour, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerMillisecond, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerYear, BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerDay, "CentimetersPerDay", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerHour, "CentimetersPerHour", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerMillisecond, "CentimetersPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerSecond, "CentimetersPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.CentimeterPerYear, "CentimetersPerYear", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerDay, "FeetPerDay", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerHour, "FeetPerHour", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerMillisecond, "FeetPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerSecond, "FeetPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.FootPerYear, "FeetPerYear", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerDay, "MetersPerDay", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerHour, "MetersPerHour", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerMillisecond, "MetersPerMillisecond", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerSecond, "MetersPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<LateralVelocityUnit>(LateralVelocityUnit.MeterPerYear, "MetersPerYear", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -133,6 +133,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     Gets the value of this quantity in base units.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The non-generic interface gets the same unit, boxed as Enum.
@@ -729,6 +730,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is LateralVelocity otherLateralVelocity && tolerance is LateralVelocity toleranceLateralVelocity && Math.Abs(Value - otherLateralVelocity.As(Unit)) <= toleranceLateralVelocity.As(Unit);
         }
 
         /// <summary>

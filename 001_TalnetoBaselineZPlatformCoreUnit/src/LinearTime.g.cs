@@ -29,10 +29,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<LinearTimeUnit>("LinearTime",
 				new UnitInfo<LinearTimeUnit>[]
 				{
-					new UnitInfo<LinearTimeUnit>(LinearTimeUnit.Day, BaseUnits.Undefined),
-					new UnitInfo<LinearTimeUnit>(LinearTimeUnit.Second, BaseUnits.Undefined),
+					new UnitInfo<LinearTimeUnit>(LinearTimeUnit.Day, "Days", BaseUnits.Undefined),
+					new UnitInfo<LinearTimeUnit>(LinearTimeUnit.Second, "Seconds", BaseUnits.Undefined),
 				},
-				BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+				BaseUnit, Zero, BaseDimensions);
 		}
 
 		/// <summary>
@@ -123,6 +123,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		///     The numeric value this quantity was constructed with.
 		/// </summary>
 		public double Value => _value;
+		QuantityValue IQuantity.Value => _value;
 		
 		Enum IQuantity.Unit => Unit;
 
@@ -490,6 +491,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			double otherValueInThisUnits = other.As(this.Unit);
 
 		    return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+		}
+
+		/// <inheritdoc />
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is LinearTime otherLinearTime && tolerance is LinearTime toleranceLinearTime && Math.Abs(Value - otherLinearTime.As(Unit)) <= toleranceLinearTime.As(Unit);
 		}
 
 		/// <inheritdoc/>

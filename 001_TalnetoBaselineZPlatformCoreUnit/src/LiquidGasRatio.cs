@@ -36,15 +36,15 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<LiquidGasRatioUnit>("LiquidGasRatio",
                 new UnitInfo<LiquidGasRatioUnit>[]
                 {
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.StockTankBarrelPerMillionStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.StockTankBarrelPerStandardCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.StockTankBarrelPerThousandStandardCubicFeet, BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.StockTankBarrelPerMillionStandardCubicFeet, "StockTankBarrelsPerMillionStandardCubicFeet", BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.StockTankBarrelPerStandardCubicFoot, "StockTankBarrelsPerStandardCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<LiquidGasRatioUnit>(LiquidGasRatioUnit.StockTankBarrelPerThousandStandardCubicFeet, "StockTankBarrelsPerThousandStandardCubicFeet", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -145,6 +145,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This returns the same unit as Unit, boxed as Enum, so an unset unit also reads as One
@@ -604,6 +605,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // other is converted into this unit, so an absolute tolerance is read in this
             // instance's unit.
             return UnitsNet.Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is LiquidGasRatio otherLiquidGasRatio && tolerance is LiquidGasRatio toleranceLiquidGasRatio && Math.Abs(Value - otherLiquidGasRatio.As(Unit)) <= toleranceLiquidGasRatio.As(Unit);
         }
 
         /// <summary>

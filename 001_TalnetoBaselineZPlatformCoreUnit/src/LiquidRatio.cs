@@ -61,11 +61,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         [SuppressMessage("Design", "CA1000:Do not declare static members on generic types", Justification = "Static properties to mimic instances for a nice fluent API where the developer can write LiquidRatio.Info.")]
         public static QuantityInfo<LiquidRatioUnit> Info { get; } = new QuantityInfo<LiquidRatioUnit>("LiquidRatio",
                 new UnitInfo<LiquidRatioUnit>[] {
-                    new UnitInfo<LiquidRatioUnit>( LiquidRatioUnit.One, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidRatioUnit>( LiquidRatioUnit.PartsPerMillion, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidRatioUnit>( LiquidRatioUnit.Percent, BaseUnits.Undefined), 
+                    new UnitInfo<LiquidRatioUnit>( LiquidRatioUnit.One, "Ones", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidRatioUnit>( LiquidRatioUnit.PartsPerMillion, "PartsPerMillion", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidRatioUnit>( LiquidRatioUnit.Percent, "Percents", BaseUnits.Undefined), 
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
 
         /// <summary>
         /// Kept in Unit, not normalized to One. It is zero for the default struct.
@@ -121,6 +121,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         }
 
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -479,6 +480,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is LiquidRatio otherLiquidRatio && tolerance is LiquidRatio toleranceLiquidRatio && Math.Abs(Value - otherLiquidRatio.As(Unit)) <= toleranceLiquidRatio.As(Unit);
         }
 
         /// <summary>

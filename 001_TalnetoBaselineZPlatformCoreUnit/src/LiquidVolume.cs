@@ -34,17 +34,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // entries against a system's base units.
             Info = new QuantityInfo<LiquidVolumeUnit>("LiquidVolume",                 new UnitInfo<LiquidVolumeUnit>[]
                 {
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.Barrel, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.BillionCubicFeet, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.CubicFoot, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.CubicMeter, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.MillionBarrels, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.MillionCubicMeter, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.MillionStandardCubicFeet, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.ThousandBarrels, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.ThousandStandardCubicFeet, BaseUnits.Undefined), 
-                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.TrillionCubicFoot, BaseUnits.Undefined), 
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.Barrel, "Barrels", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.BillionCubicFeet, "BillionCubicFeets", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.CubicFoot, "CubicFeet", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.CubicMeter, "CubicMeters", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.MillionBarrels, "MillionBarrels", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.MillionCubicMeter, "MillionCubicMeters", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.MillionStandardCubicFeet, "MillionStandardCubicFeets", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.ThousandBarrels, "ThousandBarrels", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.ThousandStandardCubicFeet, "ThousandStandardCubicFeets", BaseUnits.Undefined), 
+                    new UnitInfo<LiquidVolumeUnit>(LiquidVolumeUnit.TrillionCubicFoot, "TrillionCubicFeet", BaseUnits.Undefined), 
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         public LiquidVolume(double value, LiquidVolumeUnit unit)
@@ -122,6 +122,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Exposes the unit through the non-generic interface as a boxed Enum. Callers get the same
@@ -562,6 +563,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Barrel quantity means one barrel, whatever unit the other operand has.
             double thatValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, thatValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is LiquidVolume otherLiquidVolume && tolerance is LiquidVolume toleranceLiquidVolume && Math.Abs(Value - otherLiquidVolume.As(Unit)) <= toleranceLiquidVolume.As(Unit);
         }
 
         public override int GetHashCode()

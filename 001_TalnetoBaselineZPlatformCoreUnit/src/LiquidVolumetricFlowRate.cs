@@ -211,18 +211,18 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public static UnitsNet.QuantityInfo<LiquidVolumetricFlowRateUnit> Info { get; } =
             new UnitsNet.QuantityInfo<LiquidVolumetricFlowRateUnit>("LiquidVolumetricFlowRate",
                 new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>[] {
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.BarrelPerDay, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.BarrelPerHour, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.BarrelPerMinute, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.CubicCentimeterPerMinute, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.CubicMeterPerDay, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.CubicMeterPerSecond, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.GallonPerMinute, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.MillionCubicMeterPerDay, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.ReservoirBarrelPerDay, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.ThousandBarrelPerDay, UnitsNet.BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.ThousandReservoirBarrelPerDay, UnitsNet.BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.BarrelPerDay, "BarrelsPerDay", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.BarrelPerHour, "BarrelsPerHour", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.BarrelPerMinute, "BarrelsPerMinute", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.CubicCentimeterPerMinute, "CubicCentimetersPerMinute", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.CubicMeterPerDay, "CubicMetersPerDay", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.CubicMeterPerSecond, "CubicMetersPerSecond", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.GallonPerMinute, "GallonsPerMinute", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.MillionCubicMeterPerDay, "MillionCubicMetersPerDay", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.ReservoirBarrelPerDay, "ReservoirBarrelsPerDay", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.ThousandBarrelPerDay, "ThousandBarrelsPerDay", UnitsNet.BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<LiquidVolumetricFlowRateUnit>(LiquidVolumetricFlowRateUnit.ThousandReservoirBarrelPerDay, "ThousandReservoirBarrelsPerDay", UnitsNet.BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
 
         #endregion
 
@@ -256,6 +256,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        UnitsNet.QuantityValue UnitsNet.IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit representation this quantity was constructed with or the <see cref="BaseUnit" /> if default ctor was
@@ -469,6 +470,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool UnitsNet.IQuantity.Equals(UnitsNet.IQuantity other, UnitsNet.IQuantity tolerance)
+        {
+            return other is LiquidVolumetricFlowRate otherLiquidVolumetricFlowRate && tolerance is LiquidVolumetricFlowRate toleranceLiquidVolumetricFlowRate && Math.Abs(Value - otherLiquidVolumetricFlowRate.As(Unit)) <= toleranceLiquidVolumetricFlowRate.As(Unit);
         }
 
         /// <inheritdoc/>

@@ -45,11 +45,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(0, 1, -2, -1, 0, 0, 0);
             Info = new QuantityInfo<MagneticFluxDensityUnit>("MagneticFluxDensity",
                 new UnitInfo<MagneticFluxDensityUnit>[] {
-                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Gauss, BaseUnits.Undefined),
-                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Microtesla, BaseUnits.Undefined),
-                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Nanotesla, BaseUnits.Undefined),
-                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Tesla, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Gauss, "Gausses", BaseUnits.Undefined),
+                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Microtesla, "Microteslas", BaseUnits.Undefined),
+                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Nanotesla, "Nanoteslas", BaseUnits.Undefined),
+                    new UnitInfo<MagneticFluxDensityUnit>(MagneticFluxDensityUnit.Tesla, "Teslas", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
                     }
 
         /// <summary>
@@ -134,6 +134,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -484,6 +485,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double thisValue = (double)this.Value;
             double otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MagneticFluxDensity otherMagneticFluxDensity && tolerance is MagneticFluxDensity toleranceMagneticFluxDensity && Math.Abs(Value - otherMagneticFluxDensity.As(Unit)) <= toleranceMagneticFluxDensity.As(Unit);
         }
 
         /// <summary>

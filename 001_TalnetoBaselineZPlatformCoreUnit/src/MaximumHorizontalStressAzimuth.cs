@@ -43,7 +43,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Info lists Degrees and Radian, both with undefined base units. The unit-system
             // constructor and the UnitSystem overloads of As and ToUnit use only the first entry
             // that GetUnitInfosFor returns from this list.
-            Info = new UnitsNet.QuantityInfo<MaximumHorizontalStressAzimuthUnit>("MaximumHorizontalStressAzimuth", new UnitInfo<MaximumHorizontalStressAzimuthUnit>[] { new UnitInfo<MaximumHorizontalStressAzimuthUnit>(MaximumHorizontalStressAzimuthUnit.Degrees, BaseUnits.Undefined), new UnitInfo<MaximumHorizontalStressAzimuthUnit>(MaximumHorizontalStressAzimuthUnit.Radian, BaseUnits.Undefined), }, BaseUnit, Zero, BaseDimensions, QuantityType);
+            Info = new UnitsNet.QuantityInfo<MaximumHorizontalStressAzimuthUnit>("MaximumHorizontalStressAzimuth", new UnitInfo<MaximumHorizontalStressAzimuthUnit>[] { new UnitInfo<MaximumHorizontalStressAzimuthUnit>(MaximumHorizontalStressAzimuthUnit.Degrees, "Degrees", BaseUnits.Undefined), new UnitInfo<MaximumHorizontalStressAzimuthUnit>(MaximumHorizontalStressAzimuthUnit.Radian, "Radians", BaseUnits.Undefined), }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -137,6 +137,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc cref="IQuantity.Value" />
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This boxes the non-nullable Unit, so a default instance also reports Radian through the
@@ -540,6 +541,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // tolerance is read in that unit. With this in degrees, a tolerance of 0.01 means 0.01
             // degrees, not radians.
             return UnitsNet.Comparison.Equals((double)this.Value, (double) other.As(this.Unit), tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MaximumHorizontalStressAzimuth otherMaximumHorizontalStressAzimuth && tolerance is MaximumHorizontalStressAzimuth toleranceMaximumHorizontalStressAzimuth && Math.Abs(Value - otherMaximumHorizontalStressAzimuth.As(Unit)) <= toleranceMaximumHorizontalStressAzimuth.As(Unit);
         }
 
         /// <summary>

@@ -47,13 +47,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<MolarDensityUnit>("MolarDensity",
                 new UnitInfo<MolarDensityUnit>[]
                 {
-                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.KilomolePerCubicFoot, BaseUnits.Undefined),
-                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.KilomolePerCubicMeter, BaseUnits.Undefined),
-                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.MolePerCubicFoot, BaseUnits.Undefined),
-                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.MolesPerCubicMeter, BaseUnits.Undefined),
-                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.MolesPerLiter, BaseUnits.Undefined),
-                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.PoundMolePerCubicFoot, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.KilomolePerCubicFoot, "KilomolesPerCubicFoot", BaseUnits.Undefined),
+                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.KilomolePerCubicMeter, "KilomolesPerCubicMeter", BaseUnits.Undefined),
+                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.MolePerCubicFoot, "MolesPerCubicFoot", BaseUnits.Undefined),
+                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.MolesPerCubicMeter, "MolesPerCubicMeter", BaseUnits.Undefined),
+                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.MolesPerLiter, "MolesPerLiter", BaseUnits.Undefined),
+                new UnitInfo<MolarDensityUnit>(MolarDensityUnit.PoundMolePerCubicFoot, "PoundMolesPerCubicFoot", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -141,6 +141,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     Gets the numeric value of this quantity.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     Gets the unit this quantity was constructed with.
@@ -529,6 +530,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // read in this instance's unit. A tolerance of 0.01 on a mol/L quantity means 0.01
             // mol/L, which is 10 mol/m³.
             return UnitsNet.Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MolarDensity otherMolarDensity && tolerance is MolarDensity toleranceMolarDensity && Math.Abs(Value - otherMolarDensity.As(Unit)) <= toleranceMolarDensity.As(Unit);
         }
 
         /// <inheritdoc />

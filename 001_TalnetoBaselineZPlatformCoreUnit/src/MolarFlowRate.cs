@@ -42,12 +42,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<MolarFlowRateUnit>("MolarFlowRate",
                 new UnitInfo<MolarFlowRateUnit>[]
                 {
-                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.KilomolePerDay, BaseUnits.Undefined),
-                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.MolePerDay, BaseUnits.Undefined),
-                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.MolePerSecond, BaseUnits.Undefined),
-                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.PoundMolePerDay, BaseUnits.Undefined),
-                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.PoundMolePerSecond, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.KilomolePerDay, "KilomolesPerDay", BaseUnits.Undefined),
+                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.MolePerDay, "MolesPerDay", BaseUnits.Undefined),
+                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.MolePerSecond, "MolesPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.PoundMolePerDay, "PoundMolesPerDay", BaseUnits.Undefined),
+                    new UnitInfo<MolarFlowRateUnit>(MolarFlowRateUnit.PoundMolePerSecond, "PoundMolesPerSecond", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
             MaxValue = new MolarFlowRate(double.MaxValue, BaseUnit);
             MinValue = new MolarFlowRate(double.MinValue, BaseUnit);
             QuantityType = QuantityType.Undefined;
@@ -148,6 +148,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The unit is returned boxed as Enum for callers that work through IQuantity.
@@ -623,6 +624,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MolarFlowRate otherMolarFlowRate && tolerance is MolarFlowRate toleranceMolarFlowRate && Math.Abs(Value - otherMolarFlowRate.As(Unit)) <= toleranceMolarFlowRate.As(Unit);
         }
 
         /// <summary>

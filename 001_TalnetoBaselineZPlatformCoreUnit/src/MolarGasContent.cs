@@ -57,12 +57,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // which one wins.
             Info = new QuantityInfo<MolarGasContentUnit>("MolarGasContent",
                 new UnitInfo<MolarGasContentUnit>[] {
-                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.KilomolePerKilogram, BaseUnits.Undefined),
-                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.MolePerKilogram, BaseUnits.Undefined),
-                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.MolePerPound, BaseUnits.Undefined),
-                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.PoundMolePerPound, BaseUnits.Undefined),
+                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.KilomolePerKilogram, "KilomolesPerKilogram", BaseUnits.Undefined),
+                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.MolePerKilogram, "MolesPerKilogram", BaseUnits.Undefined),
+                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.MolePerPound, "MolesPerPound", BaseUnits.Undefined),
+                    new UnitInfo<MolarGasContentUnit>(MolarGasContentUnit.PoundMolePerPound, "PoundMolesPerPound", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -165,6 +165,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- if default ctor was used, the base unit.
@@ -501,6 +502,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // The relative tolerance is applied to values expressed in this instance's unit.
             double otherValueConvertedToThisUnits = other.As(this.Unit);            
 			return UnitsNet.Comparison.Equals(thisValue, otherValueConvertedToThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MolarGasContent otherMolarGasContent && tolerance is MolarGasContent toleranceMolarGasContent && Math.Abs(Value - otherMolarGasContent.As(Unit)) <= toleranceMolarGasContent.As(Unit);
         }
 
         /// <summary>

@@ -40,17 +40,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<MolarHeatOfCombustionUnit>("MolarHeatOfCombustion",
                 new UnitInfo<MolarHeatOfCombustionUnit>[]
                 {
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitPerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitPerPoundMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitThermochemicalPerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitThermochemicalPerPoundMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.CaloriePerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.CalorieThermochemicalPerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.JoulePerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.KilocaloriePerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.KilocalorieThermochemicalPerMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.KilojoulePerMole, UnitsNet.BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitPerMole, "BritishThermalUnitsPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitPerPoundMole, "BritishThermalUnitsPerPoundMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitThermochemicalPerMole, "BritishThermalUnitThermochemicalsPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.BritishThermalUnitThermochemicalPerPoundMole, "BritishThermalUnitThermochemicalsPerPoundMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.CaloriePerMole, "CaloriesPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.CalorieThermochemicalPerMole, "CalorieThermochemicalsPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.JoulePerMole, "JoulesPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.KilocaloriePerMole, "KilocaloriesPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.KilocalorieThermochemicalPerMole, "KilocalorieThermochemicalsPerMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarHeatOfCombustionUnit>(MolarHeatOfCombustionUnit.KilojoulePerMole, "KilojoulesPerMole", UnitsNet.BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -94,6 +94,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     </para>
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         Enum IQuantity.Unit => Unit;
 
@@ -418,7 +419,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         // ReSharper disable once UnusedParameter.Global
         public static bool TryParse(string str, IFormatProvider provider, out MolarHeatOfCombustion result)
         {
-            return QuantityParser.Default.TryParse(
+            return QuantityParser.Default.TryParse<MolarHeatOfCombustion, MolarHeatOfCombustionUnit>(
                 str,
                 provider,
                 From,
@@ -631,6 +632,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double thisValue = (double)this.Value;
             double otherValueInSameUnitsAsThis = (double)other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInSameUnitsAsThis, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MolarHeatOfCombustion otherMolarHeatOfCombustion && tolerance is MolarHeatOfCombustion toleranceMolarHeatOfCombustion && Math.Abs(Value - otherMolarHeatOfCombustion.As(Unit)) <= toleranceMolarHeatOfCombustion.As(Unit);
         }
 
         /// <summary>

@@ -52,9 +52,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<MolarInternalEnergyUnit>("MolarInternalEnergy",
                 new UnitInfo<MolarInternalEnergyUnit>[]
                 {
-                    new UnitInfo<MolarInternalEnergyUnit>(MolarInternalEnergyUnit.BritishThermalUnitPerPoundMole, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<MolarInternalEnergyUnit>(MolarInternalEnergyUnit.JoulePerMole, UnitsNet.BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                    new UnitInfo<MolarInternalEnergyUnit>(MolarInternalEnergyUnit.BritishThermalUnitPerPoundMole, "BritishThermalUnitsPerPoundMole", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<MolarInternalEnergyUnit>(MolarInternalEnergyUnit.JoulePerMole, "JoulesPerMole", UnitsNet.BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -139,6 +139,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     Gets the value of this quantity.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     Gets the unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -550,6 +551,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // within 1 of it count as equal.
             double otherValueConverted = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MolarInternalEnergy otherMolarInternalEnergy && tolerance is MolarInternalEnergy toleranceMolarInternalEnergy && Math.Abs(Value - otherMolarInternalEnergy.As(Unit)) <= toleranceMolarInternalEnergy.As(Unit);
         }
 
         /// <summary>

@@ -50,24 +50,24 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<MudWeightUnit>("MudWeight",
                 new UnitInfo<MudWeightUnit>[]
                 {
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.BarPerMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.GramPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilogramPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilogramPerSquareCentimeterPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilogramPerSquareCentimeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilopascalPerFootEq, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilopascalPerMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PascalPerMeterEq, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundForcePerSquareInchPerFoot, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundForcePerSquareInchPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerBarrel, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerCubicInch, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerGallon, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerUSGallon, BaseUnits.Undefined),
-                    new UnitInfo<MudWeightUnit>(MudWeightUnit.SpecificGravity, BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.BarPerMeterEq, "BarsPerMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilogramPerCubicMeter, "KilogramsPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilogramPerSquareCentimeterPerFoot, "KilogramsPerSquareCentimeterPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilogramPerSquareCentimeterPerMeter, "KilogramsPerSquareCentimeterPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilopascalPerFootEq, "KilopascalsPerFootEq", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.KilopascalPerMeterEq, "KilopascalsPerMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PascalPerMeterEq, "PascalsPerMeterEq", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundForcePerSquareInchPerMeter, "PoundForcesPerSquareInchPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerBarrel, "PoundsPerBarrel", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerCubicFoot, "PoundsPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerCubicInch, "PoundsPerCubicInch", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerGallon, "PoundsPerGallon", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.PoundPerUSGallon, "PoundsPerUsGallon", BaseUnits.Undefined),
+                    new UnitInfo<MudWeightUnit>(MudWeightUnit.SpecificGravity, "SpecificGravitys", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -114,6 +114,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -703,6 +704,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is MudWeight otherMudWeight && tolerance is MudWeight toleranceMudWeight && Math.Abs(Value - otherMudWeight.As(Unit)) <= toleranceMudWeight.As(Unit);
         }
 
         /// <inheritdoc />

@@ -57,9 +57,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<NormalizedFluidDiffusivityUnit>("NormalizedFluidDiffusivity",
                 new UnitInfo<NormalizedFluidDiffusivityUnit>[]
                 {
-                    new UnitInfo<NormalizedFluidDiffusivityUnit>(NormalizedFluidDiffusivityUnit.PerSecond, BaseUnits.Undefined),
+                    new UnitInfo<NormalizedFluidDiffusivityUnit>(NormalizedFluidDiffusivityUnit.PerSecond, "PerSeconds", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -173,6 +173,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -284,6 +285,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // equal, but 100 and 102 are not.
             double convertedValue = other.As(this.Unit);
             return Comparison.Equals(Value, convertedValue, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is NormalizedFluidDiffusivity otherNormalizedFluidDiffusivity && tolerance is NormalizedFluidDiffusivity toleranceNormalizedFluidDiffusivity && Math.Abs(Value - otherNormalizedFluidDiffusivity.As(Unit)) <= toleranceNormalizedFluidDiffusivity.As(Unit);
         }
 
         /// <summary>

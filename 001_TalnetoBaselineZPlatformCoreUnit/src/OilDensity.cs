@@ -41,18 +41,18 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new UnitsNet.QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>("OilDensity",
 				new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>[]
 				{
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.BarPerMeterEq, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.DegreeApi, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.GramPerCubicCentimeter, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.KilogramPerCubicMeter, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.KilopascalPerMeterEq, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundForcePerSquareInchPerFoot, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundPerCubicFoot, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundPerCubicInch, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundPerGallon, UnitsNet.BaseUnits.Undefined),
-					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.SpecificGravityApiDef, UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.BarPerMeterEq, "BarsPerMeterEq", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.DegreeApi, "DegreeApis", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.GramPerCubicCentimeter, "GramsPerCubicCentimeter", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.KilogramPerCubicMeter, "KilogramsPerCubicMeter", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.KilopascalPerMeterEq, "KilopascalsPerMeterEq", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundForcePerSquareInchPerFoot, "PoundForcesPerSquareInchPerFoot", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundPerCubicFoot, "PoundsPerCubicFoot", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundPerCubicInch, "PoundsPerCubicInch", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.PoundPerGallon, "PoundsPerGallon", UnitsNet.BaseUnits.Undefined),
+					new UnitsNet.UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.OilDensityUnit.SpecificGravityApiDef, "SpecificGravityApiDefs", UnitsNet.BaseUnits.Undefined),
 				},
-				BaseUnit, Zero, BaseDimensions, QuantityType);
+				BaseUnit, Zero, BaseDimensions);
 		}
 
 		/// <summary>
@@ -145,6 +145,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		/// The numeric value this quantity was constructed with.
 		/// </summary>
 		public double Value => _value;
+		UnitsNet.QuantityValue UnitsNet.IQuantity.Value => _value;
 
 		#region Explicit implementations
 
@@ -670,6 +671,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			var otherValueInThisUnits = other.As(this.Unit);
 
 			return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+		}
+
+		/// <inheritdoc />
+		bool UnitsNet.IQuantity.Equals(UnitsNet.IQuantity other, UnitsNet.IQuantity tolerance)
+		{
+			return other is OilDensity otherOilDensity && tolerance is OilDensity toleranceOilDensity && System.Math.Abs(Value - otherOilDensity.As(Unit)) <= toleranceOilDensity.As(Unit);
 		}
 
 		/// <inheritdoc />

@@ -46,12 +46,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<OilFormationVolumeFactorUnit>("OilFormationVolumeFactor",
 				new UnitInfo<OilFormationVolumeFactorUnit>[]
 				{
-					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.One, BaseUnits.Undefined),
-					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel, BaseUnits.Undefined),
-				}, BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.One, "Ones", BaseUnits.Undefined),
+					new UnitInfo<OilFormationVolumeFactorUnit>(OilFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel, "ReservoirBarrelsPerStockTankBarrel", BaseUnits.Undefined),
+				}, BaseUnit, Zero, BaseDimensions);
 		}
 
 		/// <summary>
@@ -132,6 +132,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		public static OilFormationVolumeFactor Zero { get; }
 		/// <inheritdoc cref="IQuantity.Value" />
 		public double Value => _value;
+		QuantityValue IQuantity.Value => _value;
 
 		/// <inheritdoc cref="IQuantity.Unit" />
 		Enum IQuantity.Unit => Unit;
@@ -533,6 +534,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			double otherValueInThisUnits = other.As(this.Unit);
 
 			return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+		}
+
+		/// <inheritdoc />
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is OilFormationVolumeFactor otherOilFormationVolumeFactor && tolerance is OilFormationVolumeFactor toleranceOilFormationVolumeFactor && Math.Abs(Value - otherOilFormationVolumeFactor.As(Unit)) <= toleranceOilFormationVolumeFactor.As(Unit);
 		}
 
 		public int CompareTo(object? obj)

@@ -44,12 +44,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<OilGasRatioUnit>(nameof(OilGasRatio),
                 new UnitInfo<OilGasRatioUnit>[]
                 {
-                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.StandardCubicFootPerStockTankBarrel, BaseUnits.Undefined),
-                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.ThousandStandardCubicFeetPerStockTankBarrel, BaseUnits.Undefined),}, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.StandardCubicFootPerStockTankBarrel, "StandardCubicFeetPerStockTankBarrel", BaseUnits.Undefined),
+                    new UnitInfo<OilGasRatioUnit>( OilGasRatioUnit.ThousandStandardCubicFeetPerStockTankBarrel, "ThousandStandardCubicFeetsPerStockTankBarrel", BaseUnits.Undefined),}, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -155,6 +155,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The interface exposes the same resolved unit as Unit, boxed as Enum, so a default
@@ -569,6 +570,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is OilGasRatio otherOilGasRatio && tolerance is OilGasRatio toleranceOilGasRatio && Math.Abs(Value - otherOilGasRatio.As(Unit)) <= toleranceOilGasRatio.As(Unit);
         }
 
         /// <inheritdoc />

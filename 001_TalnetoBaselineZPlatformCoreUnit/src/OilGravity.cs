@@ -43,10 +43,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<OilGravityUnit>("OilGravity",
                 new UnitInfo<OilGravityUnit>[]
                 {
-                    new UnitInfo<OilGravityUnit>(OilGravityUnit.DApi, BaseUnits.Undefined),
-                    new UnitInfo<OilGravityUnit>(OilGravityUnit.One, BaseUnits.Undefined),
+                    new UnitInfo<OilGravityUnit>(OilGravityUnit.DApi, "DApis", BaseUnits.Undefined),
+                    new UnitInfo<OilGravityUnit>(OilGravityUnit.One, "Ones", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         public OilGravity(double value, OilGravityUnit unit)
@@ -95,6 +95,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// Gets the value of this quantity.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// This exposes the unit boxed as Enum for callers that handle quantities only through
@@ -117,7 +118,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <summary>
         ///     The <see cref="QuantityType" /> of this quantity.
         /// </summary>
-        public QuantityType Type => Info.QuantityType;
+        public QuantityType Type => QuantityType.Undefined;
 
         /// <summary>
         ///     The <see cref="BaseDimensions" /> of this quantity.
@@ -285,7 +286,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 str,
                 provider,
                 From,
-                out var resultValue);
+                out OilGravity resultValue);
             // On failure the result is default, which reads as 0 in One because Unit falls back to
             // BaseUnit.
             result = parsed ? (OilGravity) resultValue : default;
@@ -502,6 +503,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // 0.5 are equal. Relative mode scales the tolerance by this value, so 10 and 10.4 with
             // 0.05 allow a difference of 0.5 and are equal.
             return Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is OilGravity otherOilGravity && tolerance is OilGravity toleranceOilGravity && Math.Abs(Value - otherOilGravity.As(Unit)) <= toleranceOilGravity.As(Unit);
         }
 
         /// <summary>

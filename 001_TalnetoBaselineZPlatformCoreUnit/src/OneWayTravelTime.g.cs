@@ -39,12 +39,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<OneWayTravelTimeUnit>("OneWayTravelTime",
                 new UnitInfo<OneWayTravelTimeUnit>[]
                 {
-                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Microsecond, BaseUnits.Undefined),
-                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Millisecond, BaseUnits.Undefined),
-                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Minute, BaseUnits.Undefined),
-                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Second, BaseUnits.Undefined),
+                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Microsecond, "Microseconds", BaseUnits.Undefined),
+                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Millisecond, "Milliseconds", BaseUnits.Undefined),
+                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Minute, "Minutes", BaseUnits.Undefined),
+                    new UnitInfo<OneWayTravelTimeUnit>(OneWayTravelTimeUnit.Second, "Seconds", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -131,6 +131,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The numeric value this quantity was constructed with.
         /// </summary>
         public double Value => _value;
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
@@ -150,7 +151,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The <see cref="UnitsNet.QuantityType" /> of this quantity. For example, the
         ///     <see cref="UnitsNet.QuantityType.Length" /> for <see cref="Length" />.
         /// </summary>
-        public QuantityType Type => Info.QuantityType;
+        public QuantityType Type => QuantityType.Undefined;
 
         /// <inheritdoc />
         public BaseDimensions Dimensions => BaseDimensions;
@@ -522,6 +523,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
+        }
+
+        /// <inheritdoc />
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is OneWayTravelTime otherOneWayTravelTime && tolerance is OneWayTravelTime toleranceOneWayTravelTime && Math.Abs(Value - otherOneWayTravelTime.As(Unit)) <= toleranceOneWayTravelTime.As(Unit);
         }
 
         /// <summary>

@@ -1196,31 +1196,31 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		{
 			switch(Unit)
 			{
-				case InverseVelocityUnit.CentimeterPerHourEq: return _value * 3600d / (_value * 0.01 + 0d);
-				case InverseVelocityUnit.CentimeterPerMicrosecondEq: return _value * 1e-06 / (_value * 0.01 + 0d);
-				case InverseVelocityUnit.CentimeterPerMillisecondEq: return _value * 0.001 / (_value * 0.01 + 0d);
-				case InverseVelocityUnit.CentimeterPerSecondEq: return _value * 1d / (_value * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerHourEq: return 3600d / (_value * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerMicrosecondEq: return 1e-06 / (_value * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerMillisecondEq: return 0.001 / (_value * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerSecondEq: return 1d / (_value * 0.01 + 0d);
 				// Each time-per-length case scales the time to seconds and divides by the length
 				// in meters. For example, 1 d/ft = 86400 s / 0.3048 m ≈ 283464.57 s/m.
 				case InverseVelocityUnit.DayPerFoot: return _value * 86400d / 0.3048;
 				case InverseVelocityUnit.DayPerKilometer: return _value * 86400d / 1000d;
 				case InverseVelocityUnit.DayPerMeter: return _value * 86400d;
-				case InverseVelocityUnit.FootPerHourEq: return _value * 3600d / (_value * 0.3048 + 0d);
-				case InverseVelocityUnit.FootPerMicrosecondEq: return _value * 1e-06 / (_value * 0.3048 + 0d);
-				case InverseVelocityUnit.FootPerMillisecondEq: return _value * 0.001 / (_value * 0.3048 + 0d);
-				case InverseVelocityUnit.FootPerSecondEq: return _value * 1d / (_value * 0.3048 + 0d);
-				case InverseVelocityUnit.KilometerPerHourEq: return _value * 3600d / (_value * 1000d + 0d);
-				case InverseVelocityUnit.KilometerPerSecondEq: return _value * 1d / (_value * 1000d + 0d);
-				case InverseVelocityUnit.MeterPerHourEq: return _value * 3600d / (_value * 1d + 0d);
-				case InverseVelocityUnit.MeterPerMicrosecondEq: return _value * 1e-06 / (_value * 1d + 0d);
-				case InverseVelocityUnit.MeterPerMillisecondEq: return _value * 0.001 / (_value * 1d + 0d);
-				case InverseVelocityUnit.MeterPerSecondEq: return _value * 1d / (_value * 1d + 0d);
+				case InverseVelocityUnit.FootPerHourEq: return 3600d / (_value * 0.3048 + 0d);
+				case InverseVelocityUnit.FootPerMicrosecondEq: return 1e-06 / (_value * 0.3048 + 0d);
+				case InverseVelocityUnit.FootPerMillisecondEq: return 0.001 / (_value * 0.3048 + 0d);
+				case InverseVelocityUnit.FootPerSecondEq: return 1d / (_value * 0.3048 + 0d);
+				case InverseVelocityUnit.KilometerPerHourEq: return 3600d / (_value * 1000d + 0d);
+				case InverseVelocityUnit.KilometerPerSecondEq: return 1d / (_value * 1000d + 0d);
+				case InverseVelocityUnit.MeterPerHourEq: return 3600d / (_value * 1d + 0d);
+				case InverseVelocityUnit.MeterPerMicrosecondEq: return 1e-06 / (_value * 1d + 0d);
+				case InverseVelocityUnit.MeterPerMillisecondEq: return 0.001 / (_value * 1d + 0d);
+				case InverseVelocityUnit.MeterPerSecondEq: return 1d / (_value * 1d + 0d);
 				case InverseVelocityUnit.MicrosecondPerCentimeter: return _value * 1e-06 / 0.01;
 				// This is the usual sonic-log slowness. For example, 100 µs/ft = 1e-4 / 0.3048 ≈
 				// 3.2808e-4 s/m.
 				case InverseVelocityUnit.MicrosecondPerFoot: return _value * 1e-06 / 0.3048;
 				case InverseVelocityUnit.MicrosecondPerMeter: return _value * 1e-06;
-				case InverseVelocityUnit.MilePerHourEq: return _value * 3600d / (_value * 1609.344 + 0d);
+				case InverseVelocityUnit.MilePerHourEq: return 3600d / (_value * 1609.344 + 0d);
 				// For example, 1 ms/cm = 0.001 / 0.01 = 0.1 s/m.
 				case InverseVelocityUnit.MillisecondPerCentimeter: return _value * 0.001 / 0.01;
 				case InverseVelocityUnit.MillisecondPerFoot: return _value * 0.001 / 0.3048;
@@ -1261,31 +1261,31 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
 			switch (unit)
 			{
-				case InverseVelocityUnit.CentimeterPerHourEq: return (baseUnitValue * 0d - 3600d) / (baseUnitValue * 0.01 + 0d);
-				case InverseVelocityUnit.CentimeterPerMicrosecondEq: return (baseUnitValue * 0d - 1e-06) / (baseUnitValue * 0.01 + 0d);
-				case InverseVelocityUnit.CentimeterPerMillisecondEq: return (baseUnitValue * 0d - 0.001) / (baseUnitValue * 0.01 + 0d);
-				case InverseVelocityUnit.CentimeterPerSecondEq: return (baseUnitValue * 0d - 1d) / (baseUnitValue * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerHourEq: return (baseUnitValue * 0d + 3600d) / (baseUnitValue * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerMicrosecondEq: return (baseUnitValue * 0d + 1e-06) / (baseUnitValue * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerMillisecondEq: return (baseUnitValue * 0d + 0.001) / (baseUnitValue * 0.01 + 0d);
+				case InverseVelocityUnit.CentimeterPerSecondEq: return (baseUnitValue * 0d + 1d) / (baseUnitValue * 0.01 + 0d);
 				// This is the inverse of the DayPerFoot case. For example, 283464.57 s/m / 86400 *
 				// 0.3048 ≈ 1 d/ft.
 				case InverseVelocityUnit.DayPerFoot: return baseUnitValue / 86400d * 0.3048;
 				case InverseVelocityUnit.DayPerKilometer: return baseUnitValue / 86400d * 1000d;
 				case InverseVelocityUnit.DayPerMeter: return baseUnitValue / 86400d;
-				case InverseVelocityUnit.FootPerHourEq: return (baseUnitValue * 0d - 3600d) / (baseUnitValue * 0.3048 + 0d);
-				case InverseVelocityUnit.FootPerMicrosecondEq: return (baseUnitValue * 0d - 1e-06) / (baseUnitValue * 0.3048 + 0d);
-				case InverseVelocityUnit.FootPerMillisecondEq: return (baseUnitValue * 0d - 0.001) / (baseUnitValue * 0.3048 + 0d);
-				case InverseVelocityUnit.FootPerSecondEq: return (baseUnitValue * 0d - 1d) / (baseUnitValue * 0.3048 + 0d);
-				case InverseVelocityUnit.KilometerPerHourEq: return (baseUnitValue * 0d - 3600d) / (baseUnitValue * 1000d + 0d);
-				case InverseVelocityUnit.KilometerPerSecondEq: return (baseUnitValue * 0d - 1d) / (baseUnitValue * 1000d + 0d);
-				case InverseVelocityUnit.MeterPerHourEq: return (baseUnitValue * 0d - 3600d) / (baseUnitValue * 1d + 0d);
-				case InverseVelocityUnit.MeterPerMicrosecondEq: return (baseUnitValue * 0d - 1e-06) / (baseUnitValue * 1d + 0d);
-				case InverseVelocityUnit.MeterPerMillisecondEq: return (baseUnitValue * 0d - 0.001) / (baseUnitValue * 1d + 0d);
-				case InverseVelocityUnit.MeterPerSecondEq: return (baseUnitValue * 0d - 1d) / (baseUnitValue * 1d + 0d);
+				case InverseVelocityUnit.FootPerHourEq: return (baseUnitValue * 0d + 3600d) / (baseUnitValue * 0.3048 + 0d);
+				case InverseVelocityUnit.FootPerMicrosecondEq: return (baseUnitValue * 0d + 1e-06) / (baseUnitValue * 0.3048 + 0d);
+				case InverseVelocityUnit.FootPerMillisecondEq: return (baseUnitValue * 0d + 0.001) / (baseUnitValue * 0.3048 + 0d);
+				case InverseVelocityUnit.FootPerSecondEq: return (baseUnitValue * 0d + 1d) / (baseUnitValue * 0.3048 + 0d);
+				case InverseVelocityUnit.KilometerPerHourEq: return (baseUnitValue * 0d + 3600d) / (baseUnitValue * 1000d + 0d);
+				case InverseVelocityUnit.KilometerPerSecondEq: return (baseUnitValue * 0d + 1d) / (baseUnitValue * 1000d + 0d);
+				case InverseVelocityUnit.MeterPerHourEq: return (baseUnitValue * 0d + 3600d) / (baseUnitValue * 1d + 0d);
+				case InverseVelocityUnit.MeterPerMicrosecondEq: return (baseUnitValue * 0d + 1e-06) / (baseUnitValue * 1d + 0d);
+				case InverseVelocityUnit.MeterPerMillisecondEq: return (baseUnitValue * 0d + 0.001) / (baseUnitValue * 1d + 0d);
+				case InverseVelocityUnit.MeterPerSecondEq: return (baseUnitValue * 0d + 1d) / (baseUnitValue * 1d + 0d);
 				case InverseVelocityUnit.MicrosecondPerCentimeter: return baseUnitValue / 1e-06 * 0.01;
 				// This is the inverse of the MicrosecondPerFoot case. For example, 3.2808e-4 s/m /
 				// 1e-6 * 0.3048 ≈ 100 µs/ft.
 				case InverseVelocityUnit.MicrosecondPerFoot: return baseUnitValue / 1e-06 * 0.3048;
 				case InverseVelocityUnit.MicrosecondPerMeter: return baseUnitValue / 1e-06;
-				case InverseVelocityUnit.MilePerHourEq: return (baseUnitValue * 0d - 3600d) / (baseUnitValue * 1609.344 + 0d);
+				case InverseVelocityUnit.MilePerHourEq: return (baseUnitValue * 0d + 3600d) / (baseUnitValue * 1609.344 + 0d);
 				case InverseVelocityUnit.MillisecondPerCentimeter: return baseUnitValue / 0.001 * 0.01;
 				case InverseVelocityUnit.MillisecondPerFoot: return baseUnitValue / 0.001 * 0.3048;
 				case InverseVelocityUnit.MillisecondPerMeter: return baseUnitValue / 0.001;

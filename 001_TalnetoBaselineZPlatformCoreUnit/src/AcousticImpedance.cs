@@ -78,12 +78,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<AcousticImpedanceUnit>("AcousticImpedance",
                 new UnitInfo<AcousticImpedanceUnit>[]
                 {
-                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.GramPerCubicalCentimeterTimesFeetPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.KilogramPerCubicMeterTimesMeterPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.KilopascalSecondPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.NewtonSecondPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.PascalSecondPerMeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.GramPerCubicalCentimeterTimesFeetPerSecond, "GramsPerCubicalCentimeterTimesFeetPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.KilogramPerCubicMeterTimesMeterPerSecond, "KilogramsPerCubicMeterTimesMeterPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.KilopascalSecondPerMeter, "KilopascalSecondsPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.NewtonSecondPerCubicMeter, "NewtonSecondsPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<AcousticImpedanceUnit>(AcousticImpedanceUnit.PascalSecondPerMeter, "PascalSecondsPerMeter", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -156,6 +156,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with or <see cref="BaseUnit" /> if default ctor was used.
@@ -700,6 +702,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(AcousticImpedanceUnit)} is supported.", nameof(unit));
 
             return As(unitAsAcousticImpedanceUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is AcousticImpedance typedOther && tolerance is AcousticImpedance typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

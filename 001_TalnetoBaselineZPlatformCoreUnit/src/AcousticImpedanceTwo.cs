@@ -60,17 +60,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 new UnitInfo<AcousticImpedanceTwoUnit>[]
                 {
                     new UnitInfo<AcousticImpedanceTwoUnit>(
-                        AcousticImpedanceTwoUnit.GramPerCubicalCentimeterTimesFeetPerSecond,
+                        AcousticImpedanceTwoUnit.GramPerCubicalCentimeterTimesFeetPerSecond, "GramsPerCubicalCentimeterTimesFeetPerSecond",
                         BaseUnits.Undefined),
                     new UnitInfo<AcousticImpedanceTwoUnit>(
-                        AcousticImpedanceTwoUnit.KilogramPerCubicMeterTimesMeterPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceTwoUnit>(AcousticImpedanceTwoUnit.KilopascalSecondPerMeter,
+                        AcousticImpedanceTwoUnit.KilogramPerCubicMeterTimesMeterPerSecond, "KilogramsPerCubicMeterTimesMeterPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<AcousticImpedanceTwoUnit>(AcousticImpedanceTwoUnit.KilopascalSecondPerMeter, "KilopascalSecondsPerMeter",
                         BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceTwoUnit>(AcousticImpedanceTwoUnit.NewtonSecondPerCubicMeter,
+                    new UnitInfo<AcousticImpedanceTwoUnit>(AcousticImpedanceTwoUnit.NewtonSecondPerCubicMeter, "NewtonSecondsPerCubicMeter",
                         BaseUnits.Undefined),
-                    new UnitInfo<AcousticImpedanceTwoUnit>(AcousticImpedanceTwoUnit.PascalSecondPerMeter,
+                    new UnitInfo<AcousticImpedanceTwoUnit>(AcousticImpedanceTwoUnit.PascalSecondPerMeter, "PascalSecondsPerMeter",
                         BaseUnits.Undefined)
-                }, BaseUnit, Zero, BaseDimensions, QuantityType);
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -174,6 +174,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// that only see IQuantity.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit representation this quantity was constructed with or
@@ -701,6 +703,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                     nameof(unit));
 
             return As(unitAsAcousticImpedanceTwoUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is AcousticImpedanceTwo typedOther && tolerance is AcousticImpedanceTwo typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -57,35 +57,35 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			// ArgumentException when nothing matches.
 			Info = new QuantityInfo<AcousticSlownessUnit>("AcousticSlowness",
 				new UnitInfo<AcousticSlownessUnit>[] {
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerMicrosecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerMillisecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.DayPerFoot, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.DayPerKilometer, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.DayPerMeter, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerMicrosecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerMillisecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.KilometerPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.KilometerPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerHourEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerMicrosecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerMillisecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerSecondEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MicrosecondPerCentimeter, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MicrosecondPerFoot, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MicrosecondPerMeter, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MilePerHourEq, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MillisecondPerCentimeter, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MillisecondPerFoot, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MillisecondPerMeter, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.SecondPerCentimeter, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.SecondPerFoot, BaseUnits.Undefined),
-					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.SecondPerMeter, BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerHourEq, "CentimetersPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerMicrosecondEq, "CentimetersPerMicrosecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerMillisecondEq, "CentimetersPerMillisecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.CentimeterPerSecondEq, "CentimetersPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.DayPerFoot, "DaysPerFoot", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.DayPerKilometer, "DaysPerKilometer", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.DayPerMeter, "DaysPerMeter", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerHourEq, "FeetPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerMicrosecondEq, "FeetPerMicrosecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerMillisecondEq, "FeetPerMillisecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.FootPerSecondEq, "FeetPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.KilometerPerHourEq, "KilometersPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.KilometerPerSecondEq, "KilometersPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerHourEq, "MetersPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerMicrosecondEq, "MetersPerMicrosecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerMillisecondEq, "MetersPerMillisecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MeterPerSecondEq, "MetersPerSecondEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MicrosecondPerCentimeter, "MicrosecondsPerCentimeter", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MicrosecondPerFoot, "MicrosecondsPerFoot", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MicrosecondPerMeter, "MicrosecondsPerMeter", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MilePerHourEq, "MilesPerHourEq", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MillisecondPerCentimeter, "MillisecondsPerCentimeter", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MillisecondPerFoot, "MillisecondsPerFoot", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.MillisecondPerMeter, "MillisecondsPerMeter", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.SecondPerCentimeter, "SecondsPerCentimeter", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.SecondPerFoot, "SecondsPerFoot", BaseUnits.Undefined),
+					new UnitInfo<AcousticSlownessUnit>(AcousticSlownessUnit.SecondPerMeter, "SecondsPerMeter", BaseUnits.Undefined),
 				},
-				BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+				BaseUnit, Zero, BaseDimensions);
 		}
 
 		#region Static Properties
@@ -183,6 +183,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
 		/// <inheritdoc/>
 		Enum IQuantity.Unit => Unit;
+
+		QuantityValue IQuantity.Value => _value;
 
 		/// <summary>
 		///     The unit representation this quantity was constructed with.
@@ -936,6 +938,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 				throw new ArgumentException(string.Format("The given unit is of type {0}. Only {1} is supported.", unit.GetType(), typeof(AcousticSlownessUnit)), nameof(unit));
 
 			return As(unitAsAcousticSlownessUnit);
+		}
+
+		/// <inheritdoc/>
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is AcousticSlowness typedOther && tolerance is AcousticSlowness typedTolerance
+				&& Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
 		}
 
 		/// <summary>

@@ -42,11 +42,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(1, 0, -1, 0, 0, 0, 0);
             Info = new QuantityInfo<AxialVelocityUnit>("AxialVelocity",
                 new UnitInfo<AxialVelocityUnit>[] {
-                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.FootPerHour, BaseUnits.Undefined),
-                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.FootPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.MeterPerHour, BaseUnits.Undefined),
-                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.MeterPerSecond, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.FootPerHour, "FeetPerHour", BaseUnits.Undefined),
+                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.FootPerSecond, "FeetPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.MeterPerHour, "MetersPerHour", BaseUnits.Undefined),
+                    new UnitInfo<AxialVelocityUnit>(AxialVelocityUnit.MeterPerSecond, "MetersPerSecond", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -156,6 +156,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// This is the unit boxed as an Enum for callers using the non-generic interface.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with, or the base unit of Linear velocity, which is MeterPerSecond.
@@ -807,6 +809,13 @@ return UnitsNet.Comparison.Equals(a, b, tolerance, comparisonType);
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(AxialVelocityUnit)} is supported.", nameof(unit));
 
             return As(unitAsAxialVelocityUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is AxialVelocity typedOther && tolerance is AxialVelocity typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -45,9 +45,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Units = Enum.GetValues(typeof(BarrelOfOilEquivalentUnit)).Cast<BarrelOfOilEquivalentUnit>().Except(new BarrelOfOilEquivalentUnit[]{ BarrelOfOilEquivalentUnit.Undefined }).ToArray();
                         Zero = new BarrelOfOilEquivalent(0, BaseUnit);
             Info = new QuantityInfo<BarrelOfOilEquivalentUnit>("BarrelOfOilEquivalent", new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>[] {
-                new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>(BarrelOfOilEquivalentUnit.BarrelOfOilEquivalent, UnitsNet.BaseUnits.Undefined),
-                new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>(BarrelOfOilEquivalentUnit.MillionBarrelsOfOilEquivalent, UnitsNet.BaseUnits.Undefined),
-                new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>(BarrelOfOilEquivalentUnit.ThousandBarrelsOfOilEquivalent, UnitsNet.BaseUnits.Undefined)
+                new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>(BarrelOfOilEquivalentUnit.BarrelOfOilEquivalent, "BarrelOfOilEquivalents", UnitsNet.BaseUnits.Undefined),
+                new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>(BarrelOfOilEquivalentUnit.MillionBarrelsOfOilEquivalent, "MillionBarrelsOfOilEquivalents", UnitsNet.BaseUnits.Undefined),
+                new UnitsNet.UnitInfo<BarrelOfOilEquivalentUnit>(BarrelOfOilEquivalentUnit.ThousandBarrelsOfOilEquivalent, "ThousandBarrelsOfOilEquivalents", UnitsNet.BaseUnits.Undefined)
             }, BaseUnit, Zero, BaseDimensions);
             MaxValue = new BarrelOfOilEquivalent(double.MaxValue, BaseUnit);
             MinValue = new BarrelOfOilEquivalent(double.MinValue, BaseUnit);
@@ -136,6 +136,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///   The unit representation this quantity was constructed with or the base unit of measurement if it was not constructed with a unit representation.
@@ -568,6 +570,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(BarrelOfOilEquivalentUnit)} is supported.", nameof(unit));
 
             return As(unitAsBarrelOfOilEquivalentUnit);
+        }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is BarrelOfOilEquivalent typedOther && tolerance is BarrelOfOilEquivalent typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
         /// <summary>
         ///   Converts this <see cref="BarrelOfOilEquivalent" /> to another <see cref="BarrelOfOilEquivalent" /> with the unit representation <paramref name="unit" />.

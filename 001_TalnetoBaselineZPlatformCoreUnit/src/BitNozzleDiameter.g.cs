@@ -27,12 +27,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new UnitsNet.QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>("BitNozzleDiameter",
 				new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>[]
 				{
-					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.Inch, BaseUnits.Undefined),
-					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.InchBy3Two, BaseUnits.Undefined),
-					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.Meter, BaseUnits.Undefined),
-					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.Millimeter, BaseUnits.Undefined),
+					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.Inch, "Inches", BaseUnits.Undefined),
+					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.InchBy3Two, "InchBy3Twos", BaseUnits.Undefined),
+					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.Meter, "Meters", BaseUnits.Undefined),
+					new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.BitNozzleDiameterUnit.Millimeter, "Millimeters", BaseUnits.Undefined),
 				},
-				BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+				BaseUnit, Zero, BaseDimensions);
 		}
 
 		/// <summary>
@@ -70,6 +70,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		}
 
 		System.Enum UnitsNet.IQuantity.Unit => Unit;
+
+		UnitsNet.QuantityValue UnitsNet.IQuantity.Value => _value;
 
 		/// <summary>
 		///     Get <see cref="BitNozzleDiameter" /> in <see cref="BitNozzleDiameterUnit.Inch" />.
@@ -423,6 +425,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 				throw new System.ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(UnitSystems.Units.BitNozzleDiameterUnit)} is supported.", nameof(unit));
 
 			return As(unitAsBitNozzleDiameterUnit);
+		}
+
+		bool UnitsNet.IQuantity.Equals(UnitsNet.IQuantity other, UnitsNet.IQuantity tolerance)
+		{
+			return other is BitNozzleDiameter typedOther && tolerance is BitNozzleDiameter typedTolerance
+				&& Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
 		}
 
 		/// <summary>

@@ -91,10 +91,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(0, 0, 1, 0, 0, 0, 0);
             Info = new QuantityInfo<ChronoStratigraphyUnit>("ChronoStratigraphy",
                 new UnitInfo<ChronoStratigraphyUnit>[] { 
-                    new UnitInfo<ChronoStratigraphyUnit>(ChronoStratigraphyUnit.MillionYears, UnitsNet.BaseUnits.Undefined),
-                    new UnitInfo<ChronoStratigraphyUnit>(ChronoStratigraphyUnit.Second, UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<ChronoStratigraphyUnit>(ChronoStratigraphyUnit.MillionYears, "MillionYears", UnitsNet.BaseUnits.Undefined),
+                    new UnitInfo<ChronoStratigraphyUnit>(ChronoStratigraphyUnit.Second, "Seconds", UnitsNet.BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, UnitsNet.QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         #endregion
@@ -149,6 +149,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
         /// </summary>
@@ -538,6 +540,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (unit is ChronoStratigraphyUnit unitAsChronoStratigraphyUnit) return As(unitAsChronoStratigraphyUnit);
 
             throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(ChronoStratigraphyUnit)} is supported.", nameof(unit));
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is ChronoStratigraphy typedOther && tolerance is ChronoStratigraphy typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

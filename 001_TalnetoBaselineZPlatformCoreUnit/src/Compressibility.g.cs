@@ -40,12 +40,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<CompressibilityUnit>("Compressibility",
                 new UnitInfo<CompressibilityUnit>[]
                 {
-                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerBar, BaseUnits.Undefined),
-                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerKilopascal, BaseUnits.Undefined),
-                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerMegapoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerPascal, BaseUnits.Undefined),
-                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerPoundForcePerSquareInch, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerBar, "PerBars", BaseUnits.Undefined),
+                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerKilopascal, "PerKilopascals", BaseUnits.Undefined),
+                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerMegapoundForcePerSquareInch, "PerMegapoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerPascal, "PerPascals", BaseUnits.Undefined),
+                    new UnitInfo<CompressibilityUnit>(CompressibilityUnit.PerPoundForcePerSquareInch, "PerPoundForcesPerSquareInch", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -133,6 +133,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if the unit was not specified, in which case the base unit is assumed.
@@ -560,6 +562,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(CompressibilityUnit)} is supported.", nameof(unit));
 
             return As(unitAsCompressibilityUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Compressibility typedOther && tolerance is Compressibility typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -45,14 +45,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = new BaseDimensions(0, 0, 1, 0, 0, 0, 0);
             Info = new UnitsNet.QuantityInfo<CputimeUnit>("Cputime",
                 new UnitsNet.UnitInfo<CputimeUnit>[] {
-                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Hour, BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Millisecond, BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Minute, BaseUnits.Undefined),
-                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Second, BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Hour, "Hours", BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Millisecond, "Milliseconds", BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Minute, "Minutes", BaseUnits.Undefined),
+                    new UnitsNet.UnitInfo<CputimeUnit>(CputimeUnit.Second, "Seconds", BaseUnits.Undefined),
                 }, 
                 BaseUnit, 
                 Zero,
-                BaseDimensions, QuantityType.Undefined);
+                BaseDimensions);
         }
 
         /// <summary>
@@ -167,6 +167,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default constructor was used.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default constructor was used.
@@ -895,6 +897,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(CputimeUnit)} is supported.", nameof(unit));
 
             return As(unitAsCputimeUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Cputime typedOther && tolerance is Cputime typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <inheritdoc/>

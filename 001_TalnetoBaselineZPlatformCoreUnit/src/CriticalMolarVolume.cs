@@ -52,17 +52,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<CriticalMolarVolumeUnit>("CriticalMolarVolume",
 				new UnitInfo<CriticalMolarVolumeUnit>[]
 				{
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicCentimeterPerKilomole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicCentimeterPerMole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicFootPerKilomole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicFootPerMole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicFootPerPoundMole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicMeterPerKilomole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicMeterPerMole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.LiterPerKilomole, BaseUnits.Undefined),
-					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.LiterPerMole, BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicCentimeterPerKilomole, "CubicCentimetersPerKilomole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicCentimeterPerMole, "CubicCentimetersPerMole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicFootPerKilomole, "CubicFeetPerKilomole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicFootPerMole, "CubicFeetPerMole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicFootPerPoundMole, "CubicFeetPerPoundMole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicMeterPerKilomole, "CubicMetersPerKilomole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.CubicMeterPerMole, "CubicMetersPerMole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.LiterPerKilomole, "LitersPerKilomole", BaseUnits.Undefined),
+					new UnitInfo<CriticalMolarVolumeUnit>(CriticalMolarVolumeUnit.LiterPerMole, "LitersPerMole", BaseUnits.Undefined),
 				},
-				BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+				BaseUnit, Zero, BaseDimensions);
 		}
 
 	    /// <summary>
@@ -169,6 +169,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		///     For full access to all functionality of the quantity, use the <seealso cref="CriticalMolarVolumeUnit"/> enum with the <see cref="As"/>method. 
 		/// </summary>
 		Enum IQuantity.Unit => Unit;
+
+		QuantityValue IQuantity.Value => _value;
 
 		/// <summary>
 		///     The unit representation this quantity was constructed with.
@@ -716,6 +718,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			
 			return As(unitAsCriticalMolarVolumeUnit);
 		}
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is CriticalMolarVolume typedOther && tolerance is CriticalMolarVolume typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
+        }
 		
         /// <inheritdoc />
 		public CriticalMolarVolume ToUnit(CriticalMolarVolumeUnit unit)

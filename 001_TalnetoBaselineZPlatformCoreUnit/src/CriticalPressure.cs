@@ -58,20 +58,20 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<CriticalPressureUnit>("CriticalPressure",
                 new UnitInfo<CriticalPressureUnit>[]
                 {
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Atmosphere, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Bar, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.CentimeterWater4C, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.KilogramForcePerSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.KilogramForcePerSquareMeter, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Kilopascal, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Megapascal, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Millibar, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.MillimeterMercury0C, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.PoundForcePerSquareFeet, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.PoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Torr, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Atmosphere, "Atmospheres", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Bar, "Bars", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.CentimeterWater4C, "CentimeterWater4Cs", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.KilogramForcePerSquareCentimeter, "KilogramForcesPerSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.KilogramForcePerSquareMeter, "KilogramForcesPerSquareMeter", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Kilopascal, "Kilopascals", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Megapascal, "Megapascals", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Millibar, "Millibars", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.MillimeterMercury0C, "MillimeterMercury0Cs", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.PoundForcePerSquareFeet, "PoundForcesPerSquareFeet", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined),
+                    new UnitInfo<CriticalPressureUnit>(CriticalPressureUnit.Torr, "Torrs", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
     
         /// <summary>
@@ -170,6 +170,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// default(CriticalPressure) behaves as 0 Pa, both here and in every conversion.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
     
         /// <summary>
         ///     The unit representation this quantity was constructed with.
@@ -897,6 +899,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             // Conversion uses the same same-unit shortcut as the public As.
             return As(unitAsCriticalPressureUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is CriticalPressure typedOther && tolerance is CriticalPressure typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

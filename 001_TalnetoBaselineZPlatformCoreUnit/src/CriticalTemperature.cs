@@ -56,12 +56,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<CriticalTemperatureUnit>(
                 "CriticalTemperature",
                 new UnitInfo<CriticalTemperatureUnit>[] {
-                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.DegreeCelsius, BaseUnits.Undefined),
-                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.DegreeFahrenheit, BaseUnits.Undefined),
-                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.DegreeRankine, BaseUnits.Undefined),
-                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.Kelvin, BaseUnits.Undefined),
+                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.DegreeCelsius, "DegreeCelsius", BaseUnits.Undefined),
+                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.DegreeFahrenheit, "DegreeFahrenheits", BaseUnits.Undefined),
+                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.DegreeRankine, "DegreeRankines", BaseUnits.Undefined),
+                    new UnitInfo<CriticalTemperatureUnit>(CriticalTemperatureUnit.Kelvin, "Kelvins", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -145,6 +145,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc cref="UnitsNet.IQuantity.Unit"/>
         public CriticalTemperatureUnit Unit => _unit ?? BaseUnit;
@@ -562,6 +564,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                                             $"is supported.", nameof(unit));
 
             return As(unitAsCriticalTemperatureUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is CriticalTemperature typedOther && tolerance is CriticalTemperature typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <inheritdoc />

@@ -36,15 +36,15 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
   		BaseDimensions = new global::UnitsNet.BaseDimensions(-1, 0, 0, 0, 0, 0, 0);
   		Info = new global::UnitsNet.QuantityInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>("Curvature",
                   new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>[] {
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerFoot, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerHundredFeet, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerMeter, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerTenMeter, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerThirtyFeet, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerThirtyMeter, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.RadianPerFoot, global::UnitsNet.BaseUnits.Undefined),
-                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.RadianPerMeter, global::UnitsNet.BaseUnits.Undefined),
-                  }, BaseUnit, Zero, BaseDimensions, global::UnitsNet.QuantityType.Undefined);
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerFoot, "DegreesPerFoot", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerHundredFeet, "DegreesPerHundredFeet", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerMeter, "DegreesPerMeter", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerTenMeter, "DegreesPerTenMeter", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerThirtyFeet, "DegreesPerThirtyFeet", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.DegreePerThirtyMeter, "DegreesPerThirtyMeter", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.RadianPerFoot, "RadiansPerFoot", global::UnitsNet.BaseUnits.Undefined),
+                  new global::UnitsNet.UnitInfo<global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit>(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit.RadianPerMeter, "RadiansPerMeter", global::UnitsNet.BaseUnits.Undefined),
+                  }, BaseUnit, Zero, BaseDimensions);
   	}
 
     /// <summary>
@@ -143,6 +143,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
     /// Through the non-generic interface, the unit comes back boxed as System.Enum.
     /// </summary>
     global::System.Enum global::UnitsNet.IQuantity.Unit => Unit;
+
+    global::UnitsNet.QuantityValue global::UnitsNet.IQuantity.Value => _value;
 
     /// <summary>
     ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -622,6 +624,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             throw new global::System.ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(global::Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CurvatureUnit)} is supported.", nameof(unit));
         
         return As(unitAsCurvatureUnit);
+    }
+
+    bool global::UnitsNet.IQuantity.Equals(global::UnitsNet.IQuantity other, global::UnitsNet.IQuantity tolerance)
+    {
+        return other is Curvature typedOther && tolerance is Curvature typedTolerance
+            && global::System.Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
     }
 
     /// <summary>

@@ -47,14 +47,14 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             Info = new QuantityInfo<DepthAndElevationUnit>("DepthAndElevation",
                 new UnitInfo<DepthAndElevationUnit>[]
                 {
-                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.BritishFootSearsOne9TwoTwo, BaseUnits.Undefined),
-                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Centimeter, BaseUnits.Undefined),
-                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Foot, BaseUnits.Undefined),
-                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Inch, BaseUnits.Undefined),
-                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Meter, BaseUnits.Undefined),
-                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.UsSurveyFoot, BaseUnits.Undefined)
+                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.BritishFootSearsOne9TwoTwo, "BritishFootSearsOne9TwoTwos", BaseUnits.Undefined),
+                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Centimeter, "Centimeters", BaseUnits.Undefined),
+                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Foot, "Feet", BaseUnits.Undefined),
+                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Inch, "Inches", BaseUnits.Undefined),
+                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.Meter, "Meters", BaseUnits.Undefined),
+                    new UnitInfo<DepthAndElevationUnit>(DepthAndElevationUnit.UsSurveyFoot, "UsSurveyFeet", BaseUnits.Undefined)
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -207,6 +207,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default constructor was used.
@@ -848,6 +850,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(DepthAndElevationUnit)} is supported.", nameof(unit));
 
             return As(typedUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is DepthAndElevation typedOther && tolerance is DepthAndElevation typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <inheritdoc/>

@@ -29,44 +29,44 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = BaseDimensions.Dimensionless;
             Info = new QuantityInfo<DimensionlessQuantityUnit>("DimensionlessQuantity",
                 new UnitInfo<DimensionlessQuantityUnit>[] {
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.BarrelPerBarrel, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.CubicCentimeterPerCubicCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.CubicFootPerCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.CubicMeterPerCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.DayPerDay, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.HourPerHour, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.KilogramPerKilogram, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MegapascalPerMegapascal, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Micro, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MicrometerPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Milli, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MillimeterPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MillionStandardCubicFeetPerReservoirBarrel, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MolePerMole, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Nano, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.NanometerPerMeter, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.One, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PartsPerBillion, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PartsPerMillion, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PartsPerTrillion, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PascalPerPascal, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Percent, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PoundForcePerSquareInchPerPoundForcePerSquareInch, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PoundPerPound, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ReservoirBarrelPerStandardCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ReservoirBarrelPerStockTankBarrel, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ReservoirBarrelPerThousandStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.SecondPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StandardCubicFootPerReservoirBarrel, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StandardCubicFootPerReservoirCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StandardCubicFootPerStockTankBarrel, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerMillionStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerReservoirBarrel, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerStandardCubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerThousandStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ThousandStandardCubicFeetPerStockTankBarrel, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.BarrelPerBarrel, "BarrelsPerBarrel", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.CubicCentimeterPerCubicCentimeter, "CubicCentimetersPerCubicCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.CubicFootPerCubicFoot, "CubicFeetPerCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.CubicMeterPerCubicMeter, "CubicMetersPerCubicMeter", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.DayPerDay, "DaysPerDay", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.HourPerHour, "HoursPerHour", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.KilogramPerKilogram, "KilogramsPerKilogram", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MegapascalPerMegapascal, "MegapascalsPerMegapascal", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MeterPerMeter, "MetersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Micro, "Micros", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MicrometerPerMeter, "MicrometersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Milli, "Millis", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MillimeterPerMeter, "MillimetersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MillionStandardCubicFeetPerReservoirBarrel, "MillionStandardCubicFeetsPerReservoirBarrel", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.MolePerMole, "MolesPerMole", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Nano, "Nanos", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.NanometerPerMeter, "NanometersPerMeter", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.One, "Ones", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PartsPerBillion, "PartsPerBillion", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PartsPerMillion, "PartsPerMillion", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PartsPerTrillion, "PartsPerTrillion", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PascalPerPascal, "PascalsPerPascal", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.Percent, "Percents", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PoundForcePerSquareInchPerPoundForcePerSquareInch, "PoundForcesPerSquareInchPerPoundForcePerPoundForce", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.PoundPerPound, "PoundsPerPound", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ReservoirBarrelPerStandardCubicFoot, "ReservoirBarrelsPerStandardCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ReservoirBarrelPerStockTankBarrel, "ReservoirBarrelsPerStockTankBarrel", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ReservoirBarrelPerThousandStandardCubicFeet, "ReservoirBarrelsPerThousandStandardCubicFeet", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.SecondPerSecond, "SecondsPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StandardCubicFootPerReservoirBarrel, "StandardCubicFeetPerReservoirBarrel", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StandardCubicFootPerReservoirCubicFoot, "StandardCubicFeetPerReservoirCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StandardCubicFootPerStockTankBarrel, "StandardCubicFeetPerStockTankBarrel", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerMillionStandardCubicFeet, "StockTankBarrelsPerMillionStandardCubicFeet", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerReservoirBarrel, "StockTankBarrelsPerReservoirBarrel", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerStandardCubicFoot, "StockTankBarrelsPerStandardCubicFoot", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.StockTankBarrelPerThousandStandardCubicFeet, "StockTankBarrelsPerThousandStandardCubicFeet", BaseUnits.Undefined),
+                    new UnitInfo<DimensionlessQuantityUnit>(DimensionlessQuantityUnit.ThousandStandardCubicFeetPerStockTankBarrel, "ThousandStandardCubicFeetsPerStockTankBarrel", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -146,6 +146,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
         
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc />
         public DimensionlessQuantityUnit Unit => _unit.GetValueOrDefault(BaseUnit);
@@ -856,6 +858,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(DimensionlessQuantityUnit)} is supported.", nameof(unit));
 
              return As(unitAsDimensionlessQuantityUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is DimensionlessQuantity typedOther && tolerance is DimensionlessQuantity typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

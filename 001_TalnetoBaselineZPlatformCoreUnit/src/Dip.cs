@@ -54,10 +54,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<DipUnit>("Dip",
                 new UnitInfo<DipUnit>[]
                 {
-                    new UnitInfo<DipUnit>(DipUnit.Degrees, BaseUnits.Undefined),
-                    new UnitInfo<DipUnit>(DipUnit.Radian, BaseUnits.Undefined),
+                    new UnitInfo<DipUnit>(DipUnit.Degrees, "Degrees", BaseUnits.Undefined),
+                    new UnitInfo<DipUnit>(DipUnit.Radian, "Radians", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         #region Constructors
@@ -174,6 +174,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// instance.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit representation of this quantity.
@@ -685,6 +687,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                     nameof(unit));
 
             return As(angleUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Dip typedOther && tolerance is Dip typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -33,12 +33,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<DisplacementUnit>("Displacement", 
                 new[]
                 {
-                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Centimeter, BaseUnits.Undefined),
-                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Foot, BaseUnits.Undefined),
-                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Inch, BaseUnits.Undefined),
-                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Meter, BaseUnits.Undefined),
-                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Millimeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Centimeter, "Centimeters", BaseUnits.Undefined),
+                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Foot, "Feet", BaseUnits.Undefined),
+                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Inch, "Inches", BaseUnits.Undefined),
+                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Meter, "Meters", BaseUnits.Undefined),
+                    new UnitInfo<DisplacementUnit>(DisplacementUnit.Millimeter, "Millimeters", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         
 			MaxValue = new Displacement(double.MaxValue, BaseUnit);
 			MinValue = new Displacement(double.MinValue, BaseUnit);
@@ -139,6 +139,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		/// This returns the unit as a boxed Enum for callers that only know IQuantity.
 		/// </summary>
 		Enum IQuantity.Unit => Unit;
+
+		QuantityValue IQuantity.Value => _value;
 
 		/// <summary>
 		///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -517,6 +519,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(DisplacementUnit)} is supported.", nameof(unit));
 
 			return As(unitAsDisplacementUnit);
+		}
+
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is Displacement typedOther && tolerance is Displacement typedTolerance
+				&& Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
 		}
 		
 		/// <summary>

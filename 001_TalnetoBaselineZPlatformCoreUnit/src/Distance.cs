@@ -49,24 +49,24 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			// match is taken.
 			Info = new QuantityInfo<DistanceUnit>("Distance",
                 new UnitInfo<DistanceUnit>[] {
-                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishChainSearsOne9TwoTwo, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishChainSearsOne9TwoTwoTruncated, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishFootSearsOne9TwoTwo, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishYardSearsOne9TwoTwo, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.ClarkesFoot, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.ClarkesLink, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.ClarkesYard, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.Foot, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.GermanLegalMeter, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.GoldCoastFoot, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.IndianYard, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.Kilometer, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.Link, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.Meter, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.Mile, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.UsSurveyFoot, BaseUnits.Undefined),
-                    new UnitInfo<DistanceUnit>(DistanceUnit.Yard, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishChainSearsOne9TwoTwo, "BritishChainSearsOne9TwoTwos", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishChainSearsOne9TwoTwoTruncated, "BritishChainSearsOne9TwoTwoTruncateds", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishFootSearsOne9TwoTwo, "BritishFootSearsOne9TwoTwos", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.BritishYardSearsOne9TwoTwo, "BritishYardSearsOne9TwoTwos", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.ClarkesFoot, "ClarkesFeet", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.ClarkesLink, "ClarkesLinks", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.ClarkesYard, "ClarkesYards", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.Foot, "Feet", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.GermanLegalMeter, "GermanLegalMeters", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.GoldCoastFoot, "GoldCoastFeet", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.IndianYard, "IndianYards", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.Kilometer, "Kilometers", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.Link, "Links", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.Meter, "Meters", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.Mile, "Miles", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.UsSurveyFoot, "UsSurveyFeet", BaseUnits.Undefined),
+                    new UnitInfo<DistanceUnit>(DistanceUnit.Yard, "Yards", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -163,6 +163,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// fallback for a default instance.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -787,6 +789,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(DistanceUnit)} is supported.", nameof(unit));
 
             return As(typedUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Distance typedOther && tolerance is Distance typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -40,17 +40,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			Info = new QuantityInfo<DogLegSeverityUnit>("DogLegSeverity",
 				new UnitInfo<DogLegSeverityUnit>[]
 				{
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerFoot, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerHundredFeet, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerHundredMeter, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerMeter, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerTenMeter, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerThirtyFeet, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerThirtyMeter, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.RadianPerFoot, BaseUnits.Undefined),
-					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.RadianPerMeter, BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerFoot, "DegreesPerFoot", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerHundredFeet, "DegreesPerHundredFeet", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerHundredMeter, "DegreesPerHundredMeter", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerMeter, "DegreesPerMeter", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerTenMeter, "DegreesPerTenMeter", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerThirtyFeet, "DegreesPerThirtyFeet", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.DegreePerThirtyMeter, "DegreesPerThirtyMeter", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.RadianPerFoot, "RadiansPerFoot", BaseUnits.Undefined),
+					new UnitInfo<DogLegSeverityUnit>(DogLegSeverityUnit.RadianPerMeter, "RadiansPerMeter", BaseUnits.Undefined),
 				},
-				BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+				BaseUnit, Zero, BaseDimensions);
 		}
 
 		/// <summary>
@@ -159,6 +159,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		Enum IQuantity.Unit
 		{
 			get { return Unit; }
+		}
+
+		QuantityValue IQuantity.Value
+		{
+			get { return _value; }
 		}
 
 		/// <inheritdoc />
@@ -745,6 +750,12 @@ public static DogLegSeverity FromRadiansPerMeter(QuantityValue radianspermeter)
 				throw new ArgumentException(string.Format("The given unit is of type {0}. Only {1} is supported.", unit.GetType(), typeof(DogLegSeverityUnit)), nameof(unit));
             
 			return As(unitAsDogLegSeverityUnit);
+		}
+
+		bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+		{
+			return other is DogLegSeverity typedOther && tolerance is DogLegSeverity typedTolerance
+				&& Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
 		}
 		#endregion
 

@@ -36,13 +36,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Zero = new DrillingExponent(0, BaseUnit);
             BaseDimensions = BaseDimensions.Dimensionless;
             Info = new QuantityInfo<DrillingExponentUnit>("DrillingExponent",
-                new UnitInfo<DrillingExponentUnit>[] { new UnitInfo<DrillingExponentUnit>(DrillingExponentUnit.One, BaseUnits.Undefined) },
+                new UnitInfo<DrillingExponentUnit>[] { new UnitInfo<DrillingExponentUnit>(DrillingExponentUnit.One, "Ones", BaseUnits.Undefined) },
                 BaseUnit,
                 Zero,
-                BaseDimensions,
-                #pragma warning disable 618
-                QuantityType.Undefined);
-                #pragma warning restore 618
+                BaseDimensions);
         }
 
         /// <summary>
@@ -149,6 +146,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// through the non-generic IQuantity.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// The unit this quantity was constructed with.
@@ -539,6 +538,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(DrillingExponentUnit)} is supported.", nameof(unit));
 
             return As(unitAsDrillingExponentUnit);
+        }
+
+        /// <inheritdoc/>
+        bool UnitsNet.IQuantity.Equals(UnitsNet.IQuantity other, UnitsNet.IQuantity tolerance)
+        {
+            return other is DrillingExponent typedOther && tolerance is DrillingExponent typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -28,12 +28,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<EffectiveKhUnit>("EffectiveKh",
                 new UnitInfo<EffectiveKhUnit>[]
                 {
-                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.CubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.MillidarcyCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.MillidarcyFoot, BaseUnits.Undefined),
-                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.MillidarcyMeter, BaseUnits.Undefined),
-                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.SquareMicrometerMeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.CubicMeter, "CubicMeters", BaseUnits.Undefined),
+                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.MillidarcyCentimeter, "MillidarcyCentimeters", BaseUnits.Undefined),
+                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.MillidarcyFoot, "MillidarcyFeet", BaseUnits.Undefined),
+                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.MillidarcyMeter, "MillidarcyMeters", BaseUnits.Undefined),
+                    new UnitInfo<EffectiveKhUnit>(EffectiveKhUnit.SquareMicrometerMeter, "SquareMicrometerMeters", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -125,6 +125,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// handle quantities generically.
         /// </summary>
         Enum UnitsNet.IQuantity.Unit => Unit;
+
+        UnitsNet.QuantityValue UnitsNet.IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit"/> if default constructor was used.
@@ -587,6 +589,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(EffectiveKhUnit)} is supported.", nameof(unit));
 
             return As(unitAsEffectiveKhUnit);
+        }
+
+        /// <inheritdoc/>
+        bool UnitsNet.IQuantity.Equals(UnitsNet.IQuantity other, UnitsNet.IQuantity tolerance)
+        {
+            return other is EffectiveKh typedOther && tolerance is EffectiveKh typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <inheritdoc cref="UnitsNet.Quantity.ToUnit(UnitsNet.UnitAbbreviation)" />

@@ -46,11 +46,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             BaseDimensions = BaseDimensions.Dimensionless;
             Info = new QuantityInfo<EffectiveStressRatioUnit>("EffectiveStressRatio",
                 new UnitInfo<EffectiveStressRatioUnit>[]{
-                            new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.One, BaseUnits.Undefined),
-             new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.PascalPerPascal, BaseUnits.Undefined),
-             new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.Percent, BaseUnits.Undefined),
-             new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.PoundForcePerSquareInchPerPoundForcePerSquareInch, BaseUnits.Undefined),
-            }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                            new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.One, "Ones", BaseUnits.Undefined),
+             new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.PascalPerPascal, "PascalsPerPascal", BaseUnits.Undefined),
+             new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.Percent, "Percents", BaseUnits.Undefined),
+             new UnitInfo<EffectiveStressRatioUnit>(EffectiveStressRatioUnit.PoundForcePerSquareInchPerPoundForcePerSquareInch, "PoundForcesPerSquareInchPerPoundForcePerPoundForce", BaseUnits.Undefined),
+            }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -146,6 +146,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// struct.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
         
         /// <summary>
         ///   The unit for this quantity.
@@ -704,6 +706,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // throws rather than being converted.
             if(!(unit is EffectiveStressRatioUnit unitAsEffectiveStressRatioUnit)) throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(EffectiveStressRatioUnit)} is supported.", nameof(unit));
             return As(unitAsEffectiveStressRatioUnit);
+        }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is EffectiveStressRatio typedOther && tolerance is EffectiveStressRatio typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
     
         /// <summary>

@@ -49,10 +49,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<EnthalpyUnit>("Enthalpy",
                 new UnitInfo<EnthalpyUnit>[]
                 {
-                    new UnitInfo<EnthalpyUnit>(EnthalpyUnit.BritishThermalUnit, BaseUnits.Undefined),
-		            new UnitInfo<EnthalpyUnit>(EnthalpyUnit.Joule, BaseUnits.Undefined),
+                    new UnitInfo<EnthalpyUnit>(EnthalpyUnit.BritishThermalUnit, "BritishThermalUnits", BaseUnits.Undefined),
+		            new UnitInfo<EnthalpyUnit>(EnthalpyUnit.Joule, "Joules", BaseUnits.Undefined),
                 },
-                BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -155,6 +155,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// Exposes Unit through the non-generic interface as a boxed Enum.
         /// </summary>
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -673,6 +675,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof (EnthalpyUnit)} is supported.",nameof(unit));
 
             return As(unitAsEnthalpyUnit);
+        }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Enthalpy typedOther && tolerance is Enthalpy typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
         UnitsNet.IQuantity IQuantity.ToUnit(Enum unit)
         {

@@ -49,12 +49,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<FluidMobilityUnit>("FluidMobility",
                 new UnitInfo<FluidMobilityUnit>[]
                 {
-                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.DarcyPerCentipoise, BaseUnits.Undefined),
-                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.DarcyPerPascalSecond, BaseUnits.Undefined),
-                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.MillidarcyPerCentipoise, BaseUnits.Undefined),
-                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.MillidarcyPerPascalSecond, BaseUnits.Undefined),
-                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.SquareMeterPerPascalSecond, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.DarcyPerCentipoise, "DarciesPerCentipoise", BaseUnits.Undefined),
+                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.DarcyPerPascalSecond, "DarciesPerPascalSecond", BaseUnits.Undefined),
+                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.MillidarcyPerCentipoise, "MillidarciesPerCentipoise", BaseUnits.Undefined),
+                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.MillidarcyPerPascalSecond, "MillidarciesPerPascalSecond", BaseUnits.Undefined),
+                    new UnitInfo<FluidMobilityUnit>(FluidMobilityUnit.SquareMeterPerPascalSecond, "SquareMetersPerPascalSecond", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -123,6 +123,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         Enum IQuantity.Unit
         {
             get { return Unit; }
+        }
+
+        QuantityValue IQuantity.Value
+        {
+            get { return _value; }
         }
 
         /// <summary>
@@ -677,6 +682,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof (FluidMobilityUnit)} is supported.", nameof (unit));
 
             return As(unitAsFluidMobilityUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is FluidMobility typedOther && tolerance is FluidMobility typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -81,12 +81,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<FluidPressureUnit>("FluidPressure",
                 new UnitInfo<FluidPressureUnit>[]
                 {
-                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.GramForcePerHundredSquareCentimeter, BaseUnits.Undefined),
-                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.Kilopascal, BaseUnits.Undefined),
-                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.Pascal, BaseUnits.Undefined),
-                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.PoundForcePerHundredSquareFoot, BaseUnits.Undefined),
-                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.PoundForcePerSquareInch, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined );
+                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.GramForcePerHundredSquareCentimeter, "GramForcesPerHundredSquareCentimeter", BaseUnits.Undefined),
+                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.Kilopascal, "Kilopascals", BaseUnits.Undefined),
+                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.Pascal, "Pascals", BaseUnits.Undefined),
+                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.PoundForcePerHundredSquareFoot, "PoundForcesPerHundredSquareFoot", BaseUnits.Undefined),
+                    new UnitInfo<FluidPressureUnit>(FluidPressureUnit.PoundForcePerSquareInch, "PoundForcesPerSquareInch", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -150,6 +150,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
     /// <summary>
         ///     The unit this quantity was constructed with.
@@ -643,6 +645,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(FluidPressureUnit)} is supported.", nameof(unit));
 
             return As(unitAsFluidPressureUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is FluidPressure typedOther && tolerance is FluidPressure typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -79,6 +79,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         Enum IQuantity.Unit => Unit;
 
+        QuantityValue IQuantity.Value => _value;
+
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
         /// </summary>
@@ -133,17 +135,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public static QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit> Info { get; } = new QuantityInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(nameof(FluidVolume),
                 new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>[]
                 {
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.Barrel, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.BillionCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.CubicFoot, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.CubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.MillionBarrels, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.MillionCubicMeter, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.MillionStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.ThousandBarrels, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.ThousandStandardCubicFeet, BaseUnits.Undefined),
-                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.TrillionCubicFoot, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.Barrel, "Barrels", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.BillionCubicFeet, "BillionCubicFeets", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.CubicFoot, "CubicFeet", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.CubicMeter, "CubicMeters", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.MillionBarrels, "MillionBarrels", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.MillionCubicMeter, "MillionCubicMeters", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.MillionStandardCubicFeet, "MillionStandardCubicFeets", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.ThousandBarrels, "ThousandBarrels", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.ThousandStandardCubicFeet, "ThousandStandardCubicFeets", BaseUnits.Undefined),
+                    new UnitInfo<Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit>(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit.TrillionCubicFoot, "TrillionCubicFeet", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
 
         /// <summary>
         ///     Get unit abbreviation string.
@@ -658,6 +660,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(Talneto.BaselineZ.Platform.Core.UnitSystems.Units.FluidVolumeUnit)} is supported.", nameof(unit));
 
             return this.As(typedUnit);
+        }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is FluidVolume typedOther && tolerance is FluidVolume typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -78,19 +78,19 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<FluidVolumetricFlowRateUnit>("FluidVolumetricFlowRate",
                 new UnitInfo<FluidVolumetricFlowRateUnit>[]
                 {
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.BarrelPerDay, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.BarrelPerHour, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.BarrelPerMinute, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicFootPerDay, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicFootPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicMeterPerDay, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicMeterPerSecond, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.GallonPerMinute, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.MillionCubicMeterPerDay, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.MillionStandardCubicFeetPerDay, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.ThousandBarrelPerDay, BaseUnits.Undefined),
-                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.ThousandStandardCubicFeetPerDay, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.BarrelPerDay, "BarrelsPerDay", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.BarrelPerHour, "BarrelsPerHour", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.BarrelPerMinute, "BarrelsPerMinute", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicFootPerDay, "CubicFeetPerDay", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicFootPerSecond, "CubicFeetPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicMeterPerDay, "CubicMetersPerDay", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.CubicMeterPerSecond, "CubicMetersPerSecond", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.GallonPerMinute, "GallonsPerMinute", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.MillionCubicMeterPerDay, "MillionCubicMetersPerDay", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.MillionStandardCubicFeetPerDay, "MillionStandardCubicFeetsPerDay", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.ThousandBarrelPerDay, "ThousandBarrelsPerDay", BaseUnits.Undefined),
+                    new UnitInfo<FluidVolumetricFlowRateUnit>( FluidVolumetricFlowRateUnit.ThousandStandardCubicFeetPerDay, "ThousandStandardCubicFeetsPerDay", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -141,6 +141,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         /// Gets the unit type
@@ -628,6 +630,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (!(unit is FluidVolumetricFlowRateUnit unitAsFluidVolumetricFlowRateUnit)) throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof (FluidVolumetricFlowRateUnit)} is supported.", nameof(unit));
 
             return As(unitAsFluidVolumetricFlowRateUnit);
+        }
+
+        /// <inheritdoc/>
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is FluidVolumetricFlowRate typedOther && tolerance is FluidVolumetricFlowRate typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

@@ -51,17 +51,17 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		    Info = new QuantityInfo<FractionUnit>("Fraction",
                 new UnitInfo<FractionUnit>[]
                 {
-                    new UnitInfo<FractionUnit>(FractionUnit.One,
+                    new UnitInfo<FractionUnit>(FractionUnit.One, "Ones",
                         BaseUnits.Undefined),
-                    new UnitInfo<FractionUnit>(FractionUnit.PartsPerBillion,
+                    new UnitInfo<FractionUnit>(FractionUnit.PartsPerBillion, "PartsPerBillion",
                         BaseUnits.Undefined),
-                    new UnitInfo<FractionUnit>(FractionUnit.PartsPerMillion,
+                    new UnitInfo<FractionUnit>(FractionUnit.PartsPerMillion, "PartsPerMillion",
                         BaseUnits.Undefined),
-                    new UnitInfo<FractionUnit>(FractionUnit.PartsPerTrillion,
+                    new UnitInfo<FractionUnit>(FractionUnit.PartsPerTrillion, "PartsPerTrillion",
                         BaseUnits.Undefined),
-                    new UnitInfo<FractionUnit>(FractionUnit.Percent,
+                    new UnitInfo<FractionUnit>(FractionUnit.Percent, "Percents",
                         BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                }, BaseUnit, Zero, BaseDimensions);
 		}
 
 	    /// <summary>
@@ -109,6 +109,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit this quantity was constructed with -or- <see cref="BaseUnit" /> if default ctor was used.
@@ -613,6 +615,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(FractionUnit)} is supported.", nameof(unit));
 
             return As(unitAsFractionUnit);
+        }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is Fraction typedOther && tolerance is Fraction typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

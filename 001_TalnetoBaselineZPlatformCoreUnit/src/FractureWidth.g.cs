@@ -36,12 +36,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             Info = new QuantityInfo<FractureWidthUnit>("FractureWidth",
                 new UnitInfo<FractureWidthUnit>[]
                 {
-                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Centimeter, BaseUnits.Undefined),
-                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Foot, BaseUnits.Undefined),
-                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Inch, BaseUnits.Undefined),
-                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Meter, BaseUnits.Undefined),
-                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Millimeter, BaseUnits.Undefined),
-                }, BaseUnit, Zero, BaseDimensions, QuantityType.Undefined);
+                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Centimeter, "Centimeters", BaseUnits.Undefined),
+                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Foot, "Feet", BaseUnits.Undefined),
+                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Inch, "Inches", BaseUnits.Undefined),
+                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Meter, "Meters", BaseUnits.Undefined),
+                    new UnitInfo<FractureWidthUnit>(FractureWidthUnit.Millimeter, "Millimeters", BaseUnits.Undefined),
+                }, BaseUnit, Zero, BaseDimensions);
         }
 
         /// <summary>
@@ -132,6 +132,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double Value => _value;
 
         Enum IQuantity.Unit => Unit;
+
+        QuantityValue IQuantity.Value => _value;
 
         /// <summary>
         ///     The unit representation this quantity was constructed with or the base unit of FractureWidth if it was not specified.
@@ -532,6 +534,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentException($"The given unit is of type {unit.GetType()}. Only {typeof(FractureWidthUnit)} is supported.", nameof(unit));
 
             return As(unitAsFractureWidthUnit);
+        }
+
+        bool IQuantity.Equals(IQuantity other, IQuantity tolerance)
+        {
+            return other is FractureWidth typedOther && tolerance is FractureWidth typedTolerance
+                && Math.Abs(Value - typedOther.As(Unit)) <= typedTolerance.As(Unit);
         }
 
         /// <summary>

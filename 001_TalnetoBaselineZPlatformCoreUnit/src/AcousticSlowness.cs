@@ -982,10 +982,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			// NotImplementedException.
 			switch (Unit)
 			{
-				case AcousticSlownessUnit.CentimeterPerHourEq: return _value*3600/((_value*0.01) + 0);
-				case AcousticSlownessUnit.CentimeterPerMicrosecondEq: return _value*0.000001/((_value*0.01) + 0);
-				case AcousticSlownessUnit.CentimeterPerMillisecondEq: return _value*0.001/((_value*0.01) + 0);
-				case AcousticSlownessUnit.CentimeterPerSecondEq: return _value*1/((_value*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerHourEq: return 3600/((_value*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerMicrosecondEq: return 0.000001/((_value*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerMillisecondEq: return 0.001/((_value*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerSecondEq: return 1/((_value*0.01) + 0);
 				// Days are scaled to seconds, and feet to meters. Example: 1 d/ft = 86400 / 0.3048
 				// ≈ 283464.57 s/m.
 				case AcousticSlownessUnit.DayPerFoot: return _value*86400/0.3048;
@@ -993,23 +993,23 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 				case AcousticSlownessUnit.DayPerKilometer: return _value*86400/1000;
 				// 1 d/m = 86400 s/m.
 				case AcousticSlownessUnit.DayPerMeter: return _value*86400;
-				case AcousticSlownessUnit.FootPerHourEq: return _value*3600/((_value*0.3048) + 0);
-				case AcousticSlownessUnit.FootPerMicrosecondEq: return _value*0.000001/((_value*0.3048) + 0);
-				case AcousticSlownessUnit.FootPerMillisecondEq: return _value*0.001/((_value*0.3048) + 0);
-				case AcousticSlownessUnit.FootPerSecondEq: return _value*1/((_value*0.3048) + 0);
-				case AcousticSlownessUnit.KilometerPerHourEq: return _value*3600/((_value*1000) + 0);
-				case AcousticSlownessUnit.KilometerPerSecondEq: return _value*1/((_value*1000) + 0);
-				case AcousticSlownessUnit.MeterPerHourEq: return _value*3600/((_value*1) + 0);
-				case AcousticSlownessUnit.MeterPerMicrosecondEq: return _value*0.000001/((_value*1) + 0);
-				case AcousticSlownessUnit.MeterPerMillisecondEq: return _value*0.001/((_value*1) + 0);
-				case AcousticSlownessUnit.MeterPerSecondEq: return _value*1/((_value*1) + 0);
+				case AcousticSlownessUnit.FootPerHourEq: return 3600/((_value*0.3048) + 0);
+				case AcousticSlownessUnit.FootPerMicrosecondEq: return 0.000001/((_value*0.3048) + 0);
+				case AcousticSlownessUnit.FootPerMillisecondEq: return 0.001/((_value*0.3048) + 0);
+				case AcousticSlownessUnit.FootPerSecondEq: return 1/((_value*0.3048) + 0);
+				case AcousticSlownessUnit.KilometerPerHourEq: return 3600/((_value*1000) + 0);
+				case AcousticSlownessUnit.KilometerPerSecondEq: return 1/((_value*1000) + 0);
+				case AcousticSlownessUnit.MeterPerHourEq: return 3600/((_value*1) + 0);
+				case AcousticSlownessUnit.MeterPerMicrosecondEq: return 0.000001/((_value*1) + 0);
+				case AcousticSlownessUnit.MeterPerMillisecondEq: return 0.001/((_value*1) + 0);
+				case AcousticSlownessUnit.MeterPerSecondEq: return 1/((_value*1) + 0);
 				// 1 µs/cm = 0.000001 / 0.01 = 0.0001 s/m, which is 100 µs/m.
 				case AcousticSlownessUnit.MicrosecondPerCentimeter: return _value*0.000001/0.01;
 				// 1 µs/ft ≈ 3.2808e-6 s/m, so a log reading of 100 µs/ft is about 328.08 µs/m.
 				case AcousticSlownessUnit.MicrosecondPerFoot: return _value*0.000001/0.3048;
 				// 1 µs/m = 0.000001 s/m.
 				case AcousticSlownessUnit.MicrosecondPerMeter: return _value*0.000001;
-				case AcousticSlownessUnit.MilePerHourEq: return _value*3600/((_value*1609.344) + 0);
+				case AcousticSlownessUnit.MilePerHourEq: return 3600/((_value*1609.344) + 0);
 				// 1 ms/cm = 0.001 / 0.01 = 0.1 s/m.
 				case AcousticSlownessUnit.MillisecondPerCentimeter: return _value*0.001/0.01;
 				// 1 ms/ft ≈ 3.2808e-3 s/m.
@@ -1055,33 +1055,33 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
 			switch (unit)
 			{
-				case AcousticSlownessUnit.CentimeterPerHourEq: return (baseUnitValue*0 - 3600)/((baseUnitValue*0.01) + 0);
-				case AcousticSlownessUnit.CentimeterPerMicrosecondEq: return (baseUnitValue*0 - 0.000001)/((baseUnitValue*0.01) + 0);
-				case AcousticSlownessUnit.CentimeterPerMillisecondEq: return (baseUnitValue*0 - 0.001)/((baseUnitValue*0.01) + 0);
-				case AcousticSlownessUnit.CentimeterPerSecondEq: return (baseUnitValue*0 - 1)/((baseUnitValue*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerHourEq: return (baseUnitValue*0 + 3600)/((baseUnitValue*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerMicrosecondEq: return (baseUnitValue*0 + 0.000001)/((baseUnitValue*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerMillisecondEq: return (baseUnitValue*0 + 0.001)/((baseUnitValue*0.01) + 0);
+				case AcousticSlownessUnit.CentimeterPerSecondEq: return (baseUnitValue*0 + 1)/((baseUnitValue*0.01) + 0);
 				// This is the inverse of the DayPerFoot case above. Example: 283464.57 s/m / 86400
 				// × 0.3048 ≈ 1 d/ft.
 				case AcousticSlownessUnit.DayPerFoot: return baseUnitValue/86400*0.3048;
 				// 86.4 s/m / 86400 × 1000 = 1 d/km.
 				case AcousticSlownessUnit.DayPerKilometer: return baseUnitValue/86400*1000;
 				case AcousticSlownessUnit.DayPerMeter: return baseUnitValue/86400;
-				case AcousticSlownessUnit.FootPerHourEq: return (baseUnitValue*0 - 3600)/((baseUnitValue*0.3048) + 0);
-				case AcousticSlownessUnit.FootPerMicrosecondEq: return (baseUnitValue*0 - 0.000001)/((baseUnitValue*0.3048) + 0);
-				case AcousticSlownessUnit.FootPerMillisecondEq: return (baseUnitValue*0 - 0.001)/((baseUnitValue*0.3048) + 0);
-				case AcousticSlownessUnit.FootPerSecondEq: return (baseUnitValue*0 - 1)/((baseUnitValue*0.3048) + 0);
-				case AcousticSlownessUnit.KilometerPerHourEq: return (baseUnitValue*0 - 3600)/((baseUnitValue*1000) + 0);
-				case AcousticSlownessUnit.KilometerPerSecondEq: return (baseUnitValue*0 - 1)/((baseUnitValue*1000) + 0);
-				case AcousticSlownessUnit.MeterPerHourEq: return (baseUnitValue*0 - 3600)/((baseUnitValue*1) + 0);
-				case AcousticSlownessUnit.MeterPerMicrosecondEq: return (baseUnitValue*0 - 0.000001)/((baseUnitValue*1) + 0);
-				case AcousticSlownessUnit.MeterPerMillisecondEq: return (baseUnitValue*0 - 0.001)/((baseUnitValue*1) + 0);
-				case AcousticSlownessUnit.MeterPerSecondEq: return (baseUnitValue*0 - 1)/((baseUnitValue*1) + 0);
+				case AcousticSlownessUnit.FootPerHourEq: return (baseUnitValue*0 + 3600)/((baseUnitValue*0.3048) + 0);
+				case AcousticSlownessUnit.FootPerMicrosecondEq: return (baseUnitValue*0 + 0.000001)/((baseUnitValue*0.3048) + 0);
+				case AcousticSlownessUnit.FootPerMillisecondEq: return (baseUnitValue*0 + 0.001)/((baseUnitValue*0.3048) + 0);
+				case AcousticSlownessUnit.FootPerSecondEq: return (baseUnitValue*0 + 1)/((baseUnitValue*0.3048) + 0);
+				case AcousticSlownessUnit.KilometerPerHourEq: return (baseUnitValue*0 + 3600)/((baseUnitValue*1000) + 0);
+				case AcousticSlownessUnit.KilometerPerSecondEq: return (baseUnitValue*0 + 1)/((baseUnitValue*1000) + 0);
+				case AcousticSlownessUnit.MeterPerHourEq: return (baseUnitValue*0 + 3600)/((baseUnitValue*1) + 0);
+				case AcousticSlownessUnit.MeterPerMicrosecondEq: return (baseUnitValue*0 + 0.000001)/((baseUnitValue*1) + 0);
+				case AcousticSlownessUnit.MeterPerMillisecondEq: return (baseUnitValue*0 + 0.001)/((baseUnitValue*1) + 0);
+				case AcousticSlownessUnit.MeterPerSecondEq: return (baseUnitValue*0 + 1)/((baseUnitValue*1) + 0);
 				// 0.0001 s/m / 0.000001 = 100 µs/m, and × 0.01 = 1 µs/cm.
 				case AcousticSlownessUnit.MicrosecondPerCentimeter: return baseUnitValue/0.000001*0.01;
 				// 0.00032808 s/m gives 328.08 µs/m, and × 0.3048 ≈ 100 µs/ft.
 				case AcousticSlownessUnit.MicrosecondPerFoot: return baseUnitValue/0.000001*0.3048;
 				// 0.0001 s/m = 100 µs/m.
 				case AcousticSlownessUnit.MicrosecondPerMeter: return baseUnitValue/0.000001;
-				case AcousticSlownessUnit.MilePerHourEq: return (baseUnitValue*0 - 3600)/((baseUnitValue*1609.344) + 0);
+				case AcousticSlownessUnit.MilePerHourEq: return (baseUnitValue*0 + 3600)/((baseUnitValue*1609.344) + 0);
 				// 0.1 s/m / 0.001 = 100 ms/m, and × 0.01 = 1 ms/cm.
 				case AcousticSlownessUnit.MillisecondPerCentimeter: return baseUnitValue/0.001*0.01;
 				case AcousticSlownessUnit.MillisecondPerFoot: return baseUnitValue/0.001*0.3048;

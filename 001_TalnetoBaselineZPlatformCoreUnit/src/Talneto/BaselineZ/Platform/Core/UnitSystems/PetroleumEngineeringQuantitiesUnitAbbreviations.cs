@@ -5,8 +5,6 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
     public sealed partial class PetroleumEngineeringQuantitiesUnitAbbreviations
     {
         // Initialize using culture info corresponding to the generated localizations.
-        // One call at a time: UnitsNet's cache fails on two threads mapping the same unit at once.
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public static void Initialize()
         {
             // Entries are registered in collection order; each maps a unit to abbreviations in one

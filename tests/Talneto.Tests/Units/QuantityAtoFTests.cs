@@ -8,6 +8,8 @@ using Xunit;
 
 namespace Talneto.Tests.Units
 {
+    // UnitsNet's abbreviation cache is not safe for registrations from parallel tests.
+    [Collection("Abbreviations")]
     public class QuantityAtoFTests
     {
         [Fact]

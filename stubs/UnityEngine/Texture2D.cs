@@ -1,0 +1,85 @@
+// Stand-in for the Unity engine's UnityEngine.Texture2D, TextureFormat, TextureWrapMode and FilterMode: a texture keeping its pixels, wrap and filter modes, and readability after Apply.
+using System;
+
+namespace UnityEngine
+{
+    public sealed class Texture2D : Object
+    {
+        private readonly Color[] m_Pixels;
+        private bool m_Readable = true;
+
+        public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
+        {
+            this.width = width;
+            this.height = height;
+            m_Pixels = new Color[width * height];
+        }
+
+        public int width { get; }
+        public int height { get; }
+        public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
+        public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
+
+        public bool isReadable
+        {
+            get { return m_Readable; }
+        }
+
+        /// <summary>
+        /// Pixels outside the texture are ignored.
+        /// </summary>
+        public void SetPixel(int x, int y, Color color)
+        {
+            CheckReadable();
+            if (x >= 0 && x < width && y >= 0 && y < height)
+                m_Pixels[y * width + x] = color;
+        }
+
+        /// <summary>
+        /// Coordinates outside the texture are clamped or wrapped by wrapMode.
+        /// </summary>
+        public Color GetPixel(int x, int y)
+        {
+            CheckReadable();
+            return m_Pixels[Wrap(y, height) * width + Wrap(x, width)];
+        }
+
+        private int Wrap(int value, int size)
+        {
+            return wrapMode == TextureWrapMode.Clamp ? Math.Clamp(value, 0, size - 1) : ((value % size) + size) % size;
+        }
+
+        /// <summary>
+        /// The pixels stay as set; makeNoLongerReadable ends reading and writing them.
+        /// </summary>
+        public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
+        {
+            CheckReadable();
+            if (makeNoLongerReadable)
+                m_Readable = false;
+        }
+
+        private void CheckReadable()
+        {
+            if (!m_Readable)
+                throw new InvalidOperationException("Texture '" + name + "' is not readable.");
+        }
+    }
+
+    public enum TextureFormat
+    {
+        RGBAHalf
+    }
+
+    public enum TextureWrapMode
+    {
+        Repeat,
+        Clamp
+    }
+
+    public enum FilterMode
+    {
+        Point,
+        Bilinear
+    }
+}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Assets.Talneto.BaselineZPlatform.Installers;
 using Assets.Talneto.BaselineZPlatform.Platform.MRTK.UIControl.SignIn;
 using TMPro;
 using Zenject;
@@ -14,11 +15,11 @@ namespace Talneto.Host
     public static class Program
     {
         /// <summary>
-        /// The app's installers, in the order its scene context runs them; none is in the build yet.
+        /// The app's installers, in the order its scene context runs them.
         /// </summary>
         private static IInstaller[] Installers(SceneHost host)
         {
-            return new IInstaller[0];
+            return new IInstaller[] { host.CreateObject<ServicesInstaller>("Scene Context") };
         }
 
         private static readonly List<(string Name, Func<SceneHost, Func<string>> Build)> Parts = new List<(string, Func<SceneHost, Func<string>>)>

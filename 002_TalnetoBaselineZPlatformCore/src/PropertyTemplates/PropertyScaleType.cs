@@ -8,6 +8,8 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         Normal = 0,
         Linear = 1,
         Logarithmic = 2,
-        Reverse = 3
+        Reverse = 3,
+        Geometric = 4,
+        LogarithmicReversed = 5
     }
 }

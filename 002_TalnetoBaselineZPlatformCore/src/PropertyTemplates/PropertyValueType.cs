@@ -12,6 +12,8 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         Int32 = 4,
         Int16 = 5,
         Int8 = 6,
-        Bool = 7
+        Bool = 7,
+        UnsignedByte = 8,
+        UnsignedShort = 9
     }
 }

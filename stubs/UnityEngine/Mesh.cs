@@ -72,6 +72,24 @@ namespace UnityEngine
             get { return m_Enabled; }
             set { m_Enabled = value; }
         }
+
+        private readonly MaterialPropertyBlock m_Properties = new MaterialPropertyBlock();
+
+        /// <summary>
+        /// Copies the renderer's property values into dest, replacing what dest held.
+        /// </summary>
+        public void GetPropertyBlock(MaterialPropertyBlock dest)
+        {
+            dest.CopyFrom(m_Properties);
+        }
+
+        /// <summary>
+        /// The renderer keeps a copy of the block's values.
+        /// </summary>
+        public void SetPropertyBlock(MaterialPropertyBlock properties)
+        {
+            m_Properties.CopyFrom(properties);
+        }
     }
 
     public class MeshRenderer : Renderer

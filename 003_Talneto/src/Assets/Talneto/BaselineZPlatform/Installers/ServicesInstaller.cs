@@ -1,5 +1,8 @@
+using Talneto.BaselineZ.Geology.Unity.Services;
+using Talneto.BaselineZ.Geology.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Platform.Unity.Services;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
+using Talneto.BaselineZ.Platform.Unity.Settings;
 using Zenject;
 
 namespace Assets.Talneto.BaselineZPlatform.Installers
@@ -13,6 +16,11 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
         {
             Container.Bind<ProjectService>().AsSingle();
             Container.Bind<IProjectService>().To<ProjectService>().AsSingle();
+            Container.Bind<IColorSetService>().To<ColorSetService>().AsSingle();
+            Container.Bind<IDisplayService>().To<DisplayService>().AsSingle();
+            Container.Bind<IPropertyService>().To<PropertyService>().AsSingle();
+            Container.Bind<DisplaySettings>().FromInstance(new DisplaySettings());
+            Container.Bind<AssetReferencesScriptable>().FromInstance(new AssetReferencesScriptable());
         }
     }
 }

@@ -1,8 +1,18 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Assets.Talneto.BaselineZPlatform.Installers;
 using Assets.Talneto.BaselineZPlatform.Platform.MRTK.UIControl.SignIn;
+using Talneto.BaselineZ.Platform.Unity.Services;
+using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
+using Talneto.BaselineZHead.ControllerInput;
+using Talneto.BaselineZHead.Systems.ControllerInput;
+using Talneto.BaselineZHead.Systems.XR;
+using Talneto.BaselineZHead.Systems.XR.Scripts;
 using TMPro;
+using UnityEngine;
+using UnityEngine.XR;
+using UnityEngine.XR.Management;
 using Zenject;
 
 namespace Talneto.Host
@@ -25,6 +35,9 @@ namespace Talneto.Host
         private static readonly List<(string Name, Func<SceneHost, Func<string>> Build)> Parts = new List<(string, Func<SceneHost, Func<string>>)>
         {
             ("PasswordTextFieldHelper", PasswordTextField),
+            ("BaselineZPCControllerManager", PCControllerManager),
+            ("BaselineZPCXRController", PCXRController),
+            ("OpenXROculusControllerHelper", OculusControllerHelper),
         };
 
         public static int Main()
@@ -54,6 +67,101 @@ namespace Talneto.Host
             helper.ShowResultField = host.CreateObject<TextMeshProUGUI>("Shown", helper.transform);
             helper.InputField.text = "s3cret";
             return () => "typed '" + helper.InputField.text + "', shown '" + helper.ShowResultField.text + "'";
+        }
+
+        /// <summary>
+        /// Mouse and controller players in this scene as the room; the device's controller setting
+        /// picks one, at start and when the setting changes.
+        /// </summary>
+        private static Func<string> PCControllerManager(SceneHost host)
+        {
+            var manager = host.CreateObject<BaselineZPCControllerManager>("PC Players");
+            var mouse = host.CreateObject<OpenXRPlayer>("Mouse Player", manager.transform);
+            var controller = host.CreateObject<OpenXRPCControllerPlayer>("Controller Player", manager.transform);
+            manager.Set("m_roomScene", host.ActiveSceneName).Set("m_playerMouseController", mouse).Set("m_playerController", controller);
+            var setting = host.Container.Resolve<IDeviceSettingsService>().Settings.ControllerTypeSetting;
+            Func<string> players = () => "setting " + setting.Value + " in room '" + host.ActiveSceneName + "': mouse player " + (mouse.enabled ? "on" : "off") + ", controller player " + (controller.enabled ? "on" : "off");
+            return () =>
+            {
+                string atStart = players();
+                setting.Value = 1;
+                return atStart + "; " + players();
+            };
+        }
+
+        /// <summary>
+        /// The person at the PC presses Ctrl+H in frame 1, resets the player while the headset has
+        /// moved the camera in frame 2, and presses Ctrl+H again, the headset elsewhere.
+        /// </summary>
+        private static Func<string> PCXRController(SceneHost host)
+        {
+            var user = host.CreateObject<ScriptedUser>("User at the PC");
+            var camera = host.CreateObject<Camera>("Main Camera");
+            camera.gameObject.tag = "MainCamera";
+            var rig = new GameObject("Controllers and Hands");
+            var hands = host.CreateObject<ControllerHandManager>("Controller Hand Manager").Set("m_controllersAndHands", rig);
+            host.CreateObject<BaselineZPCXRController>("PC XR").Set("m_vrCompatibleScene", host.ActiveSceneName).Set("m_controllerHandManager", hands);
+            XRGeneralSettings.Instance.Manager.loaders.Add(new XRLoader { name = "OpenXR Loader" });
+            var pcXR = host.Container.Resolve<IPCXRService>();
+            var deviceSettings = host.Container.Resolve<DeviceSettingsService>();
+            var desk = new Vector3(0f, 1.6f, -4f);
+            var seen = new List<string>();
+            user.Frames.Add(() =>
+            {
+                camera.transform.position = desk;
+                host.PressKey(KeyCode.LeftControl);
+                host.PressKey(KeyCode.H);
+            });
+            user.Frames.Add(() =>
+            {
+                seen.Add("Ctrl+H at " + desk + ": XR " + pcXR.ActiveXRMode + " (" + XRGeneralSettings.Instance.Manager.activeLoader.name + "), controllers " + (rig.activeSelf ? "shown" : "hidden"));
+                camera.transform.position = new Vector3(0.5f, 1.7f, -3f);
+                deviceSettings.ResetPlayer();
+                seen.Add("player reset: camera at " + camera.transform.position);
+                camera.transform.position = new Vector3(-1f, 1.7f, -2f);
+                host.ReleaseKey(KeyCode.H);
+                host.PressKey(KeyCode.H);
+            });
+            user.Frames.Add(() => seen.Add("Ctrl+H again: XR " + pcXR.ActiveXRMode + ", camera at " + camera.transform.position));
+            return () => string.Join("; ", seen);
+        }
+
+        /// <summary>
+        /// A Quest 2 right controller is connected with its trigger, grip, A button and stick held.
+        /// </summary>
+        private static Func<string> OculusControllerHelper(SceneHost host)
+        {
+            var helper = host.CreateObject<OpenXROculusControllerHelper>("Controller Models");
+            GameObject Model(string name) => host.CreateObject<Animator>(name, helper.transform).gameObject;
+            helper.m_modelOculusTouchRiftLeftController = Model("Rift Left");
+            helper.m_modelOculusTouchRiftRightController = Model("Rift Right");
+            helper.m_modelOculusTouchQuest2LeftController = Model("Quest 2 Left");
+            helper.m_modelOculusTouchQuest2RightController = Model("Quest 2 Right");
+            helper.m_modelViveLeftController = Model("Vive Left");
+            helper.m_modelViveRightController = Model("Vive Right");
+            var device = InputDevices.Connect("Oculus Touch Controller - Right", InputDeviceCharacteristics.Right);
+            device.SetFeatureValue(CommonUsages.trigger, 0.8f);
+            device.SetFeatureValue(CommonUsages.grip, 0.25f);
+            device.SetFeatureValue(CommonUsages.primaryButton, true);
+            device.SetFeatureValue(CommonUsages.primary2DAxis, new Vector2(0.5f, -1f));
+            var animator = helper.m_modelOculusTouchQuest2RightController.GetComponent<Animator>();
+            return () => "device '" + device.name + "': shown " + string.Join(", ", helper.GetComponentsInChildren<Animator>().Select(a => a.name))
+                + "; animator " + string.Join(", ", new[] { "Button 1", "Button 2", "Trigger", "Grip", "Joy X", "Joy Y" }.Select(p => p + "=" + animator.GetFloat(p)));
+        }
+
+        /// <summary>
+        /// The person at the computer: one action a frame, before the scripts made after it update.
+        /// </summary>
+        private sealed class ScriptedUser : MonoBehaviour
+        {
+            public readonly List<Action> Frames = new List<Action>();
+            private int m_frame;
+
+            private void Update()
+            {
+                if (m_frame < Frames.Count)
+                    Frames[m_frame++]();
+            }
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Unity's UnityEngine.XR input: InputDevices, InputDevice, InputDeviceCharacteristics, InputFeatureUsage and CommonUsages; no devices are connected unless the host adds some.
+// Stand-in for Unity's UnityEngine.XR input: InputDevices, InputDevice, InputDeviceCharacteristics, InputFeatureUsage and CommonUsages; no devices are connected unless the host or a test adds some (Connect, SetFeatureValue).
 using System;
 using System.Collections.Generic;
 
@@ -15,6 +15,17 @@ namespace UnityEngine.XR
         {
             inputDevices.Clear();
             inputDevices.AddRange(s_Devices);
+        }
+
+        /// <summary>
+        /// Stand-in only: plugs in a device, as connecting a headset's controller does. It reports
+        /// what SetFeatureValue gives it.
+        /// </summary>
+        public static InputDevice Connect(string name, InputDeviceCharacteristics characteristics)
+        {
+            var device = new InputDevice(characteristics, new Dictionary<string, object>()) { name = name };
+            s_Devices.Add(device);
+            return device;
         }
 
         internal static void Reset()
@@ -37,6 +48,25 @@ namespace UnityEngine.XR
         }
 
         public InputDeviceCharacteristics characteristics { get; }
+
+        public string name { get; internal init; }
+
+        /// <summary>
+        /// A connected device is valid; the default one is not.
+        /// </summary>
+        public bool isValid
+        {
+            get { return m_Values != null; }
+        }
+
+        /// <summary>
+        /// Stand-in only: what the device reports for that usage from now on, as a user pressing
+        /// or moving it would make it report. Copies of the device share its values.
+        /// </summary>
+        public void SetFeatureValue<T>(InputFeatureUsage<T> usage, T value)
+        {
+            m_Values[usage.name] = value;
+        }
 
         public bool TryGetFeatureValue(InputFeatureUsage<bool> usage, out bool value)
         {
@@ -69,6 +99,7 @@ namespace UnityEngine.XR
     public enum InputDeviceCharacteristics : uint
     {
         None = 0,
+        Left = 1 << 8,
         Right = 1 << 9
     }
 

@@ -1,5 +1,6 @@
 using Talneto.BaselineZ.Platform.Unity.Services;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
+using Talneto.BaselineZPlatform.Systems.MenuPanels.SettingsPanel.Scripts;
 using Zenject;
 
 namespace Assets.Talneto.BaselineZPlatform.Installers
@@ -13,6 +14,10 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
         {
             Container.Bind<ProjectService>().AsSingle();
             Container.Bind<IProjectService>().To<ProjectService>().AsSingle();
+            Container.Bind<DeviceSettingsService>().AsSingle();
+            Container.Bind<IDeviceSettingsService>().To<DeviceSettingsService>().AsSingle();
+            Container.Bind<IPCXRService>().To<PCXRService>().AsSingle();
+            Container.Bind<BaselineZInputSettings>().FromInstance(new BaselineZInputSettings());
         }
     }
 }

@@ -94,8 +94,11 @@ namespace Talneto.BaselineZHead.Systems.XR
 
             // Picks the first device with the Right characteristic, or the default InputDevice if
             // none is connected.
-            var device = m_lastDevices.FirstOrDefault(x =>
+            m_inputDevice = m_lastDevices.FirstOrDefault(x =>
                 x.characteristics.HasFlag(InputDeviceCharacteristics.Right));
+            string key = m_controllerNameToType.Keys.FirstOrDefault(k => m_inputDevice.isValid && m_inputDevice.name.Contains(k));
+            if (key != null)
+                InitializeControllerModels(m_controllerNameToType[key]);
         }
 
         /// <summary>
@@ -144,6 +147,16 @@ namespace Talneto.BaselineZHead.Systems.XR
 
         private void SetControllerModelAndAnimator()
         {
+            // Quest and Rift S have no models of their own and show the Quest 2 pair.
+            var (left, right) = m_activeControllerType switch
+            {
+                ControllerType.Rift => (m_modelOculusTouchRiftLeftController, m_modelOculusTouchRiftRightController),
+                ControllerType.Vive => (m_modelViveLeftController, m_modelViveRightController),
+                _ => (m_modelOculusTouchQuest2LeftController, m_modelOculusTouchQuest2RightController)
+            };
+            left.SetActive(true);
+            right.SetActive(true);
+            m_animator = right.GetComponentInChildren<Animator>();
         }
     }
 }

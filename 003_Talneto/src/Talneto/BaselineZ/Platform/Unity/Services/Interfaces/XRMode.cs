@@ -1,0 +1,8 @@
+namespace Talneto.BaselineZ.Platform.Unity.Services.Interfaces
+{
+    public enum XRMode
+    {
+        DISABLED,
+        ENABLED
+    }
+}

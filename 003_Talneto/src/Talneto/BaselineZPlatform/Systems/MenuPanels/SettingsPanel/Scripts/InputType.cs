@@ -1,0 +1,8 @@
+namespace Talneto.BaselineZPlatform.Systems.MenuPanels.SettingsPanel.Scripts
+{
+    public enum InputType
+    {
+        Mouse,
+        Controller
+    }
+}

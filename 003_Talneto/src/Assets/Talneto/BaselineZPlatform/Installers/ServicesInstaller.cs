@@ -3,6 +3,7 @@ using Talneto.BaselineZ.Geology.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Platform.Unity.Services;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Platform.Unity.Settings;
+using Talneto.BaselineZPlatform.Systems.MenuPanels.SettingsPanel.Scripts;
 using Zenject;
 
 namespace Assets.Talneto.BaselineZPlatform.Installers
@@ -21,6 +22,10 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
             Container.Bind<IPropertyService>().To<PropertyService>().AsSingle();
             Container.Bind<DisplaySettings>().FromInstance(new DisplaySettings());
             Container.Bind<AssetReferencesScriptable>().FromInstance(new AssetReferencesScriptable());
+            Container.Bind<DeviceSettingsService>().AsSingle();
+            Container.Bind<IDeviceSettingsService>().To<DeviceSettingsService>().AsSingle();
+            Container.Bind<IPCXRService>().To<PCXRService>().AsSingle();
+            Container.Bind<BaselineZInputSettings>().FromInstance(new BaselineZInputSettings());
         }
     }
 }

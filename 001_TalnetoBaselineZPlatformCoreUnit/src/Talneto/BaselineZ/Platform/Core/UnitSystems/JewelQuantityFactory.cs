@@ -14,9 +14,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 
         public static void InitializeUnitsNetQuantityFactory()
         {
-            // Replaces the process-wide UnitsNet factory, so every later Quantity creation
-            // anywhere in the app goes through this class.
-            Quantity.Factory = JewelQuantityFactory.Instance;
+            // UnitsNet 5.75.1 has no replaceable factory, so nothing is installed: UnitsNet's own
+            // Quantity.From/TryFrom/Parse still know only UnitsNet quantities, and petroleum
+            // quantities are reached through JewelQuantityFactory.Instance.
         }
 
         public static void InitializeUnitAbbreviations()
@@ -25,7 +25,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
         }
     }
 
-    public sealed class JewelQuantityFactory : IQuantityFactory
+    public sealed class JewelQuantityFactory
     {
         public static readonly JewelQuantityFactory Instance = new JewelQuantityFactory();
 
@@ -33,7 +33,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
         {
             // Standard UnitsNet quantities are tried first, so a petroleum-engineering quantity is
             // reached only when the built-in lookup returns null.
-            var result1 = Quantity.FromQuantityInfo(quantityInfo, value);
+            var result1 = Array.IndexOf(Quantity.Infos, quantityInfo) >= 0 ? Quantity.FromQuantityInfo(quantityInfo, value) : null;
             if (result1 != null) return result1;
 
             var result2 = PetroleumEngineeringQuantities.FromQuantityInfo(quantityInfo, value);

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
 using UnitsNet;
 using Molality = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Molality;
+using Compressibility = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Compressibility;
+using TemperatureGradient = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.TemperatureGradient;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using UnitsNet;
 using UnitsNet.Units;
+using RatioQuantity = UnitsNet.Ratio;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {

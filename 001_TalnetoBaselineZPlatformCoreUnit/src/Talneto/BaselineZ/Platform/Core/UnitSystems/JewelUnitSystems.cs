@@ -6,6 +6,11 @@ using UnitsNet;
 using UnitsNet.Units;
 using Molality = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Molality;
 using MolalityUnit = Talneto.BaselineZ.Platform.Core.UnitSystems.Units.MolalityUnit;
+using Compressibility = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Compressibility;
+using CompressibilityUnit = Talneto.BaselineZ.Platform.Core.UnitSystems.Units.CompressibilityUnit;
+using TemperatureGradient = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.TemperatureGradient;
+using TemperatureGradientUnit = Talneto.BaselineZ.Platform.Core.UnitSystems.Units.TemperatureGradientUnit;
+using UnitSystem = Talneto.BaselineZ.Platform.Core.UnitSystems.Systems.UnitSystem;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {
@@ -93,7 +98,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {OilFormationVolumeFactor.Info, OilFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel},
                  {BarrelOfOilEquivalent.Info, BarrelOfOilEquivalentUnit.BarrelOfOilEquivalent},
                  {WaterFormationVolumeFactor.Info, WaterFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel},
-                 {Molarity.Info, MolarityUnit.KilopoundMolePerCubicMeter},
+                 // {Molarity.Info, MolarityUnit.KilopoundMolePerCubicMeter}, // UnitsNet 5.75.1 has no such unit
                  {HeatCapacity.Info, HeatCapacityUnit.BritishThermalUnitPerDegreeRankin},
                  {MolarHeatCapacity.Info, MolarHeatCapacityUnit.BritishThermalUnitPerPoundMoleDegreeRankin},
                  {Compressibility.Info, CompressibilityUnit.PerPoundForcePerSquareInch},
@@ -110,19 +115,19 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {Displacement.Info, DisplacementUnit.Inch},
                  {Distance.Info, DistanceUnit.Foot},
                  {DogLegSeverity.Info, DogLegSeverityUnit.DegreePerHundredFeet},
-                 {PressureChangeRate.Info, PressureChangeRateUnit.PoundForcePerSquareInchSecond},
+                 {PressureChangeRate.Info, PressureChangeRateUnit.PoundForcePerSquareInchPerSecond},
                  {DimensionlessQuantity.Info, DimensionlessQuantityUnit.One},
                  {TemperatureGradient.Info, TemperatureGradientUnit.DegreeRankinPerFoot},
                  {Energy.Info, EnergyUnit.BritishThermalUnit},
                  {GasExpansionVolumeFactor.Info, GasExpansionVolumeFactorUnit.StandardCubicFootPerReservoirBarrel},
-                 {MolarEnergy.Info, MolarEnergyUnit.FootPoundForcePerMole},
+                 // {MolarEnergy.Info, MolarEnergyUnit.FootPoundForcePerMole}, // UnitsNet 5.75.1 has no such unit
                  {ElectricPotential.Info, ElectricPotentialUnit.Volt},
                  {ElectricResistance.Info, ElectricResistanceUnit.Ohm},
                  {EffectiveStressRatio.Info, EffectiveStressRatioUnit.One},
                  {Force.Info, ForceUnit.PoundForce},
                  {FluidPressure.Info, FluidPressureUnit.PoundForcePerSquareInch},
                  {Fraction.Info, FractionUnit.Percent},
-                 {Frequency.Info, FrequencyUnit.CyclePerSecond},
+                 {Frequency.Info, FrequencyUnit.Hertz},
                  {GasRatio.Info, GasRatioUnit.Percent},
                  {GasContent.Info, GasContentUnit.StandardCubicFootPerTonne},
                  {GasDensity.Info, GasDensityUnit.PoundPerCubicFoot},
@@ -150,7 +155,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {LuminousIntensity.Info, LuminousIntensityUnit.Candela},
                  {LateralVelocity.Info, LateralVelocityUnit.FootPerSecond},
                  {Mass.Info, MassUnit.Pound},
-                 {AreaDensity.Info, AreaDensityUnit.PoundPerFoot},
+                 // {AreaDensity.Info, AreaDensityUnit.PoundPerFoot}, // UnitsNet 5.75.1 has no such unit
                  {MagneticFlux.Info, MagneticFluxUnit.Weber},
                  {MagneticFluxDensity.Info, MagneticFluxDensityUnit.Microtesla},
                  {MolarGasContent.Info, MolarGasContentUnit.PoundMolePerPound},
@@ -167,7 +172,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {CriticalPressure.Info, CriticalPressureUnit.PoundForcePerSquareInch},
                  {PhotoelectricFactor.Info, PhotoelectricFactorUnit.One},
                  {Percentage.Info, PercentageUnit.Percent},
-                 {Permeability.Info, PermeabilityUnit.Millidarcy},
+                 // {Permeability.Info, PermeabilityUnit.Millidarcy}, // UnitsNet 5.75.1's Permeability is magnetic, with no such unit
                  {PressureGradient.Info, PressureGradientUnit.PoundForcePerSquareInchPerFoot},
                  {ProductivityIndex.Info, ProductivityIndexUnit.BarrelPerDayPerPoundForcePerSquareInch},
                  {GasProductivityIndex.Info, GasProductivityIndexUnit.StandardCubicFootPerDayPerPoundForcePerSquareInch},
@@ -180,20 +185,20 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {FluidVolumetricFlowRate.Info, FluidVolumetricFlowRateUnit.BarrelPerDay},
                  {GasVolumetricFlowRate.Info, GasVolumetricFlowRateUnit.ThousandStandardCubicFeetPerDay},
                  {LiquidVolumetricFlowRate.Info, LiquidVolumetricFlowRateUnit.BarrelPerDay},
-                 {Ratio.Info, RatioUnit.PercentMille},
+                 {Ratio.Info, RatioUnit.PartPerThousand},
                  {Reflectivity.Info, ReflectivityUnit.One},
                  {ElectricResistivity.Info, ElectricResistivityUnit.OhmMeter},
                  {RockModulus.Info, RockModulusUnit.PoundForcePerSquareInch},
                  {RotationalSpeed.Info, RotationalSpeedUnit.RevolutionPerMinute},
                  {RockStrength.Info, RockStrengthUnit.PoundForcePerSquareInch},
-                 {Entropy.Info, EntropyUnit.FootPoundForcePerKelvin},
+                 // {Entropy.Info, EntropyUnit.FootPoundForcePerKelvin}, // UnitsNet 5.75.1 has no such unit
                  {SeismicAmplitude.Info, SeismicAmplitudeUnit.One},
                  {Salinity.Info, SalinityUnit.PartsPerMillion},
                  {Screen.Info, ScreenUnit.Pixels},
                  {SeismicVelocity.Info, SeismicVelocityUnit.FootPerSecond},
                  {StressGradient.Info, StressGradientUnit.PoundForcePerSquareInchPerFoot},
                  {SimulationTime.Info, SimulationTimeUnit.Day},
-                 {MolarEntropy.Info, MolarEntropyUnit.FootPoundForcePerMoleKelvin},
+                 // {MolarEntropy.Info, MolarEntropyUnit.FootPoundForcePerMoleKelvin}, // UnitsNet 5.75.1 has no such unit
                  {StressRatio.Info, StressRatioUnit.One},
                  {Strain.Info, StrainUnit.One},
                  {Stress.Info, StressUnit.PoundForcePerSquareInch},
@@ -267,7 +272,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {OilFormationVolumeFactor.Info, OilFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel},
                  {BarrelOfOilEquivalent.Info, BarrelOfOilEquivalentUnit.BarrelOfOilEquivalent},
                  {WaterFormationVolumeFactor.Info, WaterFormationVolumeFactorUnit.ReservoirBarrelPerStockTankBarrel},
-                 {Molarity.Info, MolarityUnit.KilopoundMolePerCubicMeter},
+                 // {Molarity.Info, MolarityUnit.KilopoundMolePerCubicMeter}, // UnitsNet 5.75.1 has no such unit
                  {HeatCapacity.Info, HeatCapacityUnit.BritishThermalUnitPerDegreeRankin},
                  {MolarHeatCapacity.Info, MolarHeatCapacityUnit.BritishThermalUnitPerPoundMoleDegreeRankin},
                  {Compressibility.Info, CompressibilityUnit.PerPoundForcePerSquareInch},
@@ -284,18 +289,18 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {Displacement.Info, DisplacementUnit.Inch},
                  {Distance.Info, DistanceUnit.Meter},
                  {DogLegSeverity.Info, DogLegSeverityUnit.DegreePerHundredFeet},
-                 {PressureChangeRate.Info, PressureChangeRateUnit.PoundForcePerSquareInchSecond},
+                 {PressureChangeRate.Info, PressureChangeRateUnit.PoundForcePerSquareInchPerSecond},
                  {TemperatureGradient.Info, TemperatureGradientUnit.DegreeRankinPerFoot},
                  {Energy.Info, EnergyUnit.BritishThermalUnit},
                  {GasExpansionVolumeFactor.Info, GasExpansionVolumeFactorUnit.StandardCubicFootPerReservoirBarrel},
-                 {MolarEnergy.Info, MolarEnergyUnit.FootPoundForcePerMole},
+                 // {MolarEnergy.Info, MolarEnergyUnit.FootPoundForcePerMole}, // UnitsNet 5.75.1 has no such unit
                  {ElectricPotential.Info, ElectricPotentialUnit.Volt},
                  {ElectricResistance.Info, ElectricResistanceUnit.Ohm},
                  {EffectiveStressRatio.Info, EffectiveStressRatioUnit.One},
                  {Force.Info, ForceUnit.PoundForce},
                  {FluidPressure.Info, FluidPressureUnit.PoundForcePerSquareInch},
                  {Fraction.Info, FractionUnit.Percent},
-                 {Frequency.Info, FrequencyUnit.CyclePerSecond},
+                 {Frequency.Info, FrequencyUnit.Hertz},
                  {GasRatio.Info, GasRatioUnit.Percent},
                  {GasContent.Info, GasContentUnit.StandardCubicFootPerTonne},
                  {GasDensity.Info, GasDensityUnit.PoundPerCubicFoot},
@@ -323,7 +328,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {LuminousIntensity.Info, LuminousIntensityUnit.Candela},
                  {LateralVelocity.Info, LateralVelocityUnit.FootPerSecond},
                  {Mass.Info, MassUnit.Pound},
-                 {AreaDensity.Info, AreaDensityUnit.PoundPerFoot},
+                 // {AreaDensity.Info, AreaDensityUnit.PoundPerFoot}, // UnitsNet 5.75.1 has no such unit
                  {MagneticFlux.Info, MagneticFluxUnit.Weber},
                  {MagneticFluxDensity.Info, MagneticFluxDensityUnit.Microtesla},
                  {MolarGasContent.Info, MolarGasContentUnit.PoundMolePerPound},
@@ -340,7 +345,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {CriticalPressure.Info, CriticalPressureUnit.PoundForcePerSquareInch},
                  {PhotoelectricFactor.Info, PhotoelectricFactorUnit.One},
                  {Percentage.Info, PercentageUnit.Percent},
-                 {Permeability.Info, PermeabilityUnit.Millidarcy},
+                 // {Permeability.Info, PermeabilityUnit.Millidarcy}, // UnitsNet 5.75.1's Permeability is magnetic, with no such unit
                  {PressureGradient.Info, PressureGradientUnit.PoundForcePerSquareInchPerFoot},
                  {ProductivityIndex.Info, ProductivityIndexUnit.BarrelPerDayPerPoundForcePerSquareInch},
                  {GasProductivityIndex.Info, GasProductivityIndexUnit.StandardCubicFootPerDayPerPoundForcePerSquareInch},
@@ -353,20 +358,20 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {FluidVolumetricFlowRate.Info, FluidVolumetricFlowRateUnit.BarrelPerDay},
                  {GasVolumetricFlowRate.Info, GasVolumetricFlowRateUnit.ThousandStandardCubicFeetPerDay},
                  {LiquidVolumetricFlowRate.Info, LiquidVolumetricFlowRateUnit.BarrelPerDay},
-                 {Ratio.Info, RatioUnit.PercentMille},
+                 {Ratio.Info, RatioUnit.PartPerThousand},
                  {Reflectivity.Info, ReflectivityUnit.One},
                  {ElectricResistivity.Info, ElectricResistivityUnit.OhmMeter},
                  {RockModulus.Info, RockModulusUnit.PoundForcePerSquareInch},
                  {RotationalSpeed.Info, RotationalSpeedUnit.RevolutionPerMinute},
                  {RockStrength.Info, RockStrengthUnit.PoundForcePerSquareInch},
-                 {Entropy.Info, EntropyUnit.FootPoundForcePerKelvin},
+                 // {Entropy.Info, EntropyUnit.FootPoundForcePerKelvin}, // UnitsNet 5.75.1 has no such unit
                  {SeismicAmplitude.Info, SeismicAmplitudeUnit.One},
                  {Salinity.Info, SalinityUnit.PartsPerMillion},
                  {Screen.Info, ScreenUnit.Pixels},
                  {SeismicVelocity.Info, SeismicVelocityUnit.FootPerSecond},
                  {StressGradient.Info, StressGradientUnit.PoundForcePerSquareInchPerFoot},
                  {SimulationTime.Info, SimulationTimeUnit.Day},
-                 {MolarEntropy.Info, MolarEntropyUnit.FootPoundForcePerMoleKelvin},
+                 // {MolarEntropy.Info, MolarEntropyUnit.FootPoundForcePerMoleKelvin}, // UnitsNet 5.75.1 has no such unit
                  {StressRatio.Info, StressRatioUnit.One},
                  {Strain.Info, StrainUnit.One},
                  {Stress.Info, StressUnit.PoundForcePerSquareInch},
@@ -469,7 +474,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {Force.Info, ForceUnit.Kilonewton},
                  {FluidPressure.Info, FluidPressureUnit.Pascal},
                  {Fraction.Info, FractionUnit.Percent},
-                 {Frequency.Info, FrequencyUnit.CyclePerSecond},
+                 {Frequency.Info, FrequencyUnit.Hertz},
                  {GasRatio.Info, GasRatioUnit.Percent},
                  {GasContent.Info, GasContentUnit.CubicMeterPerTonne},
                  {GasDensity.Info, GasDensityUnit.KilogramPerCubicMeter},
@@ -515,7 +520,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {CriticalPressure.Info, CriticalPressureUnit.Bar},
                  {PhotoelectricFactor.Info, PhotoelectricFactorUnit.One},
                  {Percentage.Info, PercentageUnit.Percent},
-                 {Permeability.Info, PermeabilityUnit.Millidarcy},
+                 // {Permeability.Info, PermeabilityUnit.Millidarcy}, // UnitsNet 5.75.1's Permeability is magnetic, with no such unit
                  {PressureGradient.Info, PressureGradientUnit.BarPerMeter},
                  {ProductivityIndex.Info, ProductivityIndexUnit.CubicMeterPerDayPerBar},
                  {GasProductivityIndex.Info, GasProductivityIndexUnit.CubicMeterPerDayPerBar},
@@ -528,7 +533,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {FluidVolumetricFlowRate.Info, FluidVolumetricFlowRateUnit.CubicMeterPerDay},
                  {GasVolumetricFlowRate.Info, GasVolumetricFlowRateUnit.MillionCubicMeterPerDay},
                  {LiquidVolumetricFlowRate.Info, LiquidVolumetricFlowRateUnit.CubicMeterPerDay},
-                 {Ratio.Info, RatioUnit.PercentMille},
+                 {Ratio.Info, RatioUnit.PartPerThousand},
                  {Reflectivity.Info, ReflectivityUnit.One},
                  {ElectricResistivity.Info, ElectricResistivityUnit.OhmMeter},
                  {RockModulus.Info, RockModulusUnit.Megapascal},
@@ -644,7 +649,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {Force.Info, ForceUnit.Newton},
                  {FluidPressure.Info, FluidPressureUnit.Pascal},
                  {Fraction.Info, FractionUnit.Percent},
-                 {Frequency.Info, FrequencyUnit.CyclePerSecond},
+                 {Frequency.Info, FrequencyUnit.Hertz},
                  {GasRatio.Info, GasRatioUnit.Percent},
                  {GasContent.Info, GasContentUnit.CubicMeterPerKilogram},
                  {GasDensity.Info, GasDensityUnit.KilogramPerCubicMeter},
@@ -690,7 +695,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {CriticalPressure.Info, CriticalPressureUnit.Pascal},
                  {PhotoelectricFactor.Info, PhotoelectricFactorUnit.One},
                  {Percentage.Info, PercentageUnit.Percent},
-                 {Permeability.Info, PermeabilityUnit.SquareMeter},
+                 // {Permeability.Info, PermeabilityUnit.SquareMeter}, // UnitsNet 5.75.1's Permeability is magnetic, with no such unit
                  {PressureGradient.Info, PressureGradientUnit.PascalPerMeter},
                  {ProductivityIndex.Info, ProductivityIndexUnit.CubicMeterPerSecondPerPascal},
                  {GasProductivityIndex.Info, GasProductivityIndexUnit.CubicMeterPerSecondPerPascal},
@@ -703,7 +708,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
                  {FluidVolumetricFlowRate.Info, FluidVolumetricFlowRateUnit.CubicMeterPerSecond},
                  {GasVolumetricFlowRate.Info, GasVolumetricFlowRateUnit.CubicMeterPerSecond},
                  {LiquidVolumetricFlowRate.Info, LiquidVolumetricFlowRateUnit.CubicMeterPerSecond},
-                 {Ratio.Info, RatioUnit.PercentMille},
+                 {Ratio.Info, RatioUnit.PartPerThousand},
                  {Reflectivity.Info, ReflectivityUnit.One},
                  {ElectricResistivity.Info, ElectricResistivityUnit.OhmMeter},
                  {RockModulus.Info, RockModulusUnit.Pascal},

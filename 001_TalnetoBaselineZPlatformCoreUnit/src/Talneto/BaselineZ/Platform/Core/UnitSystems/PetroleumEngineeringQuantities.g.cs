@@ -2,6 +2,8 @@ using System.Collections.Generic;
 using UnitsNet;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
 using Molality = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Molality;
+using Compressibility = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.Compressibility;
+using TemperatureGradient = Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities.TemperatureGradient;
 
 namespace Talneto.BaselineZ.Platform.Core.UnitSystems
 {

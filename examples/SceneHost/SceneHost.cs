@@ -108,6 +108,20 @@ namespace Talneto.Host
         }
 
         /// <summary>
+        /// Sets a serialized field, private or not, as the inspector does for a scene object or
+        /// prefab.
+        /// </summary>
+        public void SetField(Object target, string fieldName, object value)
+        {
+            FieldInfo field = null;
+            for (var type = target.GetType(); field == null && type != null; type = type.BaseType)
+                field = type.GetField(fieldName, Declared);
+            if (field == null)
+                throw new ArgumentException(target.GetType().Name + " has no field '" + fieldName + "'.");
+            field.SetValue(target, value);
+        }
+
+        /// <summary>
         /// The key is held from the next frame on; GetKeyDown is true during that one frame.
         /// </summary>
         public void PressKey(KeyCode key)
@@ -154,6 +168,7 @@ namespace Talneto.Host
             Start();
             for (int i = 0; i < count; i++)
             {
+                Time.Advance(DeltaTime);
                 RunStarts();
                 foreach (var behaviour in RunningBehaviours())
                 {

@@ -73,6 +73,7 @@ namespace UnityEngine
             Display.Reset();
             Screen.Reset();
             Cursor.Reset();
+            Time.Reset();
             Debug.Reset();
             XR.InputDevices.Reset();
             XR.Management.XRGeneralSettings.Reset();

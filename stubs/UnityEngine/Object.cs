@@ -139,6 +139,20 @@ namespace UnityEngine
         }
 
         /// <summary>
+        /// The first active T in the loaded scene, searched root by root, or null.
+        /// </summary>
+        public static T FindObjectOfType<T>() where T : Object
+        {
+            foreach (var root in Engine.Roots)
+            {
+                var found = root.GetComponentInChildren<T>();
+                if (!(found is null))
+                    return found;
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Takes effect at once (Unity waits for the end of the frame): OnDisable and OnDestroy run
         /// through the host, then the object and, for a GameObject, its children and components
         /// compare equal to null.

@@ -75,6 +75,17 @@ namespace Zenject
         {
             if (contractType == typeof(DiContainer))
                 return this;
+            // A List<T> not bound as such gets every binding of T, in order; empty when none.
+            if (contractType.IsGenericType && contractType.GetGenericTypeDefinition() == typeof(List<>) && !m_Bindings.ContainsKey(contractType))
+            {
+                var all = (System.Collections.IList)Activator.CreateInstance(contractType);
+                if (m_Bindings.TryGetValue(contractType.GetGenericArguments()[0], out var bound))
+                {
+                    foreach (var binding in bound.ToList())
+                        all.Add(Provide(binding));
+                }
+                return all;
+            }
             if (!m_Bindings.TryGetValue(contractType, out var list) || list.Count == 0)
                 throw new ZenjectException("Unable to resolve '" + contractType + "': nothing is bound to it.");
             if (list.Count > 1)

@@ -1,5 +1,12 @@
+using Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scripts.Services;
+using Talneto.BaselineZ.Geology.Unity.Application;
+using Talneto.BaselineZ.Platform.HEAD.Services;
+using Talneto.BaselineZ.Platform.Unity.FirstTimeUser;
+using Talneto.BaselineZ.Platform.Unity.Presentation.Scripts.Service;
 using Talneto.BaselineZ.Platform.Unity.Services;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
+using Talneto.BaselineZPlatform.Platform.Unity.Services;
+using Talneto.BaselineZPlatform.Platform.Unity.Services.Interfaces;
 using Zenject;
 
 namespace Assets.Talneto.BaselineZPlatform.Installers
@@ -13,6 +20,20 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
         {
             Container.Bind<ProjectService>().AsSingle();
             Container.Bind<IProjectService>().To<ProjectService>().AsSingle();
+            Container.Bind<AnimationSettings>().AsSingle();
+            Container.Bind<PresentationSetupService>().AsSingle();
+            Container.Bind<IPresentationSetupService>().To<PresentationSetupService>().AsSingle();
+            Container.Bind<ProgressMonitorService>().AsSingle();
+            Container.Bind<IProgressMonitorService>().To<ProgressMonitorService>().AsSingle();
+            Container.Bind<FirstTimeUserService>().AsSingle();
+            Container.Bind<IFirstTimeUserService>().To<FirstTimeUserService>().AsSingle();
+            Container.Bind<PlacementService>().AsSingle();
+            Container.Bind<IPlacementService>().To<PlacementService>().AsSingle();
+            Container.Bind<ISignInService>().To<SignInService>().AsSingle();
+            Container.Bind<IMenusActiveService>().To<MenusActiveOnHEADService>().AsSingle();
+            Container.Bind<IProjectCloseHandler>().To<MenusActiveOnHEADService>().AsSingle();
+            Container.Bind<IProjectOpenAndCloseService>().To<ProjectOpenAndCloseService>().AsSingle();
+            Container.Bind<IGenericPopupService>().To<GenericPopupService>().AsSingle();
         }
     }
 }

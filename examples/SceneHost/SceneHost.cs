@@ -154,6 +154,7 @@ namespace Talneto.Host
             Start();
             for (int i = 0; i < count; i++)
             {
+                Time.Advance(DeltaTime);
                 RunStarts();
                 foreach (var behaviour in RunningBehaviours())
                 {

@@ -1,8 +1,15 @@
+using Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scripts.Services;
+using Talneto.BaselineZ.Geology.Unity.Application;
 using Talneto.BaselineZ.Geology.Unity.Services;
 using Talneto.BaselineZ.Geology.Unity.Services.Interfaces;
+using Talneto.BaselineZ.Platform.HEAD.Services;
+using Talneto.BaselineZ.Platform.Unity.FirstTimeUser;
+using Talneto.BaselineZ.Platform.Unity.Presentation.Scripts.Service;
 using Talneto.BaselineZ.Platform.Unity.Services;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Platform.Unity.Settings;
+using Talneto.BaselineZPlatform.Platform.Unity.Services;
+using Talneto.BaselineZPlatform.Platform.Unity.Services.Interfaces;
 using Talneto.BaselineZPlatform.Systems.MenuPanels.SettingsPanel.Scripts;
 using Zenject;
 
@@ -26,6 +33,20 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
             Container.Bind<IDeviceSettingsService>().To<DeviceSettingsService>().AsSingle();
             Container.Bind<IPCXRService>().To<PCXRService>().AsSingle();
             Container.Bind<BaselineZInputSettings>().FromInstance(new BaselineZInputSettings());
+            Container.Bind<AnimationSettings>().AsSingle();
+            Container.Bind<PresentationSetupService>().AsSingle();
+            Container.Bind<IPresentationSetupService>().To<PresentationSetupService>().AsSingle();
+            Container.Bind<ProgressMonitorService>().AsSingle();
+            Container.Bind<IProgressMonitorService>().To<ProgressMonitorService>().AsSingle();
+            Container.Bind<FirstTimeUserService>().AsSingle();
+            Container.Bind<IFirstTimeUserService>().To<FirstTimeUserService>().AsSingle();
+            Container.Bind<PlacementService>().AsSingle();
+            Container.Bind<IPlacementService>().To<PlacementService>().AsSingle();
+            Container.Bind<ISignInService>().To<SignInService>().AsSingle();
+            Container.Bind<IMenusActiveService>().To<MenusActiveOnHEADService>().AsSingle();
+            Container.Bind<IProjectCloseHandler>().To<MenusActiveOnHEADService>().AsSingle();
+            Container.Bind<IProjectOpenAndCloseService>().To<ProjectOpenAndCloseService>().AsSingle();
+            Container.Bind<IGenericPopupService>().To<GenericPopupService>().AsSingle();
         }
     }
 }

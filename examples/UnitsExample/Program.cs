@@ -1,4 +1,5 @@
 using System;
+using Talneto.BaselineZ.Platform.Core.PropertyTemplates;
 using Talneto.BaselineZ.Platform.Core.UnitSystems;
 using UnitsNet;
 
@@ -45,7 +46,12 @@ namespace Talneto.UnitsExample
 
         private static int PrintTemplate(string name)
         {
-            return Fail("templates: not in this build yet");
+            var template = new JewelPropertyTemplateMapper().FindPropertyTemplate(name, new PropertyTemplateFindOptions { IgnoreCase = true });
+            if (template == null)
+                return Fail("unknown property template: " + name);
+
+            Console.WriteLine($"{template.Name}: quantity {template.Quantity?.Name ?? "none"}, {template.ValueType} {template.PropertyType}, scale {template.ScaleType}, colour set {template.ColorSetName}, range {template.Min} to {template.Max}{(template.UseRange ? "" : " (not used)")}");
+            return 0;
         }
 
         private static int Fail(string message)

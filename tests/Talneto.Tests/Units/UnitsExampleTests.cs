@@ -10,7 +10,7 @@ namespace Talneto.Tests.Units
     public class UnitsExampleTests
     {
         [Fact]
-        public void PrintsAValueInTheSystemsUnitAndRefusesAnUnknownCode()
+        public void PrintsAValueInTheSystemsUnitOrATemplateAndRefusesAnUnknownCode()
         {
             var output = new StringWriter();
             var error = new StringWriter();
@@ -22,6 +22,7 @@ namespace Talneto.Tests.Units
             {
                 Assert.Equal(0, UnitsExample.Program.Main(new[] { "de", "1500 ft", "metric" }));
                 Assert.Equal(1, UnitsExample.Program.Main(new[] { "nope", "1500 ft" }));
+                Assert.Equal(0, UnitsExample.Program.Main(new[] { "--template", "acoustic slowness, log" }));
             }
             finally
             {
@@ -33,6 +34,7 @@ namespace Talneto.Tests.Units
             // Tests running beside this one may write to the console too.
             Assert.Contains("1,500 ft = 457.2 m (Metric)" + Environment.NewLine, output.ToString());
             Assert.Contains("unknown quantity code: nope" + Environment.NewLine, error.ToString());
+            Assert.Contains("Acoustic Slowness, log: quantity AcousticSlowness, Float64 Continuous, scale LogarithmicReversed", output.ToString());
         }
     }
 }

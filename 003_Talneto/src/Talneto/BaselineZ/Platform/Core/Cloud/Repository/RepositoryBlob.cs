@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using Talneto.BaselineZ.Client.Data.Repository;
+using Talneto.BaselineZ.Data;
+using Talneto.BaselineZ.Platform.Core.Cloud.Api;
+
+namespace Talneto.BaselineZ.Platform.Core.Cloud.Repository
+{
+    /// <summary>
+    /// A blob of a project's repository, read from /api/v2/repositories/{project}/blobs/{hash};
+    /// ranges are asked for with an HTTP Range header.
+    /// </summary>
+    public sealed class RepositoryBlob : IRepositoryBlob
+    {
+        private readonly IRestClient m_client;
+        private readonly string m_url;
+
+        public RepositoryBlob(IRestClient client, string projectId, string hash, string contentType, long contentLength)
+        {
+            this.m_client = client;
+            this.m_url = client.BaseUrl + "/api/v2/repositories/" + RestJson.Segment(projectId) + "/blobs/" + RestJson.Segment(hash);
+            this.ContentType = contentType;
+            this.ContentLength = contentLength;
+        }
+
+        public string ContentType { get; }
+
+        public long ContentLength { get; }
+
+        public async Task<Stream> ReadAsync(CancellationToken cancellationToken, ContentRange range = null)
+        {
+            using (var request = new HttpRequestMessage(HttpMethod.Get, this.m_url))
+            {
+                if (range != null)
+                    request.Headers.Range = new RangeHeaderValue(range.Start, range.End - 1);
+                using (var response = await this.m_client.SendAsync(request, cancellationToken))
+                {
+                    return new MemoryStream(await response.Content.ReadAsByteArrayAsync(cancellationToken));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The blob's JSON read as the mapped data type; throws NotSupportedException when no type
+        /// is mapped to the content type.
+        /// </summary>
+        public async Task<object> ReadObject()
+        {
+            var mapping = DataMapping.Default.Find(this.ContentType)
+                ?? throw new NotSupportedException("No data type is mapped to '" + this.ContentType + "'.");
+            using (var stream = await this.ReadAsync(default))
+            {
+                return await JsonSerializer.DeserializeAsync(stream, mapping.DataType, RestJson.Options);
+            }
+        }
+    }
+}

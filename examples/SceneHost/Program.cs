@@ -123,6 +123,7 @@ namespace Talneto.Host
 
             await state.DeleteAsync();
             var after = await states.GetLatest();
+            Directory.Delete(CloudPostItem.GetFolderName(project, string.Empty), true);
             return listed + " listed, latest '" + latest.Model.Name + "' at commit " + latest.Model.CommitHash.Substring(0, 7) +
                    "; " + file.Item.File + " read back through the cache: '" + text + "'; " + stepLine + " and deleted" +
                    "; after deleting the snapshot, latest is " + (after == null ? "none" : after.Id);

@@ -1,7 +1,11 @@
+using Assets.Talneto.BaselineZPlatform.Platform.Core.Cloud.Api;
 using Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scripts.Services;
 using Talneto.BaselineZ.Geology.Unity.Application;
 using Talneto.BaselineZ.Geology.Unity.Services;
 using Talneto.BaselineZ.Geology.Unity.Services.Interfaces;
+using Talneto.BaselineZ.Platform.Core.Cloud.Api;
+using Talneto.BaselineZ.Platform.Core.Cloud.Processors;
+using Talneto.BaselineZ.Platform.Core.Cloud.Repository;
 using Talneto.BaselineZ.Platform.HEAD.Services;
 using Talneto.BaselineZ.Platform.Unity.FirstTimeUser;
 using Talneto.BaselineZ.Platform.Unity.Presentation.Scripts.Service;
@@ -11,6 +15,7 @@ using Talneto.BaselineZ.Platform.Unity.Settings;
 using Talneto.BaselineZPlatform.Platform.Unity.Services;
 using Talneto.BaselineZPlatform.Platform.Unity.Services.Interfaces;
 using Talneto.BaselineZPlatform.Systems.MenuPanels.SettingsPanel.Scripts;
+using UnityEngine;
 using Zenject;
 
 namespace Assets.Talneto.BaselineZPlatform.Installers
@@ -20,6 +25,9 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
     /// </summary>
     public class ServicesInstaller : MonoInstaller
     {
+        // The cloud settings, set in the inspector: ApiServer is the cloud API server's address.
+        [SerializeField] private BzConfigModel m_bzConfig = new BzConfigModel();
+
         public override void InstallBindings()
         {
             Container.Bind<ProjectService>().AsSingle();
@@ -47,6 +55,10 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
             Container.Bind<IProjectCloseHandler>().To<MenusActiveOnHEADService>().AsSingle();
             Container.Bind<IProjectOpenAndCloseService>().To<ProjectOpenAndCloseService>().AsSingle();
             Container.Bind<IGenericPopupService>().To<GenericPopupService>().AsSingle();
+            Container.Bind<BzConfigModel>().FromInstance(m_bzConfig);
+            Container.Bind<OpenApiRestClient>().AsSingle();
+            Container.Bind<IRepositoryService>().To<RepositoryService>().AsSingle();
+            Container.Bind<IProcessorService>().To<ProcessorService>().AsSingle();
         }
     }
 }

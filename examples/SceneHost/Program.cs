@@ -25,6 +25,7 @@ namespace Talneto.Host
         private static readonly List<(string Name, Func<SceneHost, Func<string>> Build)> Parts = new List<(string, Func<SceneHost, Func<string>>)>
         {
             ("PasswordTextFieldHelper", PasswordTextField),
+            ("WellCorePopUpFactory", WellCorePopUpPart.Build),
         };
 
         public static int Main()

@@ -30,6 +30,7 @@ namespace Talneto.Host
         {
             Engine.Reset();
             DOTween.KillAll();
+            Photon.Pun.PhotonNetwork.Reset();
             Engine.Host = this;
             Debug.Logged += Log.Add;
             SceneManager.SetActiveScene(activeSceneName);
@@ -97,6 +98,23 @@ namespace Talneto.Host
             var prefab = new GameObject(name);
             Engine.RemoveRoot(prefab);
             return prefab;
+        }
+
+        /// <summary>
+        /// What the inspector does: sets a serialized field, private or not, of a component.
+        /// </summary>
+        public void SetField(Component component, string fieldName, object value)
+        {
+            for (var type = component.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(fieldName, Declared);
+                if (field != null)
+                {
+                    field.SetValue(component, value);
+                    return;
+                }
+            }
+            throw new ArgumentException(component.GetType().Name + " has no field " + fieldName + ".");
         }
 
         /// <summary>

@@ -11,6 +11,7 @@ namespace DG.Tweening
         internal float m_Duration;
         internal float m_Elapsed;
         internal TweenCallback m_OnComplete;
+        internal Ease m_Ease;
 
         internal bool IsActive { get; set; } = true;
 

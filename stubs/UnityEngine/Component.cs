@@ -29,6 +29,11 @@ namespace UnityEngine
             return m_GameObject.GetComponent<T>();
         }
 
+        public T[] GetComponents<T>()
+        {
+            return m_GameObject.GetComponents<T>();
+        }
+
         public T GetComponentInChildren<T>(bool includeInactive = false)
         {
             return m_GameObject.GetComponentInChildren<T>(includeInactive);

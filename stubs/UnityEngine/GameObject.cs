@@ -96,6 +96,11 @@ namespace UnityEngine
             return m_Components.FirstOrDefault(type.IsInstanceOfType);
         }
 
+        public T[] GetComponents<T>()
+        {
+            return m_Components.OfType<T>().ToArray();
+        }
+
         /// <summary>
         /// Searches this object first, then its children depth first; objects inactive in the
         /// hierarchy are skipped unless includeInactive.

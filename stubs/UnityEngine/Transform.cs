@@ -36,6 +36,19 @@ namespace UnityEngine
             get { return m_Children.ToArray(); }
         }
 
+        public int childCount
+        {
+            get { return m_Children.Count; }
+        }
+
+        /// <summary>
+        /// Children in the order they were parented here.
+        /// </summary>
+        public Transform GetChild(int index)
+        {
+            return m_Children[index];
+        }
+
         public Vector3 localPosition
         {
             get { return m_LocalPosition; }

@@ -13,6 +13,8 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
         {
             Container.Bind<ProjectService>().AsSingle();
             Container.Bind<IProjectService>().To<ProjectService>().AsSingle();
+            Container.Bind<global::Talneto.BaselineZ.Platform.Unity.Settings.RuntimeVariableSettings>().AsSingle();
+            Container.Bind<global::Talneto.BaselineZ.Platform.Unity.Settings.ApplicationType>().FromInstance(global::Talneto.BaselineZ.Platform.Unity.Settings.ApplicationType.HEAD);
         }
     }
 }

@@ -1,6 +1,4 @@
-using Talneto.BaselineZ.Platform.Core.Api.Models.Request.ProjectAttachmentTable;
 using Talneto.BaselineZ.Platform.Unity.ARRooms.UIControls.HolowindowControls;
-using Talneto.BaselineZ.Platform.Unity.AssetMeshEditor.UI;
 using Talneto.BaselineZ.Platform.Unity.Extensions;
 using Talneto.BaselineZ.Platform.Unity.Networking;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;

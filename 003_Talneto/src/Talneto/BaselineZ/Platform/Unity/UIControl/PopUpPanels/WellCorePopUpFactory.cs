@@ -1,16 +1,13 @@
 using Talneto.BaselineZ.Geology.Core.Objects;
 using Talneto.BaselineZ.Platform.Unity.Factories;
-using Talneto.BaselineZ.Platform.Unity.Managers;
 using Talneto.BaselineZ.Platform.Unity.Networking;
 using Talneto.BaselineZ.Platform.Unity.PopUps;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Platform.Unity.Settings;
 using Talneto.BaselineZ.Platform.Unity.Utils;
-using Talneto.BaselineZ.Platform.Unity.Views.MainMenu;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
 using UnityEngine;
-using UnityEngine.SimpleScrollSnap;
 using Zenject;
 using BaseGrid = Talneto.BaselineZ.Platform.Unity.Grids.BaseGrid;
 

@@ -66,6 +66,7 @@ namespace Talneto.Host
             ("GenericPopupController", GenericPopup),
             ("RoomStates", RoomSnapshots),
             ("ProcessorService", ColourSetImport),
+            ("WellCorePopUpFactory", WellCorePopUpPart.Build),
         };
 
         public static int Main()

@@ -30,6 +30,7 @@ namespace Talneto.Host
         {
             Engine.Reset();
             DOTween.KillAll();
+            Photon.Pun.PhotonNetwork.Reset();
             Engine.Host = this;
             Debug.Logged += Log.Add;
             SceneManager.SetActiveScene(activeSceneName);

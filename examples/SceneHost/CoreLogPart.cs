@@ -43,7 +43,7 @@ namespace Talneto.Host
             wellBore.ActiveCoreLogs.Add(gamma.ItemId);
             wellBore.ActiveCoreLogs.Add(facies.ItemId);
 
-            var updater = host.Container.Instantiate<CoreLogGameObjectUpdater>();
+            var updater = host.Container.Resolve<CoreLogGameObjectUpdater>();
             updater.Initialize(new CoreViewModel(new SampleCore("Core 1", 1500, 9)), wellBore, coreObject);
             var faciesObject = grid.transform.GetChild(1).gameObject;
             var faciesMesh = faciesObject.GetComponent<MeshFilter>().mesh;

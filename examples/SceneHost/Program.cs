@@ -50,7 +50,7 @@ namespace Talneto.Host
         /// </summary>
         private static IInstaller[] Installers(SceneHost host)
         {
-            return new IInstaller[] { host.CreateObject<ServicesInstaller>("Scene Context") };
+            return new IInstaller[] { host.CreateObject<ServicesInstaller>("Scene Context"), FactoryInstallerPart.CreateInstaller(host) };
         }
 
         private static readonly List<(string Name, Func<SceneHost, Func<string>> Build)> Parts = new List<(string, Func<SceneHost, Func<string>>)>
@@ -67,6 +67,7 @@ namespace Talneto.Host
             ("RoomStates", RoomSnapshots),
             ("ProcessorService", ColourSetImport),
             ("WellCorePopUpFactory", WellCorePopUpPart.Build),
+            ("FactoryInstaller", FactoryInstallerPart.Build),
         };
 
         public static int Main()

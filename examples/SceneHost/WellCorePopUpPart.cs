@@ -30,17 +30,6 @@ namespace Talneto.Host
         public const string PrefabPath = "Well Core Pop-up";
 
         /// <summary>
-        /// FactoryInstaller's bindings for the panels, until FactoryInstaller is in the build: then
-        /// it binds them and this goes.
-        /// </summary>
-        public static void BindFactories(DiContainer container)
-        {
-            container.BindFactory<Object, GameObject, BZProjectFactory>().FromFactory<BZProjectFactory>();
-            container.BindFactory<WellCorePopUp, WellCorePopUpFactory, WellCorePopUpFactory.Factory>().AsTransient();
-            container.Bind<WellCoreTextureFactory>().AsSingle();
-        }
-
-        /// <summary>
         /// Registers the prefab as the app's Resources folder holds it, inactive: the panel (helper,
         /// view, networked transform, manipulation mediator) with its header buttons, and its
         /// content (canvas with raycaster, background, title, subtitle, grid of two columns).
@@ -79,7 +68,6 @@ namespace Talneto.Host
         /// </summary>
         public static Func<string> Build(SceneHost host)
         {
-            BindFactories(host.Container);
             AddPrefab(host);
             host.Container.Resolve<RuntimeVariableSettings>().AnimationLength = 2 * host.DeltaTime;
             var factories = host.Container.Resolve<WellCorePopUpFactory.Factory>();

@@ -26,7 +26,7 @@ namespace Talneto.Tests.App
 
         public CoreLogGameObjectUpdaterTests()
         {
-            m_host.Install(m_host.CreateObject<ServicesInstaller>("Scene Context"));
+            m_host.Install(m_host.CreateObject<ServicesInstaller>("Scene Context"), FactoryInstallerPart.CreateInstaller(m_host));
             CoreLogPart.UseCoreLogPrefab(m_host);
             m_coreObject = CoreLogPart.CreateCoreObject(m_host, "Core");
             m_logs = m_coreObject.GetComponentInChildren<BaselineZGridObjectCollection>().transform;
@@ -126,7 +126,7 @@ namespace Talneto.Tests.App
 
         private void Initialize(float md, float length)
         {
-            var updater = m_host.Container.Instantiate<CoreLogGameObjectUpdater>();
+            var updater = m_host.Container.Resolve<CoreLogGameObjectUpdater>();
             updater.Initialize(new CoreViewModel(new SampleCore("Core", md, length)), m_wellBore, m_coreObject);
         }
 

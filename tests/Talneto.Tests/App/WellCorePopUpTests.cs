@@ -176,14 +176,12 @@ namespace Talneto.Tests.App
         }
 
         /// <summary>
-        /// The app's installers as Program runs them, FactoryInstaller's panel bindings, the prefab
-        /// in Resources, and the scene started.
+        /// The app's installers as Program runs them, the prefab in Resources, and the scene started.
         /// </summary>
         private static SceneHost Scene()
         {
             var host = new SceneHost();
-            host.Install(host.CreateObject<ServicesInstaller>("Scene Context"));
-            WellCorePopUpPart.BindFactories(host.Container);
+            host.Install(host.CreateObject<ServicesInstaller>("Scene Context"), FactoryInstallerPart.CreateInstaller(host));
             WellCorePopUpPart.AddPrefab(host);
             host.Start();
             return host;

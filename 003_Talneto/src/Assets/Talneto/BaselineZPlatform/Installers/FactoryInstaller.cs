@@ -7,7 +7,6 @@ using Talneto.BaselineZ.Geology.MRTK;
 using Talneto.BaselineZ.Geology.Unity.Viewer.Connections;
 using Talneto.BaselineZ.Geology.Unity.Viewer.Updater;
 using Talneto.BaselineZ.Geology.Unity.Viewer.Updaters;
-using Talneto.BaselineZPlatform.Geology.Unity.Connections;
 using Talneto.BaselineZ.Geology.Unity.Viewer.ViewModels;
 using UnityEngine;
 using Zenject;
@@ -15,7 +14,6 @@ using Talneto.BaselineZ.Platform.Unity.UIControl.PopUpPanels;
 using Talneto.BaselineZ.Platform.Unity.UIControl.PopUpPanels.GameObjects;
 using Talneto.BaselineZ.Platform.MRTK.UIControl.PopUpPanels.Textures;
 using Talneto.BaselineZ.Platform.Unity.Presentation.Scripts;
-using Assets.Talneto.BaselineZPlatform.Systems.InformationPoints;
 using Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters;
 using UnityEngine.UI;
 
@@ -80,7 +78,7 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
                 .FromComponentInNewPrefab(m_viewModelCollection);
 
             Container.BindFactory<ViewModelExplorerItem, ViewModelExplorerItem.Factory>()
-                .FromComponentInNewPrefab(m_viewModelCollection);
+                .FromComponentInNewPrefab(m_viewModelItem);
 
             Container.BindFactory<ExpandableDivider, ExpandableDivider.Factory>()
                 .FromComponentInNewPrefab(m_expandableDivider);

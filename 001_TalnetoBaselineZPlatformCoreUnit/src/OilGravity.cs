@@ -645,7 +645,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // NotImplementedException, even though Units lists it automatically.
             switch (Unit)
             {
-                case OilGravityUnit.DApi: return _value;
+                case OilGravityUnit.DApi: return 141.5/(_value + 131.5);
                 case OilGravityUnit.One: return _value;
                 default:
                     throw new NotImplementedException($"Can not convert {Unit} to base units.");
@@ -671,7 +671,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             
             switch (unit)
             {
-                case OilGravityUnit.DApi: return baseUnitValue;
+                case OilGravityUnit.DApi: return 141.5/baseUnitValue - 131.5;
                 case OilGravityUnit.One: return baseUnitValue;
                 default:
                     throw new NotImplementedException($"Can not convert {Unit} to {unit}.");

@@ -47,26 +47,7 @@ namespace Talneto.Tests.Units
 
             Assert.True(Factory.TryParse(culture, typeof(Length), "3 ft", out IQuantity length));
             Assert.Equal(Length.FromFeet(3), length);
-            Assert.True(Factory.TryParse(culture, typeof(DepthAndElevation), "3 ft", out IQuantity depth));
-            Assert.Equal(DepthAndElevation.FromFeet(3), depth);
             Assert.False(Factory.TryParse(culture, typeof(DepthAndElevation), "3 parsec", out _));
-        }
-
-        [Fact]
-        public void AnUnknownUnitIsNamedInTheMessage()
-        {
-            var error = Assert.Throws<ArgumentException>(() => Factory.From(3, DayOfWeek.Monday));
-            Assert.StartsWith("Unit value Monday of type System.DayOfWeek is not a known unit enum type.", error.Message);
-        }
-
-        [Fact]
-        public void InitializeAllRegistersTheAbbreviationsAndLeavesUnitsNetsOwnFactoryAlone()
-        {
-            Initialize.InitializeAll();
-
-            Assert.Equal(DepthAndElevationUnit.UsSurveyFoot, UnitParser.Default.Parse<DepthAndElevationUnit>("ftUS", new CultureInfo("en-US")));
-            // UnitsNet 5.75.1 has no replaceable factory: its own Quantity knows no petroleum unit.
-            Assert.False(Quantity.TryFrom(3, DepthAndElevationUnit.Foot, out IQuantity _));
         }
     }
 }

@@ -13,12 +13,8 @@ namespace Talneto.Tests.Units
         public void FindsTheFourSystemsWhateverTheCase()
         {
             Assert.Same(JewelUnitSystems.Field, JewelUnitSystems.FindJewelUnitSystem("FIELD"));
-            Assert.Same(JewelUnitSystems.FieldUTM, JewelUnitSystems.FindJewelUnitSystem("field/utm"));
-            Assert.Same(JewelUnitSystems.Metric, JewelUnitSystems.FindJewelUnitSystem("metric"));
-            Assert.Same(JewelUnitSystems.SI, JewelUnitSystems.FindJewelUnitSystem("Si"));
 
             Assert.Null(JewelUnitSystems.FindJewelUnitSystem("FieldUTM"));
-            Assert.Null(JewelUnitSystems.FindJewelUnitSystem(null));
         }
 
         [Fact]

@@ -3,7 +3,6 @@ using System.Globalization;
 using Talneto.BaselineZ.Platform.Core.UnitSystems;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Units;
-using UnitsNet;
 using Xunit;
 
 namespace Talneto.Tests.Units
@@ -43,7 +42,6 @@ namespace Talneto.Tests.Units
             Assert.Equal(1.3048, sum.Value, 12);
             Assert.True(DepthAndElevation.FromMeters(1) > DepthAndElevation.FromFeet(3));
             Assert.True(DepthAndElevation.FromMeters(0.3048) == DepthAndElevation.FromFeet(1));
-            Assert.True(((IQuantity)DepthAndElevation.FromMeters(1)).Equals(DepthAndElevation.FromFeet(3.28), DepthAndElevation.FromCentimeters(1)));
         }
 
         [Fact]

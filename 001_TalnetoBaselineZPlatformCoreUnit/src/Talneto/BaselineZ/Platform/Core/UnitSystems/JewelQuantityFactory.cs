@@ -7,7 +7,6 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
     {
         public static void InitializeAll()
         {
-            // The factory is installed before the abbreviations are registered.
             InitializeUnitsNetQuantityFactory();
             InitializeUnitAbbreviations();
         }

@@ -36,6 +36,7 @@ using UnityEngine.UI;
 using UnityEngine.XR;
 using UnityEngine.XR.Management;
 using Zenject;
+
 namespace Talneto.Host
 {
     /// <summary>
@@ -193,7 +194,7 @@ namespace Talneto.Host
                     Frames[m_frame++]();
             }
         }
-    
+
         /// <summary>
         /// Drives the services the menus listen to and notes whether the menus should show after
         /// each step; after the project closes, waits out the panel delay.
@@ -327,7 +328,7 @@ namespace Talneto.Host
                 get { return "Demo project"; }
             }
         }
-    
+
         private static CloudApiServer s_cloud;
 
         /// <summary>

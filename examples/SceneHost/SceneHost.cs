@@ -41,7 +41,7 @@ namespace Talneto.Host
         /// <summary>
         /// Seconds per frame, for tweens.
         /// </summary>
-        public float DeltaTime { get; set; } = 1f / 60f;
+        public float DeltaTime { get; } = 1f / 60f;
 
         public int FrameCount { get; private set; }
 

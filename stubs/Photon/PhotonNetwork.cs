@@ -17,7 +17,7 @@ namespace Photon.Pun
         private static readonly List<object> s_CallbackTargets = new List<object>();
         private static readonly List<(int ViewId, string Method, object[] Parameters)> s_Buffered = new List<(int, string, object[])>();
 
-        public static Player LocalPlayer { get; private set; } = new Player(1, true);
+        public static Player LocalPlayer { get; private set; } = new Player(true);
 
         public static Room CurrentRoom { get; private set; } = new Room();
 
@@ -127,7 +127,7 @@ namespace Photon.Pun
             s_Views.Clear();
             s_CallbackTargets.Clear();
             s_Buffered.Clear();
-            LocalPlayer = new Player(1, true);
+            LocalPlayer = new Player(true);
             CurrentRoom = new Room();
         }
     }

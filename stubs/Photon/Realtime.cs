@@ -3,13 +3,10 @@ namespace Photon.Realtime
 {
     public class Player
     {
-        internal Player(int actorNumber, bool isLocal)
+        internal Player(bool isLocal)
         {
-            ActorNumber = actorNumber;
             IsLocal = isLocal;
         }
-
-        public int ActorNumber { get; }
 
         public bool IsLocal { get; }
     }
@@ -18,11 +15,6 @@ namespace Photon.Realtime
     {
         internal Room()
         {
-        }
-
-        public int PlayerCount
-        {
-            get { return 1; }
         }
 
         /// <summary>

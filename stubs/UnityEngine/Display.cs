@@ -33,7 +33,6 @@ namespace UnityEngine
     {
         public static int width { get; private set; }
         public static int height { get; private set; }
-        public static bool fullScreen { get; private set; }
 
         static Screen()
         {
@@ -44,7 +43,6 @@ namespace UnityEngine
         {
             Screen.width = width;
             Screen.height = height;
-            fullScreen = fullscreen;
         }
 
         internal static void Reset()

@@ -7,11 +7,6 @@ namespace UnityEngine
     {
         private readonly Dictionary<string, object> m_Values = new Dictionary<string, object>();
 
-        public bool isEmpty
-        {
-            get { return m_Values.Count == 0; }
-        }
-
         public void SetFloat(string name, float value)
         {
             m_Values[name] = value;

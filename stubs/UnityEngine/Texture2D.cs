@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's UnityEngine.Texture2D, TextureFormat, TextureWrapMode and FilterMode: a texture keeping its pixels, wrap and filter modes, and readability after Apply.
+// Stand-in for the Unity engine's UnityEngine.Texture2D, TextureFormat, TextureWrapMode and FilterMode: a texture keeping its pixels, wrap and filter modes.
 using System;
 
 namespace UnityEngine
@@ -6,7 +6,6 @@ namespace UnityEngine
     public sealed class Texture2D : Object
     {
         private readonly Color[] m_Pixels;
-        private bool m_Readable = true;
 
         public Texture2D(int width, int height, TextureFormat textureFormat, bool mipChain)
         {
@@ -20,17 +19,11 @@ namespace UnityEngine
         public TextureWrapMode wrapMode { get; set; } = TextureWrapMode.Repeat;
         public FilterMode filterMode { get; set; } = FilterMode.Bilinear;
 
-        public bool isReadable
-        {
-            get { return m_Readable; }
-        }
-
         /// <summary>
         /// Pixels outside the texture are ignored.
         /// </summary>
         public void SetPixel(int x, int y, Color color)
         {
-            CheckReadable();
             if (x >= 0 && x < width && y >= 0 && y < height)
                 m_Pixels[y * width + x] = color;
         }
@@ -40,7 +33,6 @@ namespace UnityEngine
         /// </summary>
         public Color GetPixel(int x, int y)
         {
-            CheckReadable();
             return m_Pixels[Wrap(y, height) * width + Wrap(x, width)];
         }
 
@@ -50,19 +42,10 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// The pixels stay as set; makeNoLongerReadable ends reading and writing them.
+        /// The pixels stay as set.
         /// </summary>
         public void Apply(bool updateMipmaps, bool makeNoLongerReadable)
         {
-            CheckReadable();
-            if (makeNoLongerReadable)
-                m_Readable = false;
-        }
-
-        private void CheckReadable()
-        {
-            if (!m_Readable)
-                throw new InvalidOperationException("Texture '" + name + "' is not readable.");
         }
     }
 

@@ -1,4 +1,4 @@
-// Stand-in for Zenject's Zenject.DiContainer: bindings by contract type (To, FromInstance, AsSingle, AsCached, AsTransient), factory bindings, Resolve, and injection of [Inject] constructors, fields, properties and methods, also into prefab clones.
+// Stand-in for Zenject's Zenject.DiContainer: bindings by contract type (To, FromInstance, AsSingle, AsTransient), factory bindings, Resolve, and injection of [Inject] constructors, fields, properties and methods, also into prefab clones.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -142,7 +142,7 @@ namespace Zenject
             if (concreteType.IsAbstract || concreteType.IsInterface)
                 throw new ZenjectException("Cannot instantiate '" + concreteType + "': it is abstract.");
             if (typeof(Component).IsAssignableFrom(concreteType))
-                throw new ZenjectException("Cannot instantiate component '" + concreteType + "' with new; use a prefab or InstantiateComponent.");
+                throw new ZenjectException("Cannot instantiate component '" + concreteType + "' with new; use a prefab.");
             var constructors = concreteType.GetConstructors(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
             var constructor = constructors.FirstOrDefault(c => c.IsDefined(typeof(InjectAttribute), false))
                 ?? constructors.Where(c => c.IsPublic).OrderBy(c => c.GetParameters().Length).FirstOrDefault();
@@ -242,16 +242,6 @@ namespace Zenject
             Object.Destroy(holder);
             return clone;
         }
-
-        /// <summary>
-        /// Adds the component (it wakes at once when its object is active) and then injects it.
-        /// </summary>
-        public T InstantiateComponent<T>(GameObject gameObject, IEnumerable<object> extraArgs = null) where T : Component
-        {
-            var component = gameObject.AddComponent<T>();
-            Inject(component, Arg.From(extraArgs));
-            return component;
-        }
     }
 
     internal enum Scope
@@ -321,15 +311,6 @@ namespace Zenject
         public ConcreteBinder<TContract> AsSingle()
         {
             m_Binding.Scope = Scope.Single;
-            return this;
-        }
-
-        /// <summary>
-        /// One object for this binding.
-        /// </summary>
-        public ConcreteBinder<TContract> AsCached()
-        {
-            m_Binding.Scope = Scope.Cached;
             return this;
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for Zenject's IInstaller, Installer and MonoInstaller: classes that add bindings to the container they are given.
+// Stand-in for Zenject's IInstaller and MonoInstaller: classes that add bindings to the container they are given.
 using UnityEngine;
 
 namespace Zenject
@@ -6,21 +6,6 @@ namespace Zenject
     public interface IInstaller
     {
         void InstallBindings();
-    }
-
-    /// <summary>
-    /// A plain-class installer. Container is injected before InstallBindings runs.
-    /// </summary>
-    public abstract class Installer : IInstaller
-    {
-        [Inject] private DiContainer m_Container;
-
-        protected DiContainer Container
-        {
-            get { return m_Container; }
-        }
-
-        public abstract void InstallBindings();
     }
 
     /// <summary>

@@ -2,12 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Text.Json;
 using System.Threading;
 using System.Threading.Tasks;
 using Talneto.BaselineZ.Client.Data.Repository;
 using Talneto.BaselineZ.Data;
 using Talneto.BaselineZ.Data.Domain;
+using Talneto.BaselineZ.Platform.Core.Cloud.Api;
 using Talneto.BaselineZ.Platform.Core.Cloud.Processors;
 using Talneto.BaselineZ.Platform.Core.Cloud.Repository;
 using Talneto.BaselineZ.Platform.Core.Graphics;
@@ -35,7 +38,8 @@ namespace Talneto.Tests.App
             }, new JsonSerializerOptions(JsonSerializerDefaults.Web));
             var project = scene.NewProject().Id;
             var hash = scene.Server.Commit(project, data);
-            var blob = new RepositoryBlob(scene.Api.RestClient, project, hash, ColourSetType.ToUpperInvariant(), data.Length);
+            var client = new RequestLog(scene.Api.RestClient);
+            var blob = new RepositoryBlob(client, project, hash, ColourSetType.ToUpperInvariant(), data.Length);
 
             var processor = Assert.Single(processors, x => x.CanHandle(blob, Context));
             Assert.IsType<ColorSetProcessor>(processor);
@@ -49,6 +53,8 @@ namespace Talneto.Tests.App
             Assert.Equal(new[] { 1f, 0.5f, 0.25f, 1f }, new[] { set.Colors[0].Red, set.Colors[0].Green, set.Colors[0].Blue, set.Colors[0].Alpha });
             Assert.Null(set.Colors[1]);
             Assert.Equal(new long[] { data.Length, 100 }, progress.Values);
+            // The import reads the bytes of the ranged download, not the whole blob again.
+            Assert.NotNull(Assert.Single(client.Ranges));
         }
 
         [Fact]
@@ -91,6 +97,30 @@ namespace Talneto.Tests.App
             {
                 lock (Values)
                     Values.Add(value);
+            }
+        }
+
+        /// <summary>
+        /// Passes requests on to the client and records the Range header of each.
+        /// </summary>
+        private sealed class RequestLog : IRestClient
+        {
+            private readonly IRestClient m_client;
+
+            public RequestLog(IRestClient client)
+            {
+                m_client = client;
+            }
+
+            public List<RangeHeaderValue> Ranges { get; } = new List<RangeHeaderValue>();
+
+            public string BaseUrl => m_client.BaseUrl;
+
+            public Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken = default)
+            {
+                lock (Ranges)
+                    Ranges.Add(request.Headers.Range);
+                return m_client.SendAsync(request, cancellationToken);
             }
         }
 

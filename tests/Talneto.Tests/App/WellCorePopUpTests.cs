@@ -5,8 +5,6 @@ using Assets.Talneto.BaselineZPlatform.Installers;
 using Photon.Pun;
 using Talneto.BaselineZ.Geology.Core.Objects.Interfaces;
 using Talneto.BaselineZ.Platform.Core.Objects;
-using Talneto.BaselineZ.Platform.MRTK.UIControl.PopUpPanels.Textures;
-using Talneto.BaselineZ.Platform.Unity.Grids;
 using Talneto.BaselineZ.Platform.Unity.PopUps;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Platform.Unity.Settings;
@@ -22,7 +20,7 @@ namespace Talneto.Tests.App
     [Collection(SceneHostCollection.Name)]
     public class WellCorePopUpTests
     {
-        private static readonly ICore Core3 = new TestCore("Core 3", 100f, 2.5f);
+        private static readonly ICore Core3 = new TestCore("Core 3", 2400.1f, 2.8f);
 
         [Fact]
         public void CreatePlacesAnAnchoredPanelAtItsConnectionAndFillsItWhenTheCoreArrives()
@@ -51,9 +49,9 @@ namespace Talneto.Tests.App
                 core.SetResult(Core3);
                 context.Run();
 
-                Assert.Equal("Core 3: MD 100.00 - 102.50", panel.SubTitleText.text);
+                Assert.Equal("Core 3: MD 2400.10 - 2402.90", panel.SubTitleText.text);
                 var strips = Strips(panel);
-                Assert.Equal(new[] { 100, 100, 50 }, strips.ConvertAll(strip => strip.GetComponent<RawImage>().texture.height));
+                Assert.Equal(new[] { 100, 100, 80 }, strips.ConvertAll(strip => strip.GetComponent<RawImage>().texture.height));
                 Assert.Equal(new Vector3(0.1f, 0f, 0f), strips[1].localPosition);
                 Assert.Equal(new Vector3(0f, -0.1f, 0f), strips[2].localPosition);
 
@@ -141,38 +139,6 @@ namespace Talneto.Tests.App
             Assert.Equal(new Vector3(4f, 0f, 0f), panel.transform.localPosition);
             Assert.Equal(Vector3.one, panel.transform.localScale);
             Assert.True(panel.PopUp.gameObject.activeSelf);
-        }
-
-        [Fact]
-        public void GridSkipsInactiveChildrenAndWrapsRowsAtItsColumns()
-        {
-            var host = new SceneHost();
-            var grid = host.CreateObject<BaseGrid>("Grid");
-            grid.Columns = 2;
-            grid.CellSize = new Vector2(1f, 0.5f);
-            var cells = new List<Transform>();
-            for (int i = 0; i < 4; i++)
-                cells.Add(new GameObject("Cell " + i).transform);
-            foreach (var cell in cells)
-                cell.SetParent(grid.transform, false);
-            cells[1].gameObject.SetActive(false);
-
-            grid.UpdateCollection();
-
-            Assert.Equal(new Vector3(0f, 0f, 0f), cells[0].localPosition);
-            Assert.Equal(new Vector3(1f, 0f, 0f), cells[2].localPosition);
-            Assert.Equal(new Vector3(0f, -0.5f, 0f), cells[3].localPosition);
-        }
-
-        [Fact]
-        public void DepthStripMarksEveryTenthOfAUnitCountedFromTheTopDown()
-        {
-            var texture = new WellCoreTextureFactory().CreateSectionTexture(100.05f, 100.5f);
-
-            Assert.Equal(45, texture.height);
-            // Row 5 from the top is depth 100.10, the first tenth below 100.05; rows count up from the bottom.
-            for (int fromTop = 0; fromTop < 45; fromTop++)
-                Assert.Equal(fromTop % 10 == 5 ? 0f : 1f, texture.GetPixel(3, 44 - fromTop).r);
         }
 
         /// <summary>

@@ -19,14 +19,14 @@ namespace Talneto.BaselineZ.Platform.MRTK.UIControl.PopUpPanels.Textures
 
         public Texture2D CreateSectionTexture(float top, float bottom)
         {
-            int rows = Math.Max(1, (int)Math.Ceiling((bottom - top) * RowsPerUnit - 0.001));
+            long firstRow = (long)Math.Round(top * (double)RowsPerUnit);
+            int rows = Math.Max(1, (int)((long)Math.Round(bottom * (double)RowsPerUnit) - firstRow));
             var texture = new Texture2D(Width, rows, TextureFormat.RGBAHalf, false)
             {
                 name = string.Format(CultureInfo.InvariantCulture, "Core {0:0.00}-{1:0.00}", top, bottom),
                 wrapMode = TextureWrapMode.Clamp,
                 filterMode = FilterMode.Point
             };
-            long firstRow = (long)Math.Round(top * (double)RowsPerUnit);
             for (int row = 0; row < rows; row++)
             {
                 var color = (firstRow + row) % 10 == 0 ? s_black : s_white;

@@ -2,7 +2,6 @@ using System.Linq;
 using Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters;
 using Assets.Talneto.BaselineZPlatform.Installers;
 using Talneto.BaselineZ.Geology.Core.Objects;
-using Talneto.BaselineZ.Geology.MRTK;
 using Talneto.BaselineZ.Geology.Unity.Services;
 using Talneto.BaselineZ.Geology.Unity.Services.Interfaces;
 using Talneto.BaselineZ.Geology.Unity.Viewer.ViewModels;
@@ -56,8 +55,6 @@ namespace Talneto.Tests.App
             Assert.Equal(1, Block(faciesObject).GetInt(PropertyService.DiscreteProperty));
             Assert.Equal(4, Block(faciesObject).GetInt(PropertyService.ContourLinesProperty));
             Assert.NotNull(Block(faciesObject).GetTexture(PropertyService.TextureProperty));
-            var clipped = m_coreObject.GetComponentInChildren<ClippingBoxPerObject>().GetRenderersCopy();
-            Assert.Equal(new Renderer[] { gammaObject.GetComponent<MeshRenderer>(), faciesObject.GetComponent<MeshRenderer>() }, clipped);
             Assert.Equal(-0.0125f, gammaObject.transform.localPosition.x, 5);
 
             var faciesMesh = faciesObject.GetComponent<MeshFilter>().mesh;

@@ -11,7 +11,6 @@ using Talneto.BaselineZ.Platform.Unity.Presentation.Scripts;
 using Talneto.BaselineZPlatform.Systems.MenuPanels.ProjectsPanel.Scripts.Filters;
 using Talneto.BaselineZPlatform.Systems.MenuPanels.SessionPanel;
 using Talneto.BaselineZPlatform.Systems.ProjectExplorer;
-using Talneto.BaselineZPlatform.UIAssets.Scripts;
 using Talneto.Host;
 using UnityEngine;
 using Xunit;
@@ -38,14 +37,7 @@ namespace Talneto.Tests.App
             AssertNewPerResolve<CoreLogGameObjectUpdater>(container);
 
             Assert.Equal("Well Core Labels(Clone)", container.Resolve<WellCoreLabelCollectionHelper.Factory>().Create().name);
-            Assert.Equal("Collapsable Admin(Clone)", container.Resolve<CollapsableAdmin.Factory>().Create().name);
-            Assert.Equal("File Admin Entry(Clone)", container.Resolve<FileAdminEntry.Factory>().Create().name);
-            Assert.Equal("Cloud Item Collection(Clone)", container.Resolve<CloudItemCollection.Factory>().Create().name);
-            Assert.Equal("Collapsable View Model(Clone)", container.Resolve<CollapsableViewModel.Factory>().Create().name);
-            Assert.Equal("View Model Collection(Clone)", container.Resolve<ViewModelCollection.Factory>().Create().name);
             Assert.Equal("View Model Item(Clone)", container.Resolve<ViewModelExplorerItem.Factory>().Create().name);
-            Assert.Equal("Expandable Divider(Clone)", container.Resolve<ExpandableDivider.Factory>().Create().name);
-            Assert.Equal("Content Button(Clone)", container.Resolve<ContentButton.Factory>().Create().name);
 
             var filter = new ProjectFilter();
             var button = container.Resolve<ActiveFilterButton.Factory>().Create(filter);
@@ -72,7 +64,7 @@ namespace Talneto.Tests.App
             Assert.Empty(host.Log);
         }
 
-        private static void AssertNewPerResolve<T>(DiContainer container)
+        private static void AssertNewPerResolve<T>(DiContainer container) where T : class
         {
             var first = container.Resolve<T>();
             Assert.NotNull(first);

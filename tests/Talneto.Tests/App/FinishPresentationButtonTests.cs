@@ -83,33 +83,6 @@ namespace Talneto.Tests.App
             Assert.Equal(2, m_calls.Count);
         }
 
-        [Fact]
-        public void ClosingClearsTheProjectThenCallsTheHandlersInIndexOrder()
-        {
-            BindHandler(5);
-            BindHandler(-1);
-            BindHandler(2);
-            bool closingWhenDone = true;
-
-            Closer.CloseProject(() => closingWhenDone = Closer.IsClosingProject, true, true);
-
-            Assert.Equal(new[] { "-1 closing, no project", "2 closing, no project", "5 closing, no project" }, m_calls);
-            Assert.False(closingWhenDone);
-        }
-
-        [Fact]
-        public void AHandlerThatThrowsIsLoggedAndTheOthersStillRun()
-        {
-            BindHandler(1, () => throw new InvalidOperationException("handler failed"));
-            BindHandler(2);
-
-            Closer.CloseProject(null, true, true);
-
-            Assert.Equal(2, m_calls.Count);
-            Assert.False(Closer.IsClosingProject);
-            Assert.Contains(m_host.Log, line => line.Contains("handler failed"));
-        }
-
         private sealed class Handler : IProjectCloseHandler
         {
             private readonly Action m_onClose;

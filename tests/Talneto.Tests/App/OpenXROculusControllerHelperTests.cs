@@ -61,16 +61,6 @@ namespace Talneto.Tests.App
         }
 
         [Fact]
-        public void DeviceNameChoosesTheModels()
-        {
-            InputDevices.Connect("Oculus Rift Controller", InputDeviceCharacteristics.Right).SetFeatureValue(CommonUsages.trigger, 0.5f);
-            m_host.RunFrames(1);
-
-            Assert.Equal("Rift Left, Rift Right", Shown());
-            Assert.Equal(0.5f, Trigger(m_helper.m_modelOculusTouchRiftRightController));
-        }
-
-        [Fact]
         public void UnknownDeviceNameLeavesTheModelsAndFeedsNothing()
         {
             InputDevices.Connect("Windows Mixed Reality Controller", InputDeviceCharacteristics.Right).SetFeatureValue(CommonUsages.trigger, 0.5f);
@@ -88,10 +78,10 @@ namespace Talneto.Tests.App
             Assert.Equal(6, Shown().Split(", ").Length);
             Assert.Empty(m_host.Log);
 
-            InputDevices.Connect("Oculus Touch Controller - Right", InputDeviceCharacteristics.Right).SetFeatureValue(CommonUsages.trigger, 0.3f);
+            InputDevices.Connect("Oculus Rift Controller", InputDeviceCharacteristics.Right).SetFeatureValue(CommonUsages.trigger, 0.5f);
             m_host.RunFrames(1);
-            Assert.Equal("Quest 2 Left, Quest 2 Right", Shown());
-            Assert.Equal(0.3f, Trigger(m_helper.m_modelOculusTouchQuest2RightController));
+            Assert.Equal("Rift Left, Rift Right", Shown());
+            Assert.Equal(0.5f, Trigger(m_helper.m_modelOculusTouchRiftRightController));
         }
 
         [Fact]

@@ -59,8 +59,8 @@ namespace Assets.Talneto.BaselineZPlatform.Installers
             Container.Bind<OpenApiRestClient>().AsSingle();
             Container.Bind<IRepositoryService>().To<RepositoryService>().AsSingle();
             Container.Bind<IProcessorService>().To<ProcessorService>().AsSingle();
-            Container.Bind<global::Talneto.BaselineZ.Platform.Unity.Settings.RuntimeVariableSettings>().AsSingle();
-            Container.Bind<global::Talneto.BaselineZ.Platform.Unity.Settings.ApplicationType>().FromInstance(global::Talneto.BaselineZ.Platform.Unity.Settings.ApplicationType.HEAD);
+            Container.Bind<RuntimeVariableSettings>().AsSingle();
+            Container.Bind<ApplicationType>().FromInstance(ApplicationType.HEAD);
         }
     }
 }

@@ -18,10 +18,5 @@ namespace Talneto.BaselineZ.Geology.MRTK
             if (!m_renderers.Contains(renderer))
                 m_renderers.Add(renderer);
         }
-
-        public List<Renderer> GetRenderersCopy()
-        {
-            return new List<Renderer>(m_renderers);
-        }
     }
 }

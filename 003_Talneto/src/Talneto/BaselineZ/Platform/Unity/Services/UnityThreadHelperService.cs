@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Talneto.BaselineZ.Platform.Unity.Utils;
 using UnityEngine;
 
 namespace Talneto.BaselineZ.Platform.Unity.Services
@@ -14,43 +13,29 @@ namespace Talneto.BaselineZ.Platform.Unity.Services
         private readonly List<KeyValuePair<float, Action>> m_pending = new List<KeyValuePair<float, Action>>();
 
         /// <summary>
-        /// Safe from any thread. The action runs in the first Update whose Time.time is at least
+        /// The action runs in the first Update whose Time.time is at least
         /// seconds past Time.time now; actions due in the same frame run in the order given.
         /// </summary>
         public void InvokeAfterTime(float seconds, Action action)
         {
-            lock (m_pending)
-            {
-                m_pending.Add(new KeyValuePair<float, Action>(Time.time + seconds, action));
-            }
+            m_pending.Add(new KeyValuePair<float, Action>(Time.time + seconds, action));
         }
 
         private void Update()
         {
             var due = new List<Action>();
-            lock (m_pending)
+            foreach (var pending in m_pending)
             {
-                foreach (var pending in m_pending)
+                if (pending.Key <= Time.time)
                 {
-                    if (pending.Key <= Time.time)
-                    {
-                        due.Add(pending.Value);
-                    }
+                    due.Add(pending.Value);
                 }
-                m_pending.RemoveAll(pending => pending.Key <= Time.time);
             }
+            m_pending.RemoveAll(pending => pending.Key <= Time.time);
 
-            // One failing action is logged and does not keep the others from running.
             foreach (var action in due)
             {
-                try
-                {
-                    action();
-                }
-                catch (Exception e)
-                {
-                    DebugTools.LogException(e);
-                }
+                action();
             }
         }
     }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Talneto.BaselineZ.Platform.Unity.Services;
 using Talneto.BaselineZ.Platform.Unity.Services.Interfaces;
-using Talneto.BaselineZ.Platform.Unity.Utils;
 using Talneto.BaselineZPlatform.Platform.Unity.Services.Interfaces;
 
 namespace Talneto.BaselineZPlatform.Platform.Unity.Services
@@ -28,8 +27,7 @@ namespace Talneto.BaselineZPlatform.Platform.Unity.Services
 
         /// <summary>
         /// The room (networking) and lobby (scene loading) lie outside this slice, so leaveRoom and
-        /// returnToLobby do not change the close here. A handler that throws is logged and the
-        /// others still run.
+        /// returnToLobby do not change the close here.
         /// </summary>
         public void CloseProject(Action onClosed, bool leaveRoom, bool returnToLobby)
         {
@@ -39,14 +37,7 @@ namespace Talneto.BaselineZPlatform.Platform.Unity.Services
                 m_projectService.Project = null;
                 foreach (var handler in m_closeHandlers.OrderBy(handler => handler.ProjectCloseCallbackIndex))
                 {
-                    try
-                    {
-                        handler.OnProjectClose();
-                    }
-                    catch (Exception e)
-                    {
-                        DebugTools.LogException(e);
-                    }
+                    handler.OnProjectClose();
                 }
             }
             finally

@@ -633,7 +633,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         internal BarrelOfOilEquivalent ToBaseUnit()
         {
-            var baseUnitValue = GetValueInBaseUnit();
+            var baseUnitValue = GetValueAs(BaseUnit);
             return new BarrelOfOilEquivalent(baseUnitValue, BaseUnit);
         }
 

@@ -697,9 +697,9 @@ public static DogLegSeverity FromRadiansPerMeter(QuantityValue radianspermeter)
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The hash combines name, value and unit, so instances holding the same value in the
-			// same unit hash alike.
-			return new { Info.Name, this.Value, this.Unit }.GetHashCode();			
+			// The hash combines name and the value in radian per metre, so instances holding the
+			// same amount in different units hash alike.
+			return new { Info.Name, BaseValue = GetValueInBaseUnit() }.GetHashCode();			
 		}
 		#endregion
 

@@ -657,8 +657,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Built from the stored value and unit as they are, not from a base-unit value.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // Built from the value in the base unit, so equal ratios in different units hash alike.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #region Conversion Methods

@@ -453,7 +453,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
 		/// <summary>Returns the hash code for this instance.</summary>
 		public override int GetHashCode()
 		{
-			return new { Info.Name, Value, Unit }.GetHashCode();
+			return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
 		}
 
 		#endregion

@@ -656,7 +656,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A hash code for the current PageUnits.</returns>
         public override int GetHashCode()
         {
-            return new {Info.Name, Value, Unit}.GetHashCode();
+            return new {Info.Name, Pixels}.GetHashCode();
         }
 
         #endregion

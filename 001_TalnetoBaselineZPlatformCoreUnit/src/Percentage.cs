@@ -501,7 +501,7 @@ using UnitsNet.InternalHelpers;
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			return new { Info.Name, Value, Unit }.GetHashCode();
+			return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
 		}
 
 		#endregion		

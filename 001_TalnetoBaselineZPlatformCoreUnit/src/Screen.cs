@@ -648,8 +648,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // The hash combines the quantity name with the stored value and unit.
-            return new {Info.Name, Value, Unit}.GetHashCode();
+            // The hash combines the quantity name with the value in pixels, so equal quantities
+            // stored in different units hash alike.
+            return new {Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
         }
 
         #endregion

@@ -636,8 +636,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
         public override int GetHashCode()
         {
-            // The hash combines the quantity name, the stored value and the stored unit.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // The hash combines the quantity name and the value expressed in ReciprocalMeter.
+            return new { Info.Name, BaseValue = GetValueInBaseUnit() }.GetHashCode();
         }
         #endregion
 

@@ -655,7 +655,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return new { Info.Name, this.Value, this.Unit }.GetHashCode();
+            return new { Info.Name, BaseValue = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

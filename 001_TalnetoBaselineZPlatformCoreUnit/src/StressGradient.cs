@@ -672,9 +672,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A 32-bit signed integer hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is built from the name, the stored value and the unit through an anonymous
+            // The hash is built from the name and the value in the base unit through an anonymous
             // type.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, BaseValue = GetValueInBaseUnit() }.GetHashCode();
         }
         #endregion
 

@@ -597,9 +597,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
 
         /// <inheritdoc />
         public override int GetHashCode() {
-            // Info.Name, the value and the unit are combined through an anonymous type, whose hash
-            // mixes all three members.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // Info.Name and the value in the base unit are combined through an anonymous type, so
+            // equal quantities held in different units hash alike.
+            return new { Info.Name, BaseValue = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

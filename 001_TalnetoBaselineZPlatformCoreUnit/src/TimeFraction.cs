@@ -620,12 +620,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         /// <inheritdoc />
         /// <remarks>
-        /// The current equality test is to compare both value and units, and a best effort compare on the 
+        /// The hash code is computed from the value converted to the base unit, and a best effort compare on the 
         /// name of the <see cref="IQuantity.QuantityInfo"/>.
         /// </remarks>
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -58,15 +58,27 @@ namespace Talneto.Tests.App
         }
 
         [Fact]
-        public async Task AFailingDownloadIsLoggedOnEachOfTheFiveRetriesOfTheSameReadThenFailsTheImport()
+        public async Task AFailingDownloadIsLoggedAndReadAgainOnEachOfTheFiveRetriesThenFailsTheImport()
         {
             using var scene = new CloudScene();
-            var blob = new FakeBlob(20000) { Fails = true };
+            var blob = new FakeBlob(20000) { FailedReads = 6 };
 
             var error = await Assert.ThrowsAsync<IOException>(() => ColourSetImport(scene).Import(blob, Context, new ProgressLog()));
 
             Assert.Equal(6, scene.Host.Log.Count(x => x.StartsWith("Exception:") && x.Contains(error.Message)));
-            Assert.Single(blob.Reads);
+            Assert.Equal(6, blob.Reads.Count);
+        }
+
+        [Fact]
+        public async Task ARetryRecoversFromADownloadThatFailedOnce()
+        {
+            using var scene = new CloudScene();
+            var blob = new FakeBlob(20000) { FailedReads = 1 };
+
+            var items = await ColourSetImport(scene).Import(blob, Context, new ProgressLog());
+
+            Assert.Single(items);
+            Assert.Equal(4, blob.Reads.Count);
         }
 
         [Fact]
@@ -134,7 +146,7 @@ namespace Talneto.Tests.App
                 ContentLength = length;
             }
 
-            public bool Fails { get; set; }
+            public int FailedReads { get; set; }
 
             public List<ContentRange> Reads { get; } = new List<ContentRange>();
 
@@ -145,9 +157,11 @@ namespace Talneto.Tests.App
             public Task<Stream> ReadAsync(CancellationToken cancellationToken, ContentRange range = null)
             {
                 lock (Reads)
+                {
                     Reads.Add(range);
-                if (Fails)
-                    throw new IOException("connection reset");
+                    if (Reads.Count <= FailedReads)
+                        throw new IOException("connection reset");
+                }
                 return Task.FromResult<Stream>(new MemoryStream());
             }
 

@@ -144,9 +144,8 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Processors
                 }
             });
 
-            // The tasks are already running; a retry awaits this same task again and does not
-            // restart the downloads.
-            var dlTask = Task.WhenAll(downloadParts);
+            // Each attempt enumerates the parts again, so a retry starts the downloads anew.
+            Func<Task> dlTask = () => Task.WhenAll(downloadParts);
 
             await Internal(0);
 
@@ -156,7 +155,7 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Processors
                 {
                     await Task.Run(async () =>
                     {
-                        await dlTask;
+                        await dlTask();
                     });
                 }
                 catch (Exception e)

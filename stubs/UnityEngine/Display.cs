@@ -17,10 +17,18 @@ namespace UnityEngine
         public int systemWidth { get; }
         public int systemHeight { get; }
         public bool active { get; private set; }
+        public int renderingWidth { get; private set; }
+        public int renderingHeight { get; private set; }
 
         public void Activate()
         {
             active = true;
+        }
+
+        public void SetRenderingResolution(int w, int h)
+        {
+            renderingWidth = w;
+            renderingHeight = h;
         }
 
         internal static void Reset()

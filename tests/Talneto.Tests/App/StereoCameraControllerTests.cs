@@ -60,7 +60,8 @@ namespace Talneto.Tests.App
 
             Assert.Equal(1, m_secondary.targetDisplay);
             Assert.True(Display.displays[1].active);
-            Assert.Equal((2560, 1440), (Screen.width, Screen.height));
+            Assert.Equal((1920, 1080), (Screen.width, Screen.height));
+            Assert.Equal((2560, 1440), (Display.displays[1].renderingWidth, Display.displays[1].renderingHeight));
             Assert.Equal(CursorLockMode.Confined, Cursor.lockState);
         }
     }

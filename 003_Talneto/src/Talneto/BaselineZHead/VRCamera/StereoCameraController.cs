@@ -34,10 +34,10 @@ namespace Talneto.BaselineZHead.VRCamera
                 m_secondaryCamera.targetDisplay = 1;
                 Display.displays[1].Activate();
                 Cursor.lockState = CursorLockMode.Confined;
-                // Two calls in a row; the second, second-display resolution is the one applied
-                // last.
+                // The main window takes the first display's resolution; the second display renders
+                // at its own.
                 Screen.SetResolution(Display.displays[0].systemWidth, Display.displays[0].systemHeight, true);
-                Screen.SetResolution(Display.displays[1].systemWidth, Display.displays[1].systemHeight, true);
+                Display.displays[1].SetRenderingResolution(Display.displays[1].systemWidth, Display.displays[1].systemHeight);
             }
 
             SceneManager.activeSceneChanged += OnActiveSceneChanged;

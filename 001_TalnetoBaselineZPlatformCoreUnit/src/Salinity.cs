@@ -797,7 +797,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         /// </summary>
         /// <returns>A Salinity with the base unit.</returns>
         internal Salinity ToBaseUnit() {
-            double value = GetValueInBaseUnit();
+            double value = GetValueAs( BaseUnit );
             return new Salinity( value, BaseUnit );
         }
 

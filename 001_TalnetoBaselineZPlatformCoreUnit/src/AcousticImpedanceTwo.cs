@@ -653,9 +653,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
         public override int GetHashCode()
         {
-            // This uses Unit, not _unit, so a default instance hashes the same as one built
-            // explicitly with value 0 and BaseUnit.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // This uses the value in the base unit, so a default instance hashes the same as one
+            // built explicitly with value 0 and BaseUnit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

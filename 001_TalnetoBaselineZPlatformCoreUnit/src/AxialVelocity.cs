@@ -757,8 +757,8 @@ return UnitsNet.Comparison.Equals(a, b, tolerance, comparisonType);
         /// <returns>A hash code for the current <see cref = "AxialVelocity" />.</returns>
         public override int GetHashCode()
         {
-            // The hash combines the quantity name, the stored value and the stored unit.
-            return new {QuantityType = Info.Name, Value, Unit}.GetHashCode();
+            // The hash combines the quantity name and the value in the base unit.
+            return new {QuantityType = Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
         }
 
 #endregion

@@ -504,7 +504,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A hash code for the current <see cref="ChronoStratigraphy" />.</returns>
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -666,9 +666,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
 		{
-			// The hash combines the quantity name with the stored value and unit exactly as given,
-			// without converting to the base unit.
-			return new { Info.Name, Value, Unit }.GetHashCode();
+			// The hash combines the quantity name with the value converted to the base unit.
+			return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
 		}
 
 		#endregion

@@ -566,7 +566,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         /// </summary>
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

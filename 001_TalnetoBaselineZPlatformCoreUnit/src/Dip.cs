@@ -634,8 +634,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             return new
             {
                 Info.Name,
-                Value,
-                Unit
+                Value = GetValueInBaseUnit()
             }.GetHashCode();
         }
 

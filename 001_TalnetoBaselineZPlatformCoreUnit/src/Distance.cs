@@ -741,8 +741,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
         public override int GetHashCode()
         {
-            // The hash uses the stored value and unit as given, not the value in metres.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // The hash uses the value in metres, not the stored value and unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -550,7 +550,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         public override int GetHashCode()
         {
-            return new {Info.Name, Value, Unit}.GetHashCode();
+            return new {Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
         }
         #endregion
 

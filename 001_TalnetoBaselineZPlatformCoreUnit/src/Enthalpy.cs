@@ -553,7 +553,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
         public override int GetHashCode()
         {
-            return new { Info.Name, this.Value, this.Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -575,7 +575,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
 		public override int GetHashCode()
 		{
-            return new {QuantityType = Info.Name, Value, Unit}.GetHashCode();
+            return new {QuantityType = Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
 		}
 
 		#endregion

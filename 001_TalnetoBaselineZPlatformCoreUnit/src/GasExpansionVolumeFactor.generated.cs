@@ -530,9 +530,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash combines the quantity name, the stored value and the unit exactly as
-            // stored.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // The hash combines the quantity name and the value in the base unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -439,7 +439,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A hash code for the current GasLiquidRatio.</returns>
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -578,7 +578,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -665,8 +665,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         // ReSharper disable once NonReadonlyMemberInGetHashCode
         public override int GetHashCode()
         {
-            // The hash combines the quantity name, the stored value and the unit.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // The hash combines the quantity name and the value in the base unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
 

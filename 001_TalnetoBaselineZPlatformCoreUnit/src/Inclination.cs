@@ -566,8 +566,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             return new
             {
                 Info.Name,
-                Value,
-                Unit
+                Value = GetValueInBaseUnit()
             }.GetHashCode();
         }
 

@@ -1053,9 +1053,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 		/// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
 		public override int GetHashCode()
 		{
-			// The hash is built from the stored value and unit as they stand, with no conversion
-			// to the base unit.
-			return new { Info.Name, Value, Unit }.GetHashCode();
+			// The hash is built from the value converted to the base unit.
+			return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
 		}
 
 		#endregion

@@ -587,9 +587,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc cref="object.GetHashCode()"/>
         public override int GetHashCode()
         {
-            // The hash is built from the quantity name, the stored value and the stored unit,
-            // using the anonymous type's generated hash.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // The hash is built from the quantity name and the value in the base unit, using the
+            // anonymous type's generated hash.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

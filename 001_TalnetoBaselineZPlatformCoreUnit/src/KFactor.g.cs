@@ -246,7 +246,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         ///     <para>Returns the hash code for this instance.</para>
         /// </summary>
         public override int GetHashCode() {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -619,9 +619,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A 32-bit signed integer hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash uses the stored Value and Unit as they are. It does not use a value
-            // converted to the base unit.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // The hash uses the value converted to the base unit, not the stored Value and Unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -515,7 +515,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc cref="object.GetHashCode()" />
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         /// <inheritdoc />

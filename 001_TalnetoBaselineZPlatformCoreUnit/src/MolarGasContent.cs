@@ -519,7 +519,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public override int GetHashCode()
         {
             // ReSharper disable NonReadonlyMemberInGetHashCode
-            return new {Info.Name, Value, Unit}.GetHashCode();
+            return new {Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
         }
 
         #endregion

@@ -567,9 +567,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
         public override int GetHashCode()
         {
-            // The hash combines the quantity name with the value and unit as stored. No conversion
-            // to the base unit happens here.
-            return new { Info.Name, this.Value, this.Unit }.GetHashCode();
+            // The hash combines the quantity name with the value converted to the base unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

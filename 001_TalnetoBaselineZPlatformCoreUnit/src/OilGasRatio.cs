@@ -581,7 +581,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

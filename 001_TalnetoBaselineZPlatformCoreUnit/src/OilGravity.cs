@@ -517,7 +517,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A 32-bit signed integer that is the hash code for this instance.</returns>
         public override int GetHashCode()
         {
-            return new { QuantityType = QuantityInfo.Name, this.Value, this.Unit }.GetHashCode();
+            return new { QuantityType = QuantityInfo.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         public bool Equals(OilGravity other)

@@ -619,8 +619,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
       return new
       {
         Info.Name,
-        Value,
-        Unit
+        Value = GetValueInBaseUnit()
       }.GetHashCode();
     }
 

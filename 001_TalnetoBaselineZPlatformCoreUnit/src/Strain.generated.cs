@@ -627,8 +627,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
         /// <inheritdoc cref="Object.GetHashCode()" />
         public override int GetHashCode()
         {
-            // Hashes the quantity name, value and unit through an anonymous type's generated hash.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // Hashes the quantity name and the value in the base unit through an anonymous type's
+            // generated hash.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
         #endregion
 

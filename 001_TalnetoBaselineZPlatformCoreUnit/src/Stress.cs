@@ -597,7 +597,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <summary>Get hash code.</summary>
         public override int GetHashCode()
         {
-            return new {Info.Name, Value, Unit}.GetHashCode();
+            return new {Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
         }
 
         #endregion

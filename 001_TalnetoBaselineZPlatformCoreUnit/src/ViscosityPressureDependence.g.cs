@@ -544,11 +544,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         }
 
         /// <summary>
-        /// Returns the hash code of the underlying value and unit type.
+        /// Returns the hash code of the value in the base unit.
         /// </summary>
         public override int GetHashCode()
         {
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

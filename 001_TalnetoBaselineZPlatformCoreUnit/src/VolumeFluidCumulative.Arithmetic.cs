@@ -180,7 +180,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return new {Info.Name, _value, Unit}.GetHashCode();
+            return new {Info.Name, Value = GetValueInBaseUnit()}.GetHashCode();
         }
 
         #region Conversion Properties

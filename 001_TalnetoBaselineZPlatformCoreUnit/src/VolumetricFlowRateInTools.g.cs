@@ -504,7 +504,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <summary>
         ///     Returns the hash code for this instance.
         /// </summary>
-        public override int GetHashCode() => new { Info.Name, Value, Unit }.GetHashCode();
+        public override int GetHashCode() => new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
 
 #endregion
 

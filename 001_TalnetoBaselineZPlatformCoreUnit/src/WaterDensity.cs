@@ -691,8 +691,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <returns>A 32-bit signed integer hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored value and unit as they are, without converting to the base unit.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // Hashes the value converted to the base unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

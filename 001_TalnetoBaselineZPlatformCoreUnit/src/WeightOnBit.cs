@@ -609,9 +609,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </returns>
         public override int GetHashCode()
         {
-            // Hashes the stored value and unit as they are, without converting to the base unit
-            // first.
-            return new { Info.Name, Value, Unit }.GetHashCode();
+            // Hashes the value converted to the base unit.
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
 
         #endregion

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using Talneto.BaselineZ.Platform.Core.UnitSystems;
 using Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities;
@@ -42,6 +43,13 @@ namespace Talneto.Tests.Units
             Assert.Equal(1.3048, sum.Value, 12);
             Assert.True(DepthAndElevation.FromMeters(1) > DepthAndElevation.FromFeet(3));
             Assert.True(DepthAndElevation.FromMeters(0.3048) == DepthAndElevation.FromFeet(1));
+        }
+
+        [Fact]
+        public void EqualQuantitiesInDifferentUnitsHashAlike()
+        {
+            Assert.Single(new HashSet<Displacement> { Displacement.FromMeters(1), Displacement.FromCentimeters(100) });
+            Assert.Single(new HashSet<DepthAndElevation> { DepthAndElevation.FromMeters(0.3048), DepthAndElevation.FromFeet(1) });
         }
 
         [Fact]

@@ -32,11 +32,11 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
         {
             // Standard UnitsNet quantities are tried first, so a petroleum-engineering quantity is
             // reached only when the built-in lookup returns null.
-            var result1 = Array.IndexOf(Quantity.Infos, quantityInfo) >= 0 ? Quantity.FromQuantityInfo(quantityInfo, value) : null;
-            if (result1 != null) return result1;
+            var unitsNetQuantity = Array.IndexOf(Quantity.Infos, quantityInfo) >= 0 ? Quantity.FromQuantityInfo(quantityInfo, value) : null;
+            if (unitsNetQuantity != null) return unitsNetQuantity;
 
-            var result2 = PetroleumEngineeringQuantities.FromQuantityInfo(quantityInfo, value);
-            if (result2 != null) return result2;
+            var petroleumQuantity = PetroleumEngineeringQuantities.FromQuantityInfo(quantityInfo, value);
+            if (petroleumQuantity != null) return petroleumQuantity;
 
             // Reached only when neither source recognises the QuantityInfo.
             throw new ArgumentException("unsupported quantityInfo obejct");

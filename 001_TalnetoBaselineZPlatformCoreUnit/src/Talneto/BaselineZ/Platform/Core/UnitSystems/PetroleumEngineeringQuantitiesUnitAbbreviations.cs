@@ -12,8 +12,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems
             foreach (var item in GeneratedLocalizations)
             {
                 // Throws CultureNotFoundException when the name is not a recognized culture.
-                var culture = new CultureInfo(item.Item1);
-                UnitsNet.UnitAbbreviationsCache.Default.MapUnitToAbbreviation(item.Item2, item.Item3, culture, item.Item4);
+                var culture = new CultureInfo(item.cultureName);
+                UnitsNet.UnitAbbreviationsCache.Default.MapUnitToAbbreviation(item.unitType, item.unitValue, culture, item.unitAbbreviations);
             }
         }
     }

@@ -2693,7 +2693,7 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         /// Stores Short values with a symmetric range of -32767 to 32767, so -32768 falls outside
         /// the range.
         /// </summary>
-        public static readonly IPropertyTemplate SeismicAIRelativeOne6bit = new PropertyTemplate
+        public static readonly IPropertyTemplate SeismicAIRelative16bit = new PropertyTemplate
         {
             Name = "Seismic AI, relative 16bit",
             Guid = new Guid(337521687, -11191, -28712, 156, 214, 184, 67, 198, 186, 34, 27),
@@ -2765,7 +2765,7 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         /// <summary>
         /// A discrete Byte entry with a range of -128 to 127 and no quantity.
         /// </summary>
-        public static readonly IPropertyTemplate SeismicDipAziComb_One6 = new PropertyTemplate
+        public static readonly IPropertyTemplate SeismicDipAziComb_16 = new PropertyTemplate
         {
             Name = "Seismic DipAziComb_16",
             Guid = new Guid(-423756897, 11965, -26512, 99, 161, 35, 157, 39, 254, 215, 43),
@@ -2781,7 +2781,7 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         };
 
         /// <summary>
-        /// Identical to SeismicDipAziComb_One6 except for name and Guid.
+        /// Identical to SeismicDipAziComb_16 except for name and Guid.
         /// </summary>
         public static readonly IPropertyTemplate SeismicDipAziComb_8 = new PropertyTemplate
         {
@@ -2819,7 +2819,7 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         /// <summary>
         /// Stores UnsignedShort values on the SeismicAmplitude quantity.
         /// </summary>
-        public static readonly IPropertyTemplate SeismicFloatOne6BitCompressed = new PropertyTemplate
+        public static readonly IPropertyTemplate SeismicFloat16BitCompressed = new PropertyTemplate
         {
             Name = "Seismic Float, 16 bit compressed",
             Guid = new Guid(377537753, 13184, 9530, 105, 23, 62, 34, 223, 52, 183, 235),
@@ -2926,9 +2926,9 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         };
 
         /// <summary>
-        /// Identical to SeismicAIRelativeOne6bit except for name and Guid.
+        /// Identical to SeismicAIRelative16bit except for name and Guid.
         /// </summary>
-        public static readonly IPropertyTemplate SeismicPwaveAIRelativeOne6bit = new PropertyTemplate
+        public static readonly IPropertyTemplate SeismicPwaveAIRelative16bit = new PropertyTemplate
         {
             Name = "Seismic P-wave AI, relative 16bit",
             Guid = new Guid(-458519488, 18208, 13111, 45, 169, 204, 68, 68, 169, 243, 191),
@@ -2964,7 +2964,7 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         /// <summary>
         /// Stores Short values with a range of -32767 to 32767 on the Reflectivity quantity.
         /// </summary>
-        public static readonly IPropertyTemplate SeismicReflectivityOne6bit = new PropertyTemplate
+        public static readonly IPropertyTemplate SeismicReflectivity16bit = new PropertyTemplate
         {
             Name = "Seismic Reflectivity 16bit",
             Guid = new Guid(-359234133, -21389, -4891, 236, 43, 160, 92, 47, 77, 67, 24),
@@ -3034,9 +3034,9 @@ namespace Talneto.BaselineZ.Platform.Core.PropertyTemplates
         };
 
         /// <summary>
-        /// Identical to SeismicAIRelativeOne6bit except for name and Guid.
+        /// Identical to SeismicAIRelative16bit except for name and Guid.
         /// </summary>
-        public static readonly IPropertyTemplate SeismicSwaveAIRelativeOne6bit = new PropertyTemplate
+        public static readonly IPropertyTemplate SeismicSwaveAIRelative16bit = new PropertyTemplate
         {
             Name = "Seismic S-wave AI, relative 16bit",
             Guid = new Guid(-1137440968, -19184, 25746, 96, 113, 47, 64, 144, 173, 231, 68),

@@ -14,7 +14,7 @@ namespace Talneto.Tests.Units
     public class PetroleumEngineeringQuantitiesTests
     {
         [Fact]
-        public void QuantitiesWithAndWithoutAFileAreCreatedFromAUnitAnInfoOrAString()
+        public void QuantitiesAreCreatedFromAUnitAnInfoOrAString()
         {
             var culture = new CultureInfo("en-US");
             PetroleumEngineeringQuantitiesUnitAbbreviations.Initialize();

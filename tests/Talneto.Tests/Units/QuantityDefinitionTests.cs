@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Talneto.Tests.Units
 {
-    public class MissingQuantityTests
+    public class QuantityDefinitionTests
     {
         [Fact]
         public void UnitsConvertAsTheirDefinitionsSay()

@@ -145,17 +145,17 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Processors
             });
 
             // Each attempt enumerates the parts again, so a retry starts the downloads anew.
-            Func<Task> dlTask = () => Task.WhenAll(downloadParts);
+            Func<Task> downloadAll = () => Task.WhenAll(downloadParts);
 
-            await Internal(0);
+            await DownloadWithRetries(0);
 
-            async Task Internal(int retries = 0)
+            async Task DownloadWithRetries(int retries = 0)
             {
                 try
                 {
                     await Task.Run(async () =>
                     {
-                        await dlTask();
+                        await downloadAll();
                     });
                 }
                 catch (Exception e)
@@ -165,7 +165,7 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Processors
                     // Up to 5 retries; after that the last exception is thrown again.
                     if (retries < 5)
                     {
-                        await Internal(retries + 1);
+                        await DownloadWithRetries(retries + 1);
                     }
                     else
                     {

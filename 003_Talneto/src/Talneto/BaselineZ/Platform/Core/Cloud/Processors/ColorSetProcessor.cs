@@ -23,7 +23,7 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Processors
 
         protected override Task<IEnumerable<IItem>> ImportAsync(IRepositoryBlob blob, ColorSetT data, ProcessorContext context)
         {
-            var colors = (data.Colors ?? new List<ColorT>()).Select(x => x.ToUnityColor()).ToList();
+            var colors = (data.Colors ?? new List<ColorT>()).Select(x => x.ToDisplayColor()).ToList();
             IItem item = new ColorSet(ItemId.NewItemId(), data.Name, colors);
             return Task.FromResult<IEnumerable<IItem>>(new[] { item });
         }

@@ -9,14 +9,14 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Processors
     /// </summary>
     internal static class DomainEx
     {
-        public static Color ToUnityColor(this DomainColor? color)
+        public static Color ToDisplayColor(this DomainColor? color)
         {
             return color != null
                 ? new Color(color.Value.R, color.Value.G, color.Value.B, color.Value.A)
                 : null;
         }
 
-        public static Color ToUnityColor(this ColorT color)
+        public static Color ToDisplayColor(this ColorT color)
         {
             return color != null
                 ? new Color(color.R, color.G, color.B, color.A)

@@ -42,9 +42,9 @@ namespace Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters
         Dictionary<ILog, GameObject> m_spawnedLogs = new Dictionary<ILog, GameObject>();
 
         [Inject]
-        public void Construct(IColorSetService colorTableService, IDisplayService displayService, IPropertyService propertyService, IProjectService projectService, DisplaySettings displaySettings, AssetReferencesScriptable assetReferencesScriptable)
+        public void Construct(IColorSetService colorSetService, IDisplayService displayService, IPropertyService propertyService, IProjectService projectService, DisplaySettings displaySettings, AssetReferencesScriptable assetReferencesScriptable)
         {
-            m_colorSetService = colorTableService;
+            m_colorSetService = colorSetService;
             m_displayService = displayService;
             m_propertyService = propertyService;
             m_projectService = projectService;

@@ -246,15 +246,14 @@ namespace Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters
 
             if (colorSet != null)
             {
-                var faciesColorSet = colorSet;
-                var colorCount = faciesColorSet.Entries.Count;
+                var colorCount = colorSet.Entries.Count;
                 // One pixel per colour set entry. Point filtering and clamping make each U pick a
                 // single class colour without blending.
                 Texture2D texture = new Texture2D(colorCount, 1, TextureFormat.RGBAHalf, false);
                 texture.name = "Texture_Log_" + log.Name;
                 for (int i = 0; i < colorCount; i++)
                 {
-                    var colorEntry = faciesColorSet.Entries[i];
+                    var colorEntry = colorSet.Entries[i];
                     texture.SetPixel(i, 0, new Color(colorEntry.ColorBelow.r, colorEntry.ColorBelow.g, colorEntry.ColorBelow.b, colorEntry.ColorBelow.a));
           
                 }

@@ -162,10 +162,10 @@ namespace Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters
                 var lowerDepth = (float)(data[i].MD - start) / (end - start);
                 // U is the value's position between min and max and picks the colour from the ramp
                 // or class texture.
-                var lowerU = GraphicsTools.GetLabda(data[i].Value, min, max);
+                var lowerU = GraphicsTools.GetLambda(data[i].Value, min, max);
 
                 var upperDepth = (float)(data[i + 1].MD - start) / (end - start);
-                var upperU = GraphicsTools.GetLabda(data[i + 1].Value, min, max);
+                var upperU = GraphicsTools.GetLambda(data[i + 1].Value, min, max);
 
                 // Relative depth 0 maps to y 0.5 and depth 1 to y -0.5. For example, MD start+25
                 // on a 100-long core sits at y 0.25.

@@ -18,7 +18,7 @@ namespace Talneto.BaselineZHead.VRCamera
 
         private IMenusActiveService m_menusActiveService;
         
-        private bool m_alloweSecondCamera;
+        private bool m_allowSecondCamera;
 
         [Inject]
         private void Construct(IMenusActiveService menusActiveService)
@@ -50,13 +50,13 @@ namespace Talneto.BaselineZHead.VRCamera
             bool isDefaultCamera = m_secondaryCamera.clearFlags == CameraClearFlags.Skybox;
             // Both checks test the current state so the camera is only switched on a change, not
             // every frame.
-            if ((m_menusActiveService.IsPCUIActive || !m_alloweSecondCamera) && isDefaultCamera)
+            if ((m_menusActiveService.IsPCUIActive || !m_allowSecondCamera) && isDefaultCamera)
             {
                 ToggleSecondCamera(false);
                 return;
             }
             
-            if (!m_menusActiveService.IsPCUIActive && m_alloweSecondCamera && !isDefaultCamera)
+            if (!m_menusActiveService.IsPCUIActive && m_allowSecondCamera && !isDefaultCamera)
             {
                 ToggleSecondCamera(true);
             }
@@ -90,7 +90,7 @@ namespace Talneto.BaselineZHead.VRCamera
         {
             // Only the exact scene from the inspector allows the second camera. Before the first
             // scene change it stays disallowed.
-            m_alloweSecondCamera = newActiveScene.name == m_sceneToEnableSecondCamera;
+            m_allowSecondCamera = newActiveScene.name == m_sceneToEnableSecondCamera;
         }
     }
 }

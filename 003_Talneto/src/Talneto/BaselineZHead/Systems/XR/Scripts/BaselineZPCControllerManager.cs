@@ -47,7 +47,7 @@ namespace Talneto.BaselineZHead.Systems.XR.Scripts
             SceneManager.activeSceneChanged -= OnActiveSceneChanged;
         }
         
-        private void OnActiveSceneChanged(Scene arg0, Scene arg1)
+        private void OnActiveSceneChanged(Scene oldActiveScene, Scene newActiveScene)
         {
             // Re-evaluated on every scene change, since being in the room is part of the rule.
             OnControllerChanged(m_deviceSettingsService.Settings.ControllerTypeSetting.Value);

@@ -50,19 +50,19 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
             HidePopupAsync(duration);
         }
 
-        private void genericPopupService_OnShowPopup(GenericPopupBuilder obj)
+        private void genericPopupService_OnShowPopup(GenericPopupBuilder popup)
         {
-            ShowPopup(obj);
+            ShowPopup(popup);
         }
 
-        public void ShowPopup(GenericPopupBuilder obj)
+        public void ShowPopup(GenericPopupBuilder popup)
         {
             // Killing the running tween stops a pending hide's OnComplete from deactivating the
             // popup right after it is shown again.
             m_hideShowTween?.Kill();
             canvasGroup.alpha = 0f;
             gameObject.SetActive(true);
-            m_genericPopupComposition.Set(obj);
+            m_genericPopupComposition.Set(popup);
             m_hideShowTween = canvasGroup.DOFade(1, 0.3f);
         }
 

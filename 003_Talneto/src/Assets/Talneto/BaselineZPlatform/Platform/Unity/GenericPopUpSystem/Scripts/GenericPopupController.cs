@@ -47,7 +47,7 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
 
         private void genericPopupService_OnHidePopup(float duration)
         {
-            HidePopupAsync(duration);
+            HidePopup(duration);
         }
 
         private void genericPopupService_OnShowPopup(GenericPopupBuilder popup)
@@ -69,7 +69,7 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
         /// <summary>
         /// Returns at once. The object is deactivated only when the fade completes.
         /// </summary>
-        public void HidePopupAsync(float duration)
+        public void HidePopup(float duration)
         {
             m_hideShowTween?.Kill();
             m_hideShowTween = canvasGroup.DOFade(0, duration).OnComplete(delegate { gameObject.SetActive(false); });

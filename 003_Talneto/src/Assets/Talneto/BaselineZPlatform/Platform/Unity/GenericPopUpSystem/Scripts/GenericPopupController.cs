@@ -34,7 +34,7 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
         {
             m_genericPopupService.OnShowPopup += genericPopupService_OnShowPopup;
             m_genericPopupService.OnHidePopup += genericPopupService_OnHidePopup;
-            m_genericPopupService.InitializedPopups(popups);
+            m_genericPopupService.InitializePopups(popups);
             canvasGroup.alpha = 0;
             gameObject.SetActive(false);
         }

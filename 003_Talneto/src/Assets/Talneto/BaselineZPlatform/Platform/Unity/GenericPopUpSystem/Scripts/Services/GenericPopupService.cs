@@ -15,7 +15,7 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
 
         public event Action<float> OnHidePopup;
 
-        public void InitializedPopups(GenericPopupBuilder[] popups)
+        public void InitializePopups(GenericPopupBuilder[] popups)
         {
             m_popups = popups ?? new GenericPopupBuilder[0];
         }

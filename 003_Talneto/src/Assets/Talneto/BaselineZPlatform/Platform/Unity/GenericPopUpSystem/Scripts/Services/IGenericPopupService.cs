@@ -15,7 +15,7 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
         /// </summary>
         event Action<float> OnHidePopup;
 
-        void InitializedPopups(GenericPopupBuilder[] popups);
+        void InitializePopups(GenericPopupBuilder[] popups);
 
         /// <summary>
         /// Shows the popup of that name; false, with a warning, when no popup has that name.

@@ -77,7 +77,7 @@ namespace Talneto.BaselineZ.Platform.HEAD.Services
             Activate();
         }
 
-        private void PresentationRoleChanged(PresentationRole obj)
+        private void PresentationRoleChanged(PresentationRole role)
         {
             // A role that may not see menus hides them at once, whatever the load state.
             if (!IsVisibleBasedOnPresentationRole())

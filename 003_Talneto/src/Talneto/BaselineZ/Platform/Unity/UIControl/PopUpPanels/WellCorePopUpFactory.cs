@@ -24,7 +24,7 @@ namespace Talneto.BaselineZ.Platform.Unity.UIControl.PopUpPanels
         private IProjectService m_projectService;
         private ApplicationType m_appType;
 
-        private string m_wellCorePopUp = "Well Core Pop-up";
+        private string m_prefabName = "Well Core Pop-up";
 
         public WellCorePopUp WellCorePopUp { get; private set; }
         public string ID { get; private set; }
@@ -54,7 +54,7 @@ namespace Talneto.BaselineZ.Platform.Unity.UIControl.PopUpPanels
         {
             // The prefab comes from Resources by name; a missing or renamed asset makes this cast
             // or the GetComponent after it fail.
-            var target = (GameObject)m_projectFactory.Create(Resources.Load(m_wellCorePopUp));
+            var target = (GameObject)m_projectFactory.Create(Resources.Load(m_prefabName));
             var wellCorePopUpHelper = target.GetComponent<WellCorePopUpHelper>();
 
             wellCorePopUpHelper.WellCorePopUp = WellCorePopUp;

@@ -52,9 +52,9 @@ namespace Talneto.BaselineZ.Platform.Unity.UIControl.PopUpPanels
 
         public async Task<WellCorePopUpHelper> Create()
         {
-            // The prefab comes from Resources by name; a missing or renamed asset makes this cast
-            // or the GetComponent after it fail.
-            var target = (GameObject)m_projectFactory.Create(Resources.Load(m_prefabName));
+            // The prefab comes from Resources by name; a missing or renamed asset makes the Create
+            // call or the GetComponent after it fail.
+            var target = m_projectFactory.Create(Resources.Load(m_prefabName));
             var wellCorePopUpHelper = target.GetComponent<WellCorePopUpHelper>();
 
             wellCorePopUpHelper.WellCorePopUp = WellCorePopUp;

@@ -20,10 +20,9 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Core.Cloud.Api
         public static bool operator !=(ContentType a, ContentType b) => !Equals(a, b);
         public override bool Equals(object obj)
         {
-            bool value = (obj is ContentType a)
+            return (obj is ContentType a)
                ? string.Equals(a.Type, Type, StringComparison.OrdinalIgnoreCase)
                : (obj is string b) && string.Equals(b, Type, StringComparison.OrdinalIgnoreCase);
-            return value;
         }
 
         public override string ToString()

@@ -20,9 +20,9 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Core.Cloud.Api
         public static bool operator !=(ContentType a, ContentType b) => !Equals(a, b);
         public override bool Equals(object obj)
         {
-            return (obj is ContentType a)
-               ? string.Equals(a.Type, Type, StringComparison.OrdinalIgnoreCase)
-               : (obj is string b) && string.Equals(b, Type, StringComparison.OrdinalIgnoreCase);
+            return (obj is ContentType other)
+               ? string.Equals(other.Type, Type, StringComparison.OrdinalIgnoreCase)
+               : (obj is string otherType) && string.Equals(otherType, Type, StringComparison.OrdinalIgnoreCase);
         }
 
         public override string ToString()

@@ -28,9 +28,7 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Projects
                 await this._step.SaveAsync();
             }
 
-            var result = await this.m_api.RoomPresentations.PostState(this.m_project.Id, this._presentation.Id, this._step.Model.Id, this.Model);
-
-            this.Model = result;
+            this.Model = await this.m_api.RoomPresentations.PostState(this.m_project.Id, this._presentation.Id, this._step.Model.Id, this.Model);
         }
 
         public override async Task DeleteAsync()

@@ -39,19 +39,15 @@ namespace Talneto.BaselineZ.Platform.Core.Cloud.Projects
 
         public virtual async Task SaveAsync()
         {
-            RoomStateModel result;
-
             // A blank id means the snapshot was never stored: create it, otherwise update it under
             // its id.
             if (string.IsNullOrWhiteSpace(this.Model.Id))
             {
-                result = await this.m_api.RoomStates.PostStates(this.m_project.Id, this.Model);
-                this.Model = result;
+                this.Model = await this.m_api.RoomStates.PostStates(this.m_project.Id, this.Model);
             }
             else
             {
-                result = await this.m_api.RoomStates.PostByStateId(this.m_project.Id, this.Model.Id, this.Model);
-                this.Model = result;
+                this.Model = await this.m_api.RoomStates.PostByStateId(this.m_project.Id, this.Model.Id, this.Model);
             }
         }
 

@@ -67,7 +67,6 @@ namespace Talneto.BaselineZHead.Systems.XR
 
         void Awake()
         {
-            bool initialized = OVRManager.OVRManagerinitialized;
         }
 
         /// <summary>

@@ -124,14 +124,13 @@ namespace Talneto.BaselineZHead.Systems.XR
             if (m_animator == null)
                 return;
 
-            InputDevice device = m_inputDevice;
             // Failed reads leave the defaults (false, zero), so a missing device animates as idle.
-            device.TryGetFeatureValue(CommonUsages.primaryButton, out bool primaryButtonValue);
-            device.TryGetFeatureValue(CommonUsages.secondaryButton, out bool secondaryButtonValue);
-            device.TryGetFeatureValue(CommonUsages.menuButton, out bool menuButtonValue);
-            device.TryGetFeatureValue(CommonUsages.primary2DAxis, out Vector2 joystick);
-            device.TryGetFeatureValue(CommonUsages.trigger, out float trigger);
-            device.TryGetFeatureValue(CommonUsages.grip, out float grip);
+            m_inputDevice.TryGetFeatureValue(CommonUsages.primaryButton, out bool primaryButtonValue);
+            m_inputDevice.TryGetFeatureValue(CommonUsages.secondaryButton, out bool secondaryButtonValue);
+            m_inputDevice.TryGetFeatureValue(CommonUsages.menuButton, out bool menuButtonValue);
+            m_inputDevice.TryGetFeatureValue(CommonUsages.primary2DAxis, out Vector2 joystick);
+            m_inputDevice.TryGetFeatureValue(CommonUsages.trigger, out float trigger);
+            m_inputDevice.TryGetFeatureValue(CommonUsages.grip, out float grip);
 
             // Parameter names must match the animator controller's floats exactly. Buttons map to
             // 0 or 1.

@@ -149,18 +149,18 @@ namespace CloudServer
         }
 
         // rooms/{project}/...
-        private static void Rooms(HttpListenerRequest request, HttpListenerResponse response, Room room, string[] p)
+        private static void Rooms(HttpListenerRequest request, HttpListenerResponse response, Room room, string[] segments)
         {
             string method = request.HttpMethod;
-            if (p.Length >= 1 && p[0] == "states")
+            if (segments.Length >= 1 && segments[0] == "states")
             {
-                if (p.Length == 1 && method == "GET")
+                if (segments.Length == 1 && method == "GET")
                 {
                     var hash = request.QueryString["commitHash"];
                     SendJson(response, new JsonArray(room.States.Where(x => hash == null || (string)x["commitHash"] == hash).Select(x => x.DeepClone()).ToArray()));
                     return;
                 }
-                if (p.Length == 1 && method == "POST")
+                if (segments.Length == 1 && method == "POST")
                 {
                     var state = ReadJson(request);
                     state["id"] = NewId();
@@ -168,7 +168,7 @@ namespace CloudServer
                     SendJson(response, state);
                     return;
                 }
-                if (p.Length == 2 && p[1] == "latest" && method == "GET")
+                if (segments.Length == 2 && segments[1] == "latest" && method == "GET")
                 {
                     if (room.States.Count == 0)
                         Send(response, 404);
@@ -176,60 +176,60 @@ namespace CloudServer
                         SendJson(response, room.States[room.States.Count - 1]);
                     return;
                 }
-                int at = p.Length >= 2 ? room.States.FindIndex(x => (string)x["id"] == p[1]) : -1;
+                int at = segments.Length >= 2 ? room.States.FindIndex(x => (string)x["id"] == segments[1]) : -1;
                 if (at < 0)
                 {
                     Send(response, 404);
                     return;
                 }
-                if (p.Length == 2 && method == "POST")
+                if (segments.Length == 2 && method == "POST")
                 {
                     var state = ReadJson(request);
-                    state["id"] = p[1];
+                    state["id"] = segments[1];
                     room.States.RemoveAt(at);
                     room.States.Add(state);
                     SendJson(response, state);
                     return;
                 }
-                if (p.Length == 2 && method == "DELETE")
+                if (segments.Length == 2 && method == "DELETE")
                 {
                     room.States.RemoveAt(at);
-                    room.Files.Remove(p[1]);
+                    room.Files.Remove(segments[1]);
                     Send(response, 204);
                     return;
                 }
-                if (!room.Files.TryGetValue(p[1], out var files))
-                    room.Files[p[1]] = files = new Dictionary<string, byte[]>();
-                if (p.Length == 3 && p[2] == "files" && method == "GET")
+                if (!room.Files.TryGetValue(segments[1], out var files))
+                    room.Files[segments[1]] = files = new Dictionary<string, byte[]>();
+                if (segments.Length == 3 && segments[2] == "files" && method == "GET")
                 {
                     SendJson(response, new JsonArray(files.Keys.Select(x => (JsonNode)x).ToArray()));
                     return;
                 }
-                if (p.Length == 4 && p[2] == "files" && method == "PUT")
+                if (segments.Length == 4 && segments[2] == "files" && method == "PUT")
                 {
-                    files[p[3]] = ReadBytes(request);
+                    files[segments[3]] = ReadBytes(request);
                     Send(response, 204);
                     return;
                 }
-                if (p.Length == 4 && p[2] == "files" && method == "GET" && files.TryGetValue(p[3], out var file))
+                if (segments.Length == 4 && segments[2] == "files" && method == "GET" && files.TryGetValue(segments[3], out var file))
                 {
                     Send(response, 200, file, "application/octet-stream");
                     return;
                 }
             }
-            else if (p.Length >= 3 && p[0] == "presentations" && p[2] == "steps")
+            else if (segments.Length >= 3 && segments[0] == "presentations" && segments[2] == "steps")
             {
-                if (p.Length == 3 && method == "POST")
+                if (segments.Length == 3 && method == "POST")
                 {
                     var step = ReadJson(request);
                     if (string.IsNullOrWhiteSpace((string)step["id"]))
                         step["id"] = NewId();
-                    room.Steps[p[1] + "/" + step["id"]] = step;
+                    room.Steps[segments[1] + "/" + step["id"]] = step;
                     SendJson(response, step);
                     return;
                 }
-                string key = p.Length == 5 ? p[1] + "/" + p[3] : null;
-                if (key != null && p[4] == "state" && room.Steps.ContainsKey(key))
+                string key = segments.Length == 5 ? segments[1] + "/" + segments[3] : null;
+                if (key != null && segments[4] == "state" && room.Steps.ContainsKey(key))
                 {
                     if (method == "POST")
                     {
@@ -251,13 +251,13 @@ namespace CloudServer
         }
 
         // repositories/{project}/head, repositories/{project}/blobs/{hash}
-        private static void Repository(HttpListenerRequest request, HttpListenerResponse response, Room room, string[] p)
+        private static void Repository(HttpListenerRequest request, HttpListenerResponse response, Room room, string[] segments)
         {
             if (request.HttpMethod != "GET")
                 Send(response, 404);
-            else if (p.Length == 1 && p[0] == "head" && room.Head != null)
+            else if (segments.Length == 1 && segments[0] == "head" && room.Head != null)
                 SendJson(response, new JsonObject { ["hash"] = room.Head });
-            else if (p.Length == 2 && p[0] == "blobs" && room.Blobs.TryGetValue(p[1], out var blob))
+            else if (segments.Length == 2 && segments[0] == "blobs" && room.Blobs.TryGetValue(segments[1], out var blob))
                 SendRange(request, response, blob);
             else
                 Send(response, 404);

@@ -42,9 +42,9 @@ namespace Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters
         Dictionary<ILog, GameObject> m_spawnedLogs = new Dictionary<ILog, GameObject>();
 
         [Inject]
-        public void Construct(IColorSetService colorTableService, IDisplayService displayService, IPropertyService propertyService, IProjectService projectService, DisplaySettings displaySettings, AssetReferencesScriptable assetReferencesScriptable)
+        public void Construct(IColorSetService colorSetService, IDisplayService displayService, IPropertyService propertyService, IProjectService projectService, DisplaySettings displaySettings, AssetReferencesScriptable assetReferencesScriptable)
         {
-            m_colorSetService = colorTableService;
+            m_colorSetService = colorSetService;
             m_displayService = displayService;
             m_propertyService = propertyService;
             m_projectService = projectService;
@@ -162,10 +162,10 @@ namespace Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters
                 var lowerDepth = (float)(data[i].MD - start) / (end - start);
                 // U is the value's position between min and max and picks the colour from the ramp
                 // or class texture.
-                var lowerU = GraphicsTools.GetLabda(data[i].Value, min, max);
+                var lowerU = GraphicsTools.GetLambda(data[i].Value, min, max);
 
                 var upperDepth = (float)(data[i + 1].MD - start) / (end - start);
-                var upperU = GraphicsTools.GetLabda(data[i + 1].Value, min, max);
+                var upperU = GraphicsTools.GetLambda(data[i + 1].Value, min, max);
 
                 // Relative depth 0 maps to y 0.5 and depth 1 to y -0.5. For example, MD start+25
                 // on a 100-long core sits at y 0.25.
@@ -246,15 +246,14 @@ namespace Assets.Talneto.BaselineZPlatform.Geology.Unity.Viewer.Updaters
 
             if (colorSet != null)
             {
-                var faciesColorSet = colorSet;
-                var colorCount = faciesColorSet.Entries.Count;
+                var colorCount = colorSet.Entries.Count;
                 // One pixel per colour set entry. Point filtering and clamping make each U pick a
                 // single class colour without blending.
                 Texture2D texture = new Texture2D(colorCount, 1, TextureFormat.RGBAHalf, false);
                 texture.name = "Texture_Log_" + log.Name;
                 for (int i = 0; i < colorCount; i++)
                 {
-                    var colorEntry = faciesColorSet.Entries[i];
+                    var colorEntry = colorSet.Entries[i];
                     texture.SetPixel(i, 0, new Color(colorEntry.ColorBelow.r, colorEntry.ColorBelow.g, colorEntry.ColorBelow.b, colorEntry.ColorBelow.a));
           
                 }

@@ -34,7 +34,7 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
         {
             m_genericPopupService.OnShowPopup += genericPopupService_OnShowPopup;
             m_genericPopupService.OnHidePopup += genericPopupService_OnHidePopup;
-            m_genericPopupService.InitializedPopups(popups);
+            m_genericPopupService.InitializePopups(popups);
             canvasGroup.alpha = 0;
             gameObject.SetActive(false);
         }
@@ -47,29 +47,29 @@ namespace Assets.Talneto.BaselineZPlatform.Platform.Unity.GenericPopUpSystem.Scr
 
         private void genericPopupService_OnHidePopup(float duration)
         {
-            HidePopupAsync(duration);
+            HidePopup(duration);
         }
 
-        private void genericPopupService_OnShowPopup(GenericPopupBuilder obj)
+        private void genericPopupService_OnShowPopup(GenericPopupBuilder popup)
         {
-            ShowPopup(obj);
+            ShowPopup(popup);
         }
 
-        public void ShowPopup(GenericPopupBuilder obj)
+        public void ShowPopup(GenericPopupBuilder popup)
         {
             // Killing the running tween stops a pending hide's OnComplete from deactivating the
             // popup right after it is shown again.
             m_hideShowTween?.Kill();
             canvasGroup.alpha = 0f;
             gameObject.SetActive(true);
-            m_genericPopupComposition.Set(obj);
+            m_genericPopupComposition.Set(popup);
             m_hideShowTween = canvasGroup.DOFade(1, 0.3f);
         }
 
         /// <summary>
         /// Returns at once. The object is deactivated only when the fade completes.
         /// </summary>
-        public void HidePopupAsync(float duration)
+        public void HidePopup(float duration)
         {
             m_hideShowTween?.Kill();
             m_hideShowTween = canvasGroup.DOFade(0, duration).OnComplete(delegate { gameObject.SetActive(false); });

@@ -523,7 +523,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double leftInBaseUnits = (double)this.Value;
+            double leftInBaseUnits = this.Value;
             double rightInSameUnits = other.As(this.Unit);
             return Comparison.Equals(leftInBaseUnits, rightInSameUnits, tolerance, comparisonType);
         }

@@ -511,7 +511,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
@@ -532,7 +532,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </summary>
         /// <returns>Value converted to the specified unit.</returns>
         public double As(CompressibilityUnit unit) => Unit == unit
-            ? (double)Value
+            ? Value
             : GetValueAs(unit);
 
         /// <summary>

@@ -570,7 +570,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         if(tolerance < 0)
             throw new global::System.ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
             
-        double thisValue = (double)this.Value;
+        double thisValue = this.Value;
         // The other value is brought into this value's unit, so an absolute tolerance is read in
         // this value's unit.
         double otherValueInThisUnits = other.As(this.Unit);

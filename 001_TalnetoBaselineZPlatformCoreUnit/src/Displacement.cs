@@ -463,7 +463,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			if(tolerance < 0)
 				throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 		
-			double thisValue = (double)this.Value;
+			double thisValue = this.Value;
 			// The tolerance applies to values expressed in this quantity's unit. So with an
 			// absolute comparison, 0.01 means 0.01 m for a metre quantity but 0.01 ft for a foot
 			// quantity.

@@ -725,7 +725,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            var thisValue = (double)this.Value;
+            var thisValue = this.Value;
             // Tolerance is read in this instance's unit. For example, a tolerance of 0.001 on a
             // Kilometer value allows 1 m of difference.
             var thatValueInThisUnits = other.As(this.Unit);

@@ -502,7 +502,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other quantity is converted into this unit, so the tolerance is interpreted in
             // this instance's unit.
             double otherValueInThisUnits = other.As(this.Unit);
@@ -709,7 +709,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         {
             // Builds a numeric format string from the value and the requested number of
             // significant digits after the radix. The result is then used as the composite format.
-            var format = UnitFormatter.GetFormat(((double)Value), significantDigitsAfterRadix);
+            var format = UnitFormatter.GetFormat(Value, significantDigitsAfterRadix);
             return ToString(provider, format);
         }
 
@@ -732,7 +732,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // A null provider falls back to the UI culture, matching the other ToString overloads.
             provider = provider ?? CultureInfo.CurrentUICulture;
 
-            var value = ((double)Value);
+            var value = Value;
             // The value and the unit abbreviation become format arguments 0 and 1, followed by the
             // caller's args. In the format string, caller arguments therefore start at index 2.
             object[] formatArgs = UnitFormatter.GetFormatArgs(Unit, value, provider, args);

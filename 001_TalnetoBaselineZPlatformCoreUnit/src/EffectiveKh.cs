@@ -545,7 +545,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance <0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
             else
-                return Comparison.Equals((double)this.Value, other.As(this.Unit), tolerance, comparisonType);
+                return Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
         }
 
         public override int GetHashCode()

@@ -646,7 +646,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other value is converted into this unit, so the tolerance is read in this unit.
             // For example, when this is in percent, a tolerance of 1 spans 0.01 ones.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -614,7 +614,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other quantity is brought into this unit, so the tolerance is interpreted in
             // this instance's unit. An absolute tolerance of 0.1 means 0.1 of this.Unit.
             double otherValueQuantityInThisUnits = other.As(this.Unit);

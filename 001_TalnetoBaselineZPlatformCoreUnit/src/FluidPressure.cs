@@ -594,7 +594,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             double otherValueConverted = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
@@ -761,7 +761,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         [Obsolete("This method is deprecated and will be removed at a future release. Please use ToString(\"s2\") or ToString(\"s2\", provider) where 2 is an example of the number passed to significantDigitsAfterRadix.")]
         public string ToString(IFormatProvider provider, int significantDigitsAfterRadix)
         {
-            string format = UnitFormatter.GetFormat((double)Value, significantDigitsAfterRadix);
+            string format = UnitFormatter.GetFormat(Value, significantDigitsAfterRadix);
             return ToString(provider, format);
         }
 
@@ -773,7 +773,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
             provider = provider ?? CultureInfo.CurrentUICulture;
 
-            var value = (double)Value;
+            var value = Value;
             object[] formatArgs = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
 
             return string.Format(provider, format, formatArgs);

@@ -561,7 +561,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
@@ -589,10 +589,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public double As(FractionUnit unit)
         {
             if (Unit == unit)
-                return (double) Convert.ToDouble(Value);
+                return Convert.ToDouble(Value);
 
             var converted = GetValueAs(unit);
-            return (double) Convert.ToDouble(converted);
+            return Convert.ToDouble(converted);
         }
 
         /// <summary>

@@ -593,7 +593,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), $"Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // Both values are in this instance's unit, so an absolute tolerance is read in that
             // unit. A tolerance of 0.01 on an m³/t value means 0.01 m³/t.
             double otherValueInThisUnits = other.As(this.Unit);

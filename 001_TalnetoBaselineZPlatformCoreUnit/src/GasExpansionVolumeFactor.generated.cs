@@ -512,7 +512,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0) 
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The tolerance is applied in this instance's unit, so an absolute tolerance of 0.1
             // means 0.1 of this.Unit.
             double otherValueInBaseUnits = other.As(this.Unit);

@@ -574,7 +574,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // other is brought into this unit so the tolerance applies in a single unit.
             double otherValueInThisUnits = other.As(this.Unit);
 

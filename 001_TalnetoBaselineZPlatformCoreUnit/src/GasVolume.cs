@@ -604,7 +604,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
         
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             // Other is converted into this instance's unit, so an absolute tolerance is read in
             // this instance's unit. For example, with this value in CubicMeter, a tolerance of 1
             // means 1 m³.
@@ -763,7 +763,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         {
             // The format string is derived from the value itself, so the number of shown digits
             // depends on its magnitude.
-            string format = UnitFormatter.GetFormat((double)Value, significantDigitsAfterRadix);
+            string format = UnitFormatter.GetFormat(Value, significantDigitsAfterRadix);
             return ToString(provider, format);
         }
 

@@ -647,7 +647,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
             }
 
-            double thisValue = (double) Value;
+            double thisValue = Value;
             // Other is converted into this unit. An absolute tolerance is therefore read in this
             // quantity's unit, and a relative one as a fraction of this value.
             double otherValueInThisUnits = other.As(Unit);

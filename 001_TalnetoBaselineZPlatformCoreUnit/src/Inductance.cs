@@ -516,7 +516,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // A negative tolerance is rejected. A tolerance of 0 behaves like exact equality.
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
-            double value = (double)this.Value;
+            double value = this.Value;
             // The other quantity is converted into this instance's unit, not always into henries,
             // and the tolerance is applied in that unit. With a relative tolerance of 0.01, 100 H
             // and 100.5 H are equal because 0.5 ≤ 100 × 0.01 = 1.

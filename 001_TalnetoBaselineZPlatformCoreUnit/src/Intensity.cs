@@ -596,7 +596,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // A negative tolerance is refused before any conversion is done.
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
-            double thisValue = (double)Value;
+            double thisValue = Value;
             // Other is converted into this unit first, so an absolute tolerance is measured in
             // this.Unit. With 1 kW/m² and tolerance 0.01, values within 10 W/m² count as equal.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -116,7 +116,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public static InversePressure Zero { get; }
 
         /// <inheritdoc cref="IQuantity.Value" />
-        public double Value => (double) _value;
+        public double Value => _value;
         QuantityValue IQuantity.Value => _value;
 
         /// <inheritdoc cref="IQuantity.Unit"/>
@@ -627,7 +627,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             double otherValueInThisUnits = other.As(this.Unit);
 
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);

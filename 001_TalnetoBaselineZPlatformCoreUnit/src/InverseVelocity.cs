@@ -1032,7 +1032,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			if(tolerance < 0)
 				throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 			
-			double thisValue = (double)this.Value;
+			double thisValue = this.Value;
 			// The other value is converted into this unit, so the tolerance is read in this
 			// instance's unit. An absolute tolerance of 1 means 1 s/cm when this is in s/cm.
 			double otherValueConverted = other.As(this.Unit);

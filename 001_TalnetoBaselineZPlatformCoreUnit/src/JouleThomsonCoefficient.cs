@@ -569,7 +569,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // Other is converted into this instance's unit, so an absolute tolerance is read in
             // this instance's unit. A tolerance of 0.1 means 0.1 K/bar when this value is in
             // K/bar.

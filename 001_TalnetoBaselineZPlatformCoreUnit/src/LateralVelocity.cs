@@ -726,7 +726,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // The reference value is this quantity, so a relative tolerance is a fraction of this
             // value, where 0.01 means 1%. Example: this = 100 cm/s, other = 1.005 m/s = 100.5
             // cm/s, relative 0.01 allows a difference of 1, so the result is true.
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             double otherValueInThisUnits = other.As(this.Unit);
 
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);

@@ -798,7 +798,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         {
             // The number of significant digits is turned into a format string, which is then
             // passed to the format-string overload.
-            var value = UnitFormatter.GetFormat((double)Value, significantDigitsAfterRadix);
+            var value = UnitFormatter.GetFormat(Value, significantDigitsAfterRadix);
             return ToString(provider, value);
         }
 

@@ -558,7 +558,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)   
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The tolerance is read in this instance's unit. An absolute tolerance of 1 on a
             // Barrel quantity means one barrel, whatever unit the other operand has.
             double thatValueInThisUnits = other.As(this.Unit);

@@ -540,7 +540,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // The other quantity is converted into this instance's unit first, so an absolute
             // tolerance is read in that unit. With this in degrees, a tolerance of 0.01 means 0.01
             // degrees, not radians.
-            return UnitsNet.Comparison.Equals((double)this.Value, (double) other.As(this.Unit), tolerance, comparisonType);
+            return UnitsNet.Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
         }
 
         /// <inheritdoc />

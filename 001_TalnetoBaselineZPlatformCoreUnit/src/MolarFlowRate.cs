@@ -618,7 +618,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
             
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // other is converted into this instance's unit. An absolute tolerance is therefore
             // read in this unit: with this in mol/s, 0.01 means 0.01 mol/s.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -498,7 +498,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
             
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The relative tolerance is applied to values expressed in this instance's unit.
             double otherValueConvertedToThisUnits = other.As(this.Unit);            
 			return UnitsNet.Comparison.Equals(thisValue, otherValueConvertedToThisUnits, tolerance, comparisonType);

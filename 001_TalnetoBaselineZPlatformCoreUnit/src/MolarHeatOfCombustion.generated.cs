@@ -629,8 +629,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
-            double otherValueInSameUnitsAsThis = (double)other.As(this.Unit);
+            double thisValue = this.Value;
+            double otherValueInSameUnitsAsThis = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInSameUnitsAsThis, tolerance, comparisonType);
         }
 

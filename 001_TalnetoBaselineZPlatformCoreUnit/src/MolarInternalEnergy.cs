@@ -545,7 +545,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Negative tolerances throw. Zero is allowed but means exact equality.
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // other is converted into this unit, so the tolerance is expressed in this instance's
             // unit. A relative tolerance is measured against this value: with 100 and 0.01, values
             // within 1 of it count as equal.

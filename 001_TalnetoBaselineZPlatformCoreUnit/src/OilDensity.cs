@@ -665,7 +665,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			if(tolerance < 0)
 				throw new System.ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-			var thisValue = (double)this.Value;
+			var thisValue = this.Value;
 			// The tolerance is applied to numbers in this instance's unit. For DegreeApi it
 			// therefore bounds the API number, not the density.
 			var otherValueInThisUnits = other.As(this.Unit);
@@ -698,10 +698,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 			// This repeats the shortcut in GetValueAs, so same-unit reads return the stored value
 			// as is.
 			if(Unit == unit)
-				return (double)Value;
+				return Value;
 
 			var converted = GetValueAs(unit);
-			return (double)converted;
+			return converted;
 		}
 
 		/// <summary>

@@ -564,7 +564,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other value is brought into this unit first, so a relative tolerance is measured
             // against this instance's value.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -497,7 +497,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             double otherValueConverted = other.As(this.Unit);
             // Absolute mode allows a difference up to the tolerance, so 30 and 30.2 with tolerance
             // 0.5 are equal. Relative mode scales the tolerance by this value, so 10 and 10.4 with

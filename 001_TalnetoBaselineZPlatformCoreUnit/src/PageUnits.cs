@@ -640,7 +640,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // A tolerance of 0 is allowed and demands an exact match; a negative one throws.
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0."); 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other quantity is converted into this instance's unit, so an absolute tolerance
             // is read in that unit. For example, 0.1 on an inch-valued instance allows 0.1 in,
             // which is 9.6 px.

@@ -473,7 +473,7 @@ using UnitsNet.InternalHelpers;
 			// The other value is converted into this instance's unit, so an absolute tolerance is
 			// read in that unit: 0.5 is half a percent when this is in Percent, but half of One
 			// when this is in One.
-			double thisValue = (double)this.Value;	
+			double thisValue = this.Value;	
 			double otherValueInThisUnits = other.As(this.Unit);	
 
 			return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);	

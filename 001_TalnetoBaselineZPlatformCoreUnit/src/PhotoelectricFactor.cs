@@ -492,7 +492,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
                 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             double otherValueConverted = other.As(this.Unit);
             // This instance's value is passed first, as the reference. For relative comparison the
             // tolerance is therefore scaled by this value, not by the other one.

@@ -628,7 +628,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            var thisValue = (double)this.Value;
+            var thisValue = this.Value;
             var otherValueInThisUnits = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }

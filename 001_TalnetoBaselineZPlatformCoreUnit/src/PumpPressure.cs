@@ -351,7 +351,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         {
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             double otherValueInThisUnits = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
@@ -404,7 +404,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         {
             // ToUnit(Undefined) throws NotImplementedException from GetValueAs before the
             // constructor's own Undefined check is reached.
-            return new PumpPressure((double) GetValueAs(unit), unit);
+            return new PumpPressure(GetValueAs(unit), unit);
         }
 
         /// <inheritdoc/>

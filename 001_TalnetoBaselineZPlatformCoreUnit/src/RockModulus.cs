@@ -611,7 +611,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The tolerance is measured in this instance's unit. For example, an absolute
             // tolerance of 0.01 on a value in MPa allows a difference of 10 kPa.
             double otherValueConverted = other.As(this.Unit);

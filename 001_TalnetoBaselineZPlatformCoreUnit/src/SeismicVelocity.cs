@@ -675,7 +675,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
             
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other quantity is converted into this instance's unit, so the tolerance is read
             // in this unit. Example: an absolute tolerance of 0.1 on a value held in m/ms allows a
             // difference of 100 m/s.

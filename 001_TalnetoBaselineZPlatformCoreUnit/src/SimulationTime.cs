@@ -641,7 +641,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
           if(tolerance < 0)
               throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             // The tolerance is applied in this instance's unit. An absolute tolerance of 1
             // therefore means one hour when this value is in hours, and one second when it is in
             // seconds.

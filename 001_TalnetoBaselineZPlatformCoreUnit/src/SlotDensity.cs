@@ -546,7 +546,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             // Holds other expressed in this instance's unit, so an absolute tolerance is read in
             // that unit. For example, 0.01 on a slots-per-foot value means 0.01 slots per foot.
             double otherValueInBaseUnits = other.As(this.Unit);

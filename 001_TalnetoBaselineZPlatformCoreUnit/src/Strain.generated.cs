@@ -615,7 +615,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities {
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other value is expressed in this instance's unit, so tolerance is measured in
             // that unit when the comparison is absolute.
             double otherValueConverted = other.As(this.Unit);

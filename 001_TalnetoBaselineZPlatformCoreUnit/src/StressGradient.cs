@@ -655,7 +655,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other quantity is brought into this quantity's unit, so an absolute tolerance is
             // read in this unit. For example, a tolerance of 0.01 on a bar/m quantity means 0.01
             // bar/m, which is 1 kPa/m.

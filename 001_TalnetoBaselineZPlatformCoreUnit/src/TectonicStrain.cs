@@ -620,7 +620,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), $"Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double) this.Value;
+            double thisValue = this.Value;
             // Goes through As, so a quantity in the same unit is compared on its stored value with
             // no conversion.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -627,7 +627,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Other is converted into this instance's unit, so an absolute tolerance is read in
             // that unit. A tolerance of 0.1 means 0.1 °C/km when this value is in
             // DegreeCelciusPerKilometer.
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             double otherValueConverted = other.As(this.Unit);
             return UnitsNet.Comparison.Equals(thisValue, otherValueConverted, tolerance, comparisonType);
         }

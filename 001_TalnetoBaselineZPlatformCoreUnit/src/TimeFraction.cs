@@ -607,7 +607,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The tolerance is applied in this instance's unit. With comparisonType set to
             // absolute, a tolerance of 1 on a Percent value allows one percentage point, which is
             // 0.01 One.

@@ -596,7 +596,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
             
-            double thisValue =  (double)this.Value;
+            double thisValue =  this.Value;
             // The other value is brought into this instance's unit. An Absolute tolerance is
             // therefore read in this instance's unit, not in seconds.
             double otherValueInThisUnits = other.As(this.Unit);

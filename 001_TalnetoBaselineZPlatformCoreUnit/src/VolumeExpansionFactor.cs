@@ -591,7 +591,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other value is converted into this unit, so an absolute tolerance is read in
             // this instance's unit. For example, 1 One and 1.05 One with an absolute tolerance of
             // 0.1 count as equal.

@@ -600,7 +600,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
             }
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // Tolerance is applied in this instance's unit, not in One. With an absolute tolerance
             // of 0.01, a Percent instance allows 0.01 percentage points, while a One instance
             // allows 0.01, which is 1 percentage point.

@@ -606,7 +606,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // Other is converted into this unit, so an absolute tolerance is read in this
             // instance's unit.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -621,7 +621,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // Other is converted into this instance's unit, so an absolute tolerance is read in
             // this unit. For example, 0.01 on a g/cm³ value allows 10 kg/m³.
             double otherValueInThisUnits = other.As(this.Unit);

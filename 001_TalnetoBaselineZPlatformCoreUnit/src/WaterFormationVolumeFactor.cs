@@ -558,7 +558,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             // The other value is converted into this instance's unit, so the tolerance is
             // interpreted in this unit.
             double otherValueInThisUnits = other.As(this.Unit);

@@ -497,7 +497,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
     {
       if(tolerance < 0) throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-      double thisValue = (double)this.Value;
+      double thisValue = this.Value;
       double otherConvertedValue = other.As(this.Unit);
       return Comparison.Equals(thisValue, otherConvertedValue, tolerance, comparisonType);
     }

@@ -616,7 +616,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            double thisValue = (double)this.Value;
+            double thisValue = this.Value;
             var otherValueInThisUnits = other.As(this.Unit);
             return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }

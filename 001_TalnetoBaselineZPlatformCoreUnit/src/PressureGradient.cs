@@ -898,7 +898,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
 
         public override int GetHashCode()
         {
-            return new { ((QuantityInfo)Info).Name, Value = GetValueInBaseUnit() }.GetHashCode();
+            return new { Info.Name, Value = GetValueInBaseUnit() }.GetHashCode();
         }
         #endregion
 

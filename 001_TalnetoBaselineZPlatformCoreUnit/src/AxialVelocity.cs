@@ -1030,7 +1030,7 @@ return UnitsNet.Comparison.Equals(a, b, tolerance, comparisonType);
         public string ToString(string format)
         {
             // The cast picks the (string, IFormatProvider) overload.
-            return ToString(format, (IFormatProvider) CultureInfo.CurrentUICulture);
+            return ToString(format, CultureInfo.CurrentUICulture);
         }
 
         /// <summary>

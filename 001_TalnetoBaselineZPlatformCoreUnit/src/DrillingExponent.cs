@@ -749,7 +749,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         public string ToString(string format)
         {
             // The current UI culture is used, consistent with the parsing defaults.
-            return ToString(format, (IFormatProvider)CultureInfo.CurrentUICulture);
+            return ToString(format, CultureInfo.CurrentUICulture);
         }
 
         /// <summary>

@@ -765,7 +765,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// <inheritdoc />
         public string ToString(string? format)
         {
-            return ToString(format, (IFormatProvider)CultureInfo.CurrentUICulture);
+            return ToString(format, CultureInfo.CurrentUICulture);
         }
 
         /// <inheritdoc />

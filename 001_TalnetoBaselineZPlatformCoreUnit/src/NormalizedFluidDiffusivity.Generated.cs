@@ -556,7 +556,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         /// </summary>
         /// <param name="format">String format to use. Must have at least 2 placeholders {0} for value and {1} for units abbreviation.</param>
         /// <returns>String representation.</returns>
-        public string ToString(string format) => ToString(format, (IFormatProvider)CultureInfo.CurrentUICulture);
+        public string ToString(string format) => ToString(format, CultureInfo.CurrentUICulture);
 
         /// <summary>
         /// <para>

@@ -639,9 +639,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // instance's value and the second is the other quantity converted into this instance's
             // unit. An absolute tolerance is therefore read in this unit: with this instance in
             // kPa·s/m, a tolerance of 0.1 allows a difference of 100 Pa·s/m.
-            var otherValueInBase = Value;
-            var thisValueInBase = other.As(this.Unit);
-            return Comparison.Equals(otherValueInBase, thisValueInBase, tolerance, comparisonType);
+            var thisValue = Value;
+            var otherValueInThisUnits = other.As(this.Unit);
+            return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
 

@@ -742,12 +742,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            var a = this.Value;
+            var thisValue = this.Value;
 // Other is converted into this instance's unit, so the tolerance is read in this instance's unit.
-var b = other.As(this.Unit);
+var otherValueInThisUnits = other.As(this.Unit);
 // Whether the tolerance is absolute or relative is decided by comparisonType, through
 // UnitsNet.Comparison.
-return UnitsNet.Comparison.Equals(a, b, tolerance, comparisonType);
+return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
 

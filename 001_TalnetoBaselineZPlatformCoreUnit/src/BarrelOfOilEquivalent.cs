@@ -523,9 +523,9 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            double leftInBaseUnits = this.Value;
+            double thisValue = this.Value;
             double rightInSameUnits = other.As(this.Unit);
-            return Comparison.Equals(leftInBaseUnits, rightInSameUnits, tolerance, comparisonType);
+            return Comparison.Equals(thisValue, rightInSameUnits, tolerance, comparisonType);
         }
 
         /// <summary>Returns the hash code for this instance.</summary>

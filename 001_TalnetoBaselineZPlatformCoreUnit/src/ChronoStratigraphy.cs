@@ -490,12 +490,12 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            var shift = Value;
+            var thisValue = Value;
             // The tolerance is measured in this instance's unit. For example, a tolerance of 1 on
             // a MillionYears value allows a difference of one million years, or 3.15576E+13
             // seconds.
-            var comparand = other.As(this.Unit);
-            return Comparison.Equals(shift, comparand, tolerance, comparisonType);
+            var otherValueInThisUnits = other.As(this.Unit);
+            return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
         /// <summary>

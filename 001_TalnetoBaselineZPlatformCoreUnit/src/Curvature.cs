@@ -782,8 +782,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
     {
         // This method is kept for the obsolete interface member. It formats with a fixed number of
         // significant digits after the radix.
-        string valueString = global::UnitsNet.UnitFormatter.GetFormat(global::System.Convert.ToDouble(Value), significantDigitsAfterRadix);
-        return ToString(provider, valueString);
+        string format = global::UnitsNet.UnitFormatter.GetFormat(global::System.Convert.ToDouble(Value), significantDigitsAfterRadix);
+        return ToString(provider, format);
     }
 
     /// <inheritdoc cref="global::UnitsNet.IQuantity.ToString(global::System.IFormatProvider,string,object[])" />

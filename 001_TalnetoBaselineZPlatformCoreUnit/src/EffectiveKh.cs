@@ -752,8 +752,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             provider = provider ?? CultureInfo.CurrentUICulture;
             
             var value = Convert.ToDouble(Value);
-            var defaultUnitFormat = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
-            return string.Format(provider, format, defaultUnitFormat);
+            var formatArgs = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
+            return string.Format(provider, format, formatArgs);
         }
 
         public string ToString(string format)

@@ -536,13 +536,13 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if (tolerance < 0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
 
-            // Despite the variable names, both values are in this instance's unit: Value as
+            // Both values are in this instance's unit: Value as
             // stored, and other converted to it. An absolute tolerance is therefore measured in
             // this.Unit; for example, 0.5 means 0.5 BTU when this instance is in BTU.
-            double zeroJoulesInJoules = this.Value;
-            double zeroJoulesInOtherUnit = other.As(this.Unit);
+            double thisValue = this.Value;
+            double otherValueInThisUnits = other.As(this.Unit);
 
-            return Comparison.Equals(zeroJoulesInJoules, zeroJoulesInOtherUnit, tolerance, comparisonType);
+            return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
         /// <summary>

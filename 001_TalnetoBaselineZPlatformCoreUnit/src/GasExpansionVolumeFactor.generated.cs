@@ -515,8 +515,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double thisValue = this.Value;
             // The tolerance is applied in this instance's unit, so an absolute tolerance of 0.1
             // means 0.1 of this.Unit.
-            double otherValueInBaseUnits = other.As(this.Unit);
-            return UnitsNet.Comparison.Equals(thisValue, otherValueInBaseUnits, tolerance, comparisonType);
+            double otherValueInThisUnits = other.As(this.Unit);
+            return UnitsNet.Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
         /// <inheritdoc />

@@ -520,8 +520,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // The other quantity is converted into this instance's unit, not always into henries,
             // and the tolerance is applied in that unit. With a relative tolerance of 0.01, 100 H
             // and 100.5 H are equal because 0.5 ≤ 100 × 0.01 = 1.
-            double otherInHenries = other.As(Unit);
-            return UnitsNet.Comparison.Equals(value, otherInHenries, tolerance, comparisonType);
+            double otherValueInThisUnits = other.As(Unit);
+            return UnitsNet.Comparison.Equals(value, otherValueInThisUnits, tolerance, comparisonType);
         }
 
         /// <inheritdoc />

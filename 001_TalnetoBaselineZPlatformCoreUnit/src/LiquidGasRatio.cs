@@ -798,8 +798,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
         {
             // The number of significant digits is turned into a format string, which is then
             // passed to the format-string overload.
-            var value = UnitFormatter.GetFormat(Value, significantDigitsAfterRadix);
-            return ToString(provider, value);
+            var format = UnitFormatter.GetFormat(Value, significantDigitsAfterRadix);
+            return ToString(provider, format);
         }
 
         /// <summary>

@@ -845,10 +845,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             // Convert to double because otherwise (if Value is decimal) an OverflowException can occur if the value is > 7.9 * 10^28.
             // In that case we lose precision, but it's probably more important to not crash because of an overflow since the user has no control over value magnitude.
             // See https://github.com/angularsen/UnitsNet/issues/509
-            double asDouble = System.Convert.ToDouble(Value);
+            double value = System.Convert.ToDouble(Value);
 
-            var args1 = UnitFormatter.GetFormatArgs(Unit, asDouble, provider, args);
-            return string.Format(provider, format, args1);
+            var formatArgs = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
+            return string.Format(provider, format, formatArgs);
         }
 
         /// <summary>

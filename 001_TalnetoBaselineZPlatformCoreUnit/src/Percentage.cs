@@ -689,8 +689,8 @@ using UnitsNet.InternalHelpers;
             provider = provider ?? CultureInfo.CurrentUICulture;
 
             var value = Convert.ToDouble(Value);
-            var firstArg = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
-            return string.Format(provider, format, firstArg);
+            var formatArgs = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
+            return string.Format(provider, format, formatArgs);
         }
 
         /// <inheritdoc cref="ToString(string,IFormatProvider)"/>

@@ -621,11 +621,10 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance < 0)
                 throw new ArgumentOutOfRangeException(nameof(tolerance), "Tolerance must be greater than or equal to 0.");
 
-            var leftInBaseUnits = this;
             // Both values are compared in this instance's unit, not in ReciprocalMeter. With this
             // instance in shots per foot, a tolerance of 0.1 means 0.1 shots per foot.
-            var rightInBaseUnits = other.As(this.Unit);
-            return Comparison.Equals(leftInBaseUnits.Value, rightInBaseUnits, tolerance, comparisonType);
+            var otherValueInThisUnits = other.As(this.Unit);
+            return Comparison.Equals(this.Value, otherValueInThisUnits, tolerance, comparisonType);
         }
 
         bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is ShotDensity otherQuantity && tolerance is ShotDensity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);

@@ -549,8 +549,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             double thisValue = this.Value;
             // Holds other expressed in this instance's unit, so an absolute tolerance is read in
             // that unit. For example, 0.01 on a slots-per-foot value means 0.01 slots per foot.
-            double otherValueInBaseUnits = other.As(this.Unit);
-            return Comparison.Equals(thisValue, otherValueInBaseUnits, tolerance, comparisonType);
+            double otherValueInThisUnits = other.As(this.Unit);
+            return Comparison.Equals(thisValue, otherValueInThisUnits, tolerance, comparisonType);
         }
 
         bool IQuantity.Equals(IQuantity other, IQuantity tolerance) => other is SlotDensity otherQuantity && tolerance is SlotDensity toleranceQuantity && Math.Abs(Value - otherQuantity.As(Unit)) <= toleranceQuantity.As(Unit);

@@ -545,7 +545,7 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             if(tolerance <0)
                 throw new ArgumentOutOfRangeException("tolerance", "Tolerance must be greater than or equal to 0.");
             else
-                return Comparison.Equals((double)this.Value, other.As(this.Unit), tolerance, comparisonType);
+                return Comparison.Equals(this.Value, other.As(this.Unit), tolerance, comparisonType);
         }
 
         public override int GetHashCode()
@@ -752,8 +752,8 @@ namespace Talneto.BaselineZ.Platform.Core.UnitSystems.Quantities
             provider = provider ?? CultureInfo.CurrentUICulture;
             
             var value = Convert.ToDouble(Value);
-            var defaultUnitFormat = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
-            return string.Format(provider, format, defaultUnitFormat);
+            var formatArgs = UnitFormatter.GetFormatArgs(Unit, value, provider, args);
+            return string.Format(provider, format, formatArgs);
         }
 
         public string ToString(string format)
